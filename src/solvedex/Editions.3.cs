@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Markup;
+using System.Windows.Xps.Packaging;
+
+namespace SolveDex
+{
+    public partial class Editions
+    {
+        public static async System.Threading.Tasks.Task<FixedDocument> PrintReportHeuresParCritèreEtParJourDuMois(string sql, int year, int month, string typeHeure)
+        {
+
+            FixedDocument fixedDocument = new FixedDocument();
+            FixedPage page = new FixedPage();
+            // WPF units are 1/96 inch, so 1123.2 x 796.8 is 11.7 x 8.3 inches, an A4 page in
+            // landscape.
+            page.Width = 1123.2;
+            page.Height = 796.8;
+            UserControl reportHeuresParCritèreEtParJourDuMois = GetXaml("ReportHeuresParCritèreEtParJourDuMois", false);
+            TextBlock TextBlockSousTitre = reportHeuresParCritèreEtParJourDuMois.FindName("TextBlockSousTitre") as TextBlock;
+            // Month comes first: year 2024, month 3 gives "Mois: 3 - 2024 - " followed by
+            // typeHeure.
+            TextBlockSousTitre.Text = string.Format("Mois: {1} - {0} - {2}", year, month, typeHeure);
+            page.Children.Add(reportHeuresParCritèreEtParJourDuMois);
+            PageContent pageContent = new PageContent();
+            ((IAddChild)pageContent).AddChild(page);
+            fixedDocument.Pages.Add(pageContent);
+
+            try
+            {
+                // The sample list exists only for its anonymous type, which sets the row shape
+                // GetData returns. Day columns are nullable, so a missing day stays null, and Sum
+                // skips nulls.
+                var proto = new[] { new { Annee = 2000, Mois = 0, Nom = string.Empty, J01 = (double?)0, J02 = (double?)0, J03 = (double?)0, J04 = (double?)0, J05 = (double?)0, J06 = (double?)0, J07 = (double?)0, J08 = (double?)0, J09 = (double?)0, J10 = (double?)0, J11 = (double?)0, J12 = (double?)0, J13 = (double?)0, J14 = (double?)0, J15 = (double?)0, J16 = (double?)0, J17 = (double?)0, J18 = (double?)0, J19 = (double?)0, J20 = (double?)0, J21 = (double?)0, J22 = (double?)0, J23 = (double?)0, J24 = (double?)0, J25 = (double?)0, J26 = (double?)0, J27 = (double?)0, J28 = (double?)0, J29 = (double?)0, J30 = (double?)0, J31 = (double?)0 } }.ToList();
+                // sql must be a format string where {0} receives the year and {1} the month.
+                var analyse = await SolveDexService.aDatabase.GetData(string.Format(sql, year, month), proto, proto);
+
+                int i = 0;
+                foreach (var a in analyse)
+                {
+                    // WPF objects belong to the document's thread, and after the await this code
+                    // may run on another thread, so they are created through its Dispatcher.
+                    fixedDocument.Dispatcher.Invoke(() =>
+                    {
+                        pageContent = new PageContent();
+                        page = new FixedPage();
+                    });
+                }
+                // Grouping on a constant key folds all rows into one group. With no rows there is
+                // no group, so totaux is empty.
+                var totaux = from a in analyse
+                             group a by "" into g
+                             select new { J00 = 0, Nom = "Total", H01 = g.Sum(a => a.J01), H02 = g.Sum(a => a.J02), H03 = g.Sum(a => a.J03), H04 = g.Sum(a => a.J04), H05 = g.Sum(a => a.J05), H06 = g.Sum(a => a.J06), H07 = g.Sum(a => a.J07), H08 = g.Sum(a => a.J08), H09 = g.Sum(a => a.J09), H10 = g.Sum(a => a.J10), H11 = g.Sum(a => a.J11), H12 = g.Sum(a => a.J12), H13 = g.Sum(a => a.J13), H14 = g.Sum(a => a.J14), H15 = g.Sum(a => a.J15), H16 = g.Sum(a => a.J16), H17 = g.Sum(a => a.J17), H18 = g.Sum(a => a.J18), H19 = g.Sum(a => a.J19), H20 = g.Sum(a => a.J20), H21 = g.Sum(a => a.J21), H22 = g.Sum(a => a.J22), H23 = g.Sum(a => a.J23), H24 = g.Sum(a => a.J24), H25 = g.Sum(a => a.J25), H26 = g.Sum(a => a.J26), H27 = g.Sum(a => a.J27), H28 = g.Sum(a => a.J28), H29 = g.Sum(a => a.J29), H30 = g.Sum(a => a.J30), H31 = g.Sum(a => a.J31) };
+
+                fixedDocument.Dispatcher.Invoke(() =>
+                {
+                    pageContent = new PageContent();
+                    page = new FixedPage();
+                    UserControl totalReportHeuresParCritèreEtParJourDuMois = GetXaml("ReportHeuresParCritèreEtParJourDuMois", true);
+                    ((IAddChild)pageContent).AddChild(totalReportHeuresParCritèreEtParJourDuMois);
+                    fixedDocument.Pages.Add(pageContent);
+
+                });
+
+            }
+            catch (System.Data.OleDb.OleDbException e)
+            {
+                // Only OleDbException is caught; anything else propagates. After a query error,
+                // the caller still gets the document with just the title page.
+                MessageBox.Show(e.Message);
+            }
+
+            return fixedDocument;
+
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using System.Windows.Resources;
+//joindre espace de nom
+using SolveDexTranslationLibrary;
+using Brush = System.Drawing.Brush;
+using Color = System.Drawing.Color;
+using Image = System.Drawing.Image;
+using PixelFormat = System.Windows.Media.PixelFormat;
+using System.Printing;
+using System.Windows.Xps.Packaging;
+
+
+namespace SolveDex
+{
+	/// <summary>
+	/// Description for ReportClients.
+	/// </summary>
+    public partial class ReportClients : System.Windows.Controls.UserControl
+    {
+        /// <summary>
+        /// Keep this constructor public and parameterless so XAML markup and the designer can
+        /// create it.
+        /// </summary>
+        public ReportClients()
+		{
+			// Loads the client list layout from the XAML markup; named elements stay null until
+			// then.
+			InitializeComponent();
+		}
+	}
+}

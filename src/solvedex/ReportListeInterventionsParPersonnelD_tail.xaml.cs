@@ -1,0 +1,19 @@
+using System.Printing;
+using System.Windows;
+using System.Windows.Controls;
+using SolveDex.Classes;
+using SolveDex.SolveDexService;
+
+namespace SolveDex
+{
+    /// <summary>
+    /// Logique d'interaction pour ReportListeInterventionsParPersonnelDétail.xaml
+    /// </summary>
+    public partial class ReportListeInterventionsParPersonnelDétail : UserControl
+    {
+        public ReportListeInterventionsParPersonnelDétail()
+        {
+            InitializeComponent();
+        }
+    }
+}

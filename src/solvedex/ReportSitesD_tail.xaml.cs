@@ -1,0 +1,33 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using System.Windows.Resources;
+//joindre espace de nom
+using SolveDexTranslationLibrary;
+using Brush = System.Drawing.Brush;
+using Color = System.Drawing.Color;
+using Image = System.Drawing.Image;
+using PixelFormat = System.Windows.Media.PixelFormat;
+using System.Printing;
+using System.Windows.Xps.Packaging;
+
+
+namespace SolveDex
+{
+	/// <summary>
+	/// Description for ReportSitesDétail.
+	/// </summary>
+    public partial class ReportSitesDétail : System.Windows.Controls.UserControl
+    {
+        /// <summary>
+        /// Keep this constructor public and parameterless so XAML markup and the WPF designer can
+        /// create this report.
+        /// </summary>
+        public ReportSitesDétail()
+		{
+			// Builds the visual tree from the XAML markup; without it the report prints as an
+			// empty control.
+			InitializeComponent();
+		}
+	}
+}

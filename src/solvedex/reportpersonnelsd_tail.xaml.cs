@@ -1,0 +1,32 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using System.Windows.Resources;
+//joindre espace de nom
+using SolveDexTranslationLibrary;
+using Brush = System.Drawing.Brush;
+using Color = System.Drawing.Color;
+using Image = System.Drawing.Image;
+using PixelFormat = System.Windows.Media.PixelFormat;
+using System.Printing;
+using System.Windows.Xps.Packaging;
+
+
+namespace SolveDex
+{
+	/// <summary>
+	/// Description for ReportPersonnelsDétail.
+	/// </summary>
+    public partial class ReportPersonnelsDétail : System.Windows.Controls.UserControl
+    {
+        /// <summary>
+        /// A public parameterless constructor lets XAML markup and the WPF designer create this
+        /// staff detail report.
+        /// </summary>
+        public ReportPersonnelsDétail()
+		{
+			// Builds the layout from the XAML markup; any setup added later must follow this call.
+			InitializeComponent();
+		}
+	}
+}
