@@ -9,7 +9,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 
 namespace SolveDex {
-    public class Editions {
+    public partial class Editions {
         /// <summary>
         /// Builds a one-page report with one row per criterion and a Total row. Returns null on any
         /// failure after logging it.

@@ -13,11 +13,11 @@ using System.Windows.Markup;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Xml;
-using static SolveDex.SolveDexService;
+using SolveDex.SolveDexService;
 
 namespace SolveDex
 {
-    public class Editions
+    public partial class Editions
     {
         public static FlowDocument Test()
         {

@@ -8,7 +8,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 using Xceed.Wpf.Toolkit;
-using static SolveDex.SolveDexService;
+using SolveDex.SolveDexService;
 using SolveDex.Translations;
 using Newtonsoft.Json;
 

@@ -7,7 +7,7 @@ namespace SolveDex {
 	using System.Windows.Input;
 	using System.Windows.Controls.Primitives;
 	using System.Collections.Generic;
-	using static SolveDex.SolveDexService;
+	using SolveDex.SolveDexService;
 	using System.Windows.Documents;
 	using System.Windows.Ink;
 

@@ -11,7 +11,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
-using static SolveDex.SolveDexService;
+using SolveDex.SolveDexService;
 using System.Windows.Media.Animation;
 using System.Linq;
 using Microsoft.Win32;

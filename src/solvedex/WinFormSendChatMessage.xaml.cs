@@ -9,7 +9,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using static SolveDex.SolveDexService;
+using SolveDex.SolveDexService;
 
 namespace SolveDex
 {

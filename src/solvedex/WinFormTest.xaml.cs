@@ -2,7 +2,7 @@ using System.Windows.Input;
 using System.Windows;
 using System.Diagnostics;
 using System.Windows.Controls;
-using static SolveDex.SolveDexService;
+using SolveDex.SolveDexService;
 
 namespace SolveDex
 {

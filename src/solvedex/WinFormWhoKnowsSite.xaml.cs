@@ -5,7 +5,7 @@ using System.Windows;
 using System.Diagnostics;
 using System.Windows.Controls;
 using SolveDex.Translations;
-using static SolveDex.SolveDexService;
+using SolveDex.SolveDexService;
 
 namespace SolveDex
 {

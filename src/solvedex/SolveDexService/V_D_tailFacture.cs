@@ -26,7 +26,7 @@ namespace SolveDex.SolveDexService
         //  Par défaut, la taxe est collectée par le fournisseur cad Free 
         //  => le visuel du taux de tva est Collapsed mais pas cas où un opérateur a choisi d'appliquer une taxe sur cette prestation
         //  => le taux de Tva est l'un de ceux définis dans les paramètres (non lié aux prestations)
-        return this.aDatabase.Parameters.Taxe1Taux == null ? Visibility.Visible : Visibility.Hidden;
+        return aDatabase.Parameters.Taxe1Taux == null ? Visibility.Visible : Visibility.Hidden;
       }
     }
   }
