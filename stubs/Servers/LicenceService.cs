@@ -1,0 +1,7 @@
+// Stand-in route group of stubs/Servers (see Program.cs); filled by its own change.
+public static class LicenceService
+{
+    public static void Map(WebApplication app)
+    {
+    }
+}
