@@ -5,36 +5,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
-/// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name = "managerBinding", Namespace = "http://soapi.ovh.com/manager")]
 public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-
-    private System.Threading.SendOrPostCallback dedicatedInstallBasicOperationCompleted;
-
-    private System.Threading.SendOrPostCallback emailGetDomainMxFilteringOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback managedServicesPartitionCreateOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback telephonyLineGetSipDomainOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback nicModifyEmailOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback telephonyToneDeleteOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback telephonyLineSetMgcpIpRestrictionOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback dedicatedInstallResetOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback dedicatedMonitoringServiceAddNotificationOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback orderDedicatedFailoverRipeOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback telephonyPhonebookOnGroupContactModifyOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback serviceGroupRemoveServiceOperationCompleted;
     
     /// <remarks/>
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://soapi.ovh.com/manager", ResponseNamespace = "http://soapi.ovh.com/" +

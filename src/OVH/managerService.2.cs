@@ -1,4 +1,3 @@
-namespace ovh {
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
         /// Every operation in this client shares one SOAP binding: document/literal, wrapped, with
@@ -692,4 +691,3 @@ namespace ovh {
                         hz});
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace OVH {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -680,4 +679,3 @@ namespace OVH {
         /// </summary>
         public event telephonySmsplusServiceListCompletedEventHandler telephonySmsplusServiceListCompleted;
     }
-}

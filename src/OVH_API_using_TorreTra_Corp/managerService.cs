@@ -1,4 +1,3 @@
-namespace OVH_API_using_TorreTra_Corp {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -676,4 +675,3 @@ namespace OVH_API_using_TorreTra_Corp {
             }
         }
     }
-}

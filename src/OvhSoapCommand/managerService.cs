@@ -1,4 +1,3 @@
-namespace OvhSoapCommand {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Xml.Serialization;
@@ -689,4 +688,3 @@ namespace OvhSoapCommand {
             }
         }
     }
-}

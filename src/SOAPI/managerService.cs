@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace SOAPI {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -724,6 +723,5 @@ namespace SOAPI {
             }
         }
     }
-}
 
 #pragma warning restore 1591

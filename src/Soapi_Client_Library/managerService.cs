@@ -1,4 +1,3 @@
-namespace Soapi_Client_Library {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -753,4 +752,3 @@ namespace Soapi_Client_Library {
             }
         }
     }
-}

@@ -5,8 +5,6 @@ using System.Web.Services.Description;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
-namespace SolveDexOvhService
-{
     public partial class managerService : SoapHttpClientProtocol
     {
         /// <summary>
@@ -597,4 +595,3 @@ namespace SolveDexOvhService
             this.telephonyBillingAccountListAsync(session, null);
         }
     }
-}

@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-namespace TelecomService {
-    using TelecomService;
     
     
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -730,6 +728,5 @@ namespace TelecomService {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace backup_planning {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -802,4 +801,3 @@ namespace backup_planning {
             this.dnsResetAsync(session, domain, hosting, minimized, null);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace managerService {
     using System.Xml.Serialization;
     using System.Web.Services;
     using System.ComponentModel;
@@ -614,4 +613,3 @@ namespace managerService {
             }
         }
     }
-}

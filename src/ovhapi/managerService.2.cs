@@ -1,5 +1,3 @@
-namespace OVHAPI
-{
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol 
     {
 
@@ -698,4 +696,3 @@ namespace OVHAPI
                         country}, this.telephonyScreenListBlackWhiteChoiceOperationCompleted, userState);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace ovhapi {
     
     public partial class managerService {
         
@@ -731,4 +730,3 @@ namespace ovhapi {
                         hostname}, this.dedicatedBackupReinstallConfigurationOperationCompleted, userState);
         }
     }
-}

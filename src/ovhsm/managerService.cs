@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace ovhsm {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -9,37 +8,7 @@ namespace ovhsm {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="managerBinding", Namespace="http://soapi.ovh.com/manager")]
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback sqlpriveMysqlLogsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback telephonyFaxModifyPasswordOperationCompleted;
-
-        private System.Threading.SendOrPostCallback dedicatedBackupFtpAddOperationCompleted;
-
-        private System.Threading.SendOrPostCallback databaseDumpOperationCompleted;
-
-        private System.Threading.SendOrPostCallback telephonySmsDeleteOperationCompleted;
-
-        private System.Threading.SendOrPostCallback telephonyDirectoryModifyPublicationOperationCompleted;
-
-        private System.Threading.SendOrPostCallback domainResellerSetOperationCompleted;
-
-        private System.Threading.SendOrPostCallback crontabListOperationCompleted;
-
-        private System.Threading.SendOrPostCallback telephonyPhonebookOnGroupAddOperationCompleted;
-
-        private System.Threading.SendOrPostCallback dedicatedVirtualMacIpUsedGetListOperationCompleted;
-
-        private System.Threading.SendOrPostCallback telephonyLineSwitchOfferPossibilityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback telephonySmsSenderListOperationCompleted;
-
-        private System.Threading.SendOrPostCallback resellerDomainRestoreOperationCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://soapi.ovh.com/manager", ResponseNamespace="http://soapi.ovh.com/manager", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return")]
@@ -595,6 +564,5 @@ namespace ovhsm {
             }
         }
     }
-}
 
 #pragma warning restore 1591

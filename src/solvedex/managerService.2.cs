@@ -1,5 +1,4 @@
 #pragma warning disable 1591
-namespace solvedex {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -7,30 +6,6 @@ namespace solvedex {
     using System.Xml.Serialization;
 
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-
-        private System.Threading.SendOrPostCallback telephonyLineLogsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback multiFtpListOperationCompleted;
-
-        private System.Threading.SendOrPostCallback telephonySpareReplaceOperationCompleted;
-
-        private System.Threading.SendOrPostCallback multiFtpAddOperationCompleted;
-
-        private System.Threading.SendOrPostCallback sqlpriveMysqlDatabasePrivilegeListOperationCompleted;
-
-        private System.Threading.SendOrPostCallback emailAccessByNicOperationCompleted;
-
-        private System.Threading.SendOrPostCallback telephonyClick2CallUserListOperationCompleted;
-
-        private System.Threading.SendOrPostCallback zoneEntryDelOperationCompleted;
-
-        private System.Threading.SendOrPostCallback prepaidSetThresholdOperationCompleted;
-
-        private System.Threading.SendOrPostCallback telephonyVoicemailMailboxListOperationCompleted;
-
-        private System.Threading.SendOrPostCallback resellerDomainRenewOperationCompleted;
-
-        private System.Threading.SendOrPostCallback popDelOperationCompleted;
 
         private void OndedicatedAvailableNotificationNicsGetOperationCompleted(object arg) {
             if ((this.dedicatedAvailableNotificationNicsGetCompleted != null)) {
@@ -770,5 +745,4 @@ namespace solvedex {
             return ((telephonyFaxCampaignDetailsStruct)(results[0]));
         }
     }
-}
 #pragma warning restore 1591

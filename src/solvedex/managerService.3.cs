@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace SolveDex {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -746,6 +745,5 @@ namespace SolveDex {
             }
         }
     }
-}
 
 #pragma warning restore 1591

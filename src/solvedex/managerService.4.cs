@@ -1,4 +1,3 @@
-namespace SolveDex {
     using System.Diagnostics;
     using System.ComponentModel;
     using System.Web.Services;
@@ -7,35 +6,7 @@ namespace SolveDex {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="managerBinding", Namespace="http://soapi.ovh.com/manager")]
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback supportGetThreadTreeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback emailSetDomainCatchAllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback domainCapabilitiesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback dedicatedIpLoadBalancingServerStateModifyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback telephonyVoicemailMailboxDownloadOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback dedicatedReverseModifyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback telephonyNicGetIpRestrictionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback telephonyGetClosureEventsAsArrayOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback telephonyPhonebookOnSmsContactDelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback telephonyReversmentsRefundIsPendingOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback serviceModifyContactOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback telephonyScreenListInfoModifyOperationCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://soapi.ovh.com/manager", ResponseNamespace="http://soapi.ovh.com/manager", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return")]
@@ -576,4 +547,3 @@ namespace SolveDex {
             return ((nsStruct[])(results[0]));
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace solvedex {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -763,4 +762,3 @@ namespace solvedex {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace solvedex {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -778,5 +777,21 @@ namespace solvedex {
             // completion.
             this.serviceGroupInfoAsync(session, name, null);
         }
+        
+        /// <remarks/>
+        public void serviceGroupInfoAsync(string session, string name, object userState) {
+            if ((this.serviceGroupInfoOperationCompleted == null)) {
+                this.serviceGroupInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnserviceGroupInfoOperationCompleted);
+            }
+            this.InvokeAsync("serviceGroupInfo", new object[] {
+                        session,
+                        name}, this.serviceGroupInfoOperationCompleted, userState);
+        }
+        
+        private void OnserviceGroupInfoOperationCompleted(object arg) {
+            if ((this.serviceGroupInfoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.serviceGroupInfoCompleted(this, new serviceGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
-}

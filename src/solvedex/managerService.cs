@@ -1,4 +1,3 @@
-namespace solvedex {
     using System.Xml.Serialization;
     
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -751,4 +750,3 @@ namespace solvedex {
                         hostname}, callback, asyncState);
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace soyouz {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -715,6 +714,5 @@ namespace soyouz {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace OVH.API {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -709,6 +708,5 @@ namespace OVH.API {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace OVH.OvhApi {
     using System.Xml.Serialization;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -695,4 +694,3 @@ namespace OVH.OvhApi {
                     pattern});
         }
     }
-}

@@ -1,6 +1,5 @@
     #pragma warning disable 1591
 
-namespace SolveDexTranslations.SoapAPILib {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -787,6 +786,5 @@ namespace SolveDexTranslations.SoapAPILib {
             this.EndInvoke(asyncResult);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace SolveDex.OVHApi {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -671,6 +670,5 @@ namespace SolveDex.OVHApi {
                         target}, this.ortDomainDelOperationCompleted, userState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace SolveDex.OVH_API {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -752,4 +751,3 @@ namespace SolveDex.OVH_API {
                         domain}, this.overquotaInfoOperationCompleted, userState);
         }
     }
-}

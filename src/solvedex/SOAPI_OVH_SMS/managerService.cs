@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace solvedex.SOAPI_OVH_SMS {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -641,6 +640,5 @@ namespace solvedex.SOAPI_OVH_SMS {
             this.passwordSoapiAsync(session, currentPassword, password, null);
         }
     }
-}
 
 #pragma warning restore 1591

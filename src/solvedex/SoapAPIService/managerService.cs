@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System;
 
-namespace SolveDex.SoapAPIService {
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
@@ -734,4 +733,3 @@ namespace SolveDex.SoapAPIService {
                         domain}, this.ticketListIncidentsByDomainOperationCompleted, userState);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace SolveDex.managerservice {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -656,4 +655,3 @@ namespace SolveDex.managerservice {
             return ((string)(results[0]));
         }
     }
-}

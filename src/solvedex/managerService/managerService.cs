@@ -1,10 +1,8 @@
-namespace solvedex.managerService {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
-    using OVH.SolveDex;
     
     
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -639,4 +637,3 @@ namespace solvedex.managerService {
             }
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace solvedex.soapi
-{
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol
     {
         /// <remarks/>
@@ -620,4 +618,3 @@ namespace solvedex.soapi
             }
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace SolveDex.tools
-{
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -711,4 +709,3 @@ namespace SolveDex.tools
         }
     }
 
-}

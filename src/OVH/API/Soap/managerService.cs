@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Ovh.Api.Soap {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -749,6 +748,5 @@ namespace Ovh.Api.Soap {
             this.telephonySmsListCsvAttachmentAsync(session, smsAccount, id, null);
         }
     }
-}
 
 #pragma warning restore 1591

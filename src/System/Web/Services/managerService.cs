@@ -1,4 +1,3 @@
-namespace System.Web.Services {
     using System.Xml.Serialization;
     using System.Web.Services;
 
@@ -758,5 +757,4 @@ namespace System.Web.Services {
             }
         }
     }
-}
 #pragma warning restore 1591

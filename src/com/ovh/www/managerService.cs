@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace com.ovh.www {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -738,6 +737,5 @@ namespace com.ovh.www {
                         billingAccount}, this.telephonyFreefaxToVoicefaxCheckListOperationCompleted, userState);
         }
     }
-}
 
 #pragma warning restore 1591

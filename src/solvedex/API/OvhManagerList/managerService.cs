@@ -1,4 +1,3 @@
-namespace SolveDex.API.OvhManagerList {
     using System.Xml.Serialization;
     using System;
     using System.ComponentModel;
@@ -708,4 +707,3 @@ namespace SolveDex.API.OvhManagerList {
             return ((multiDomainStruct[])(results[0]));
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace solvedex.cloud_hosting.soapi_api {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -1338,4 +1337,3 @@ namespace solvedex.cloud_hosting.soapi_api {
         
         private System.Threading.SendOrPostCallback serviceGroupAddServiceOperationCompleted;
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Microsoft.Exchange.WebServices.SOAP {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -673,6 +672,5 @@ namespace Microsoft.Exchange.WebServices.SOAP {
             return ((dedicatedMonitoringStruct[])(results[0]));
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace com.ovh.www.SolveDex {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -7,11 +6,6 @@ namespace com.ovh.www.SolveDex {
     using System.Xml.Serialization;
 
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="managerBinding", Namespace="http://soapi.ovh.com/manager")]
     public partial class managerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -597,4 +591,3 @@ namespace com.ovh.www.SolveDex {
             }
         }
     }
-}
