@@ -8799,7 +8799,7 @@ public partial class zoneExportCompletedEventArgs : System.ComponentModel.AsyncC
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class IPForUDPServerListStruct {
+public class IPForUDPServerListStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8807,7 +8807,7 @@ public partial class IPForUDPServerListStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class InfrastructureIpStruct {
+public class InfrastructureIpStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8815,7 +8815,7 @@ public partial class InfrastructureIpStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class accountHistoryReturn {
+public class accountHistoryReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8823,7 +8823,7 @@ public partial class accountHistoryReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class accountSummaryReturn {
+public class accountSummaryReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8831,7 +8831,7 @@ public partial class accountSummaryReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class allSecondaryDNSStruct {
+public class allSecondaryDNSStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8839,7 +8839,7 @@ public partial class allSecondaryDNSStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class anonymousFtpInfoReturn {
+public class anonymousFtpInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8847,7 +8847,7 @@ public partial class anonymousFtpInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class automatedMailGetErrorsStruct {
+public class automatedMailGetErrorsStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8855,7 +8855,7 @@ public partial class automatedMailGetErrorsStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class automatedMailGetVolumeHistoryStruct {
+public class automatedMailGetVolumeHistoryStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8863,7 +8863,7 @@ public partial class automatedMailGetVolumeHistoryStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class billingGetReferencesToExpiredStruct {
+public class billingGetReferencesToExpiredStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8871,7 +8871,7 @@ public partial class billingGetReferencesToExpiredStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class billingInvoiceInfoReturn {
+public class billingInvoiceInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8879,7 +8879,7 @@ public partial class billingInvoiceInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class billingInvoiceStruct {
+public class billingInvoiceStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8887,7 +8887,7 @@ public partial class billingInvoiceStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class catchAllGetReturn {
+public class catchAllGetReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8895,7 +8895,7 @@ public partial class catchAllGetReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class cmsAvailableStruct {
+public class cmsAvailableStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8903,7 +8903,7 @@ public partial class cmsAvailableStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class cmsStruct {
+public class cmsStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8911,7 +8911,7 @@ public partial class cmsStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class crontabInfoReturn {
+public class crontabInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8919,7 +8919,7 @@ public partial class crontabInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class databaseStruct {
+public class databaseStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8927,7 +8927,7 @@ public partial class databaseStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedAllowedDistributionReturn {
+public class dedicatedAllowedDistributionReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8935,7 +8935,7 @@ public partial class dedicatedAllowedDistributionReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedBackupDateStruct {
+public class dedicatedBackupDateStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8943,7 +8943,7 @@ public partial class dedicatedBackupDateStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedBackupFtpInfoReturn {
+public class dedicatedBackupFtpInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8951,7 +8951,7 @@ public partial class dedicatedBackupFtpInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedBackupGetPlanningStruct {
+public class dedicatedBackupGetPlanningStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8959,7 +8959,7 @@ public partial class dedicatedBackupGetPlanningStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedBackupHistoStruct {
+public class dedicatedBackupHistoStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8967,7 +8967,7 @@ public partial class dedicatedBackupHistoStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedBackupListReturn {
+public class dedicatedBackupListReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8975,7 +8975,7 @@ public partial class dedicatedBackupListReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedBackupListStruct {
+public class dedicatedBackupListStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8983,7 +8983,7 @@ public partial class dedicatedBackupListStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedBandwidthManagementReturn {
+public class dedicatedBandwidthManagementReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8991,7 +8991,7 @@ public partial class dedicatedBandwidthManagementReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedBasicInstallProgressReturn {
+public class dedicatedBasicInstallProgressReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -8999,7 +8999,7 @@ public partial class dedicatedBasicInstallProgressReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedCapabilitiesStruct {
+public class dedicatedCapabilitiesStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9007,7 +9007,7 @@ public partial class dedicatedCapabilitiesStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedFailoverRipeStruct {
+public class dedicatedFailoverRipeStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9015,7 +9015,7 @@ public partial class dedicatedFailoverRipeStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedFilterIrcRuleStruct {
+public class dedicatedFilterIrcRuleStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9023,7 +9023,7 @@ public partial class dedicatedFilterIrcRuleStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedGetServiceMonitoringItemStruct {
+public class dedicatedGetServiceMonitoringItemStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9031,7 +9031,7 @@ public partial class dedicatedGetServiceMonitoringItemStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedHardRebootStatusReturn {
+public class dedicatedHardRebootStatusReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9039,7 +9039,7 @@ public partial class dedicatedHardRebootStatusReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedIPForUDPStruct {
+public class dedicatedIPForUDPStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9047,7 +9047,7 @@ public partial class dedicatedIPForUDPStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedInfoReturn {
+public class dedicatedInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9055,7 +9055,7 @@ public partial class dedicatedInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedInstallationTemplateStruct {
+public class dedicatedInstallationTemplateStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9063,7 +9063,7 @@ public partial class dedicatedInstallationTemplateStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedIpLoadBalancingStruct {
+public class dedicatedIpLoadBalancingStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9071,7 +9071,7 @@ public partial class dedicatedIpLoadBalancingStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedIpVirtualMacAvailableReturn {
+public class dedicatedIpVirtualMacAvailableReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9079,7 +9079,7 @@ public partial class dedicatedIpVirtualMacAvailableReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedMonitoringServiceStruct {
+public class dedicatedMonitoringServiceStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9087,7 +9087,7 @@ public partial class dedicatedMonitoringServiceStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedMonitoringStatusReturn {
+public class dedicatedMonitoringStatusReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9095,7 +9095,7 @@ public partial class dedicatedMonitoringStatusReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedMonitoringStruct {
+public class dedicatedMonitoringStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9103,7 +9103,7 @@ public partial class dedicatedMonitoringStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedMrtgInfoReturn {
+public class dedicatedMrtgInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9111,7 +9111,7 @@ public partial class dedicatedMrtgInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedNetbootStruct {
+public class dedicatedNetbootStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9119,7 +9119,7 @@ public partial class dedicatedNetbootStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedOperationStruct {
+public class dedicatedOperationStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9127,7 +9127,7 @@ public partial class dedicatedOperationStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedRipeGetIpStruct {
+public class dedicatedRipeGetIpStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9135,7 +9135,7 @@ public partial class dedicatedRipeGetIpStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedRtmListBackdoorStruct {
+public class dedicatedRtmListBackdoorStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9143,7 +9143,7 @@ public partial class dedicatedRtmListBackdoorStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class dedicatedRtmStatusReturn {
+public class dedicatedRtmStatusReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9151,7 +9151,7 @@ public partial class dedicatedRtmStatusReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class domainCheckStruct {
+public class domainCheckStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9159,7 +9159,7 @@ public partial class domainCheckStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class domainInfoReturn {
+public class domainInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9167,7 +9167,7 @@ public partial class domainInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class domainWhoisObfuscatorStruct {
+public class domainWhoisObfuscatorStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9175,7 +9175,7 @@ public partial class domainWhoisObfuscatorStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class emailDomainSummaryReturn {
+public class emailDomainSummaryReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9183,7 +9183,7 @@ public partial class emailDomainSummaryReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class emailFilterStruct {
+public class emailFilterStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9191,7 +9191,7 @@ public partial class emailFilterStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class emailGetCapabilitiesReturn {
+public class emailGetCapabilitiesReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9199,7 +9199,7 @@ public partial class emailGetCapabilitiesReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class emailRedirectionStruct {
+public class emailRedirectionStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9207,7 +9207,7 @@ public partial class emailRedirectionStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class freedomStruct {
+public class freedomStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9215,7 +9215,7 @@ public partial class freedomStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class ftpInfoReturn {
+public class ftpInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9223,7 +9223,7 @@ public partial class ftpInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class fullTicketReturn {
+public class fullTicketReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9231,7 +9231,7 @@ public partial class fullTicketReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class globalAccessStruct {
+public class globalAccessStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9239,7 +9239,7 @@ public partial class globalAccessStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class hostingChangeMainDomainReturn {
+public class hostingChangeMainDomainReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9247,7 +9247,7 @@ public partial class hostingChangeMainDomainReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class hostingGetCapabilitiesReturn {
+public class hostingGetCapabilitiesReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9255,7 +9255,7 @@ public partial class hostingGetCapabilitiesReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class hostingListStruct {
+public class hostingListStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9263,7 +9263,7 @@ public partial class hostingListStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class hostingSummaryReturn {
+public class hostingSummaryReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9271,7 +9271,7 @@ public partial class hostingSummaryReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class logsAccessStruct {
+public class logsAccessStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9279,7 +9279,7 @@ public partial class logsAccessStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class mailingListFullInfoReturn {
+public class mailingListFullInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9287,7 +9287,7 @@ public partial class mailingListFullInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class mailingListStruct {
+public class mailingListStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9295,7 +9295,7 @@ public partial class mailingListStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class managedServicesPartitionStruct {
+public class managedServicesPartitionStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9303,7 +9303,7 @@ public partial class managedServicesPartitionStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class multiDomainStruct {
+public class multiDomainStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9311,7 +9311,7 @@ public partial class multiDomainStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class nicInfoReturn {
+public class nicInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9319,7 +9319,7 @@ public partial class nicInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class nicPublicInfoReturn {
+public class nicPublicInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9327,7 +9327,7 @@ public partial class nicPublicInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class nsStruct {
+public class nsStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9335,7 +9335,7 @@ public partial class nsStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class operationStruct {
+public class operationStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9343,7 +9343,7 @@ public partial class operationStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class orderFollowingUpStruct {
+public class orderFollowingUpStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9351,7 +9351,7 @@ public partial class orderFollowingUpStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class orderStruct {
+public class orderStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9359,7 +9359,7 @@ public partial class orderStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class overquotaInfoReturn {
+public class overquotaInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9367,7 +9367,7 @@ public partial class overquotaInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class popStruct {
+public class popStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9375,7 +9375,7 @@ public partial class popStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class prepaidGetHistoryReturn {
+public class prepaidGetHistoryReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9383,7 +9383,7 @@ public partial class prepaidGetHistoryReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class prepaidGetSummaryReturn {
+public class prepaidGetSummaryReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9391,7 +9391,7 @@ public partial class prepaidGetSummaryReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class responderEmailStruct {
+public class responderEmailStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9399,7 +9399,7 @@ public partial class responderEmailStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class ripeReturn {
+public class ripeReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9407,7 +9407,7 @@ public partial class ripeReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class rpsGetIoStatsReturn {
+public class rpsGetIoStatsReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9415,7 +9415,7 @@ public partial class rpsGetIoStatsReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class rpsMigrationGetProgressStatusReturn {
+public class rpsMigrationGetProgressStatusReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9423,7 +9423,7 @@ public partial class rpsMigrationGetProgressStatusReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class rpsMigrationStatusReturn {
+public class rpsMigrationStatusReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9431,7 +9431,7 @@ public partial class rpsMigrationStatusReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class secondaryDNSStruct {
+public class secondaryDNSStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9439,7 +9439,7 @@ public partial class secondaryDNSStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class serviceGroupStruct {
+public class serviceGroupStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9447,7 +9447,7 @@ public partial class serviceGroupStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class serviceListPaginatedStruct {
+public class serviceListPaginatedStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9455,7 +9455,7 @@ public partial class serviceListPaginatedStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class serviceStruct {
+public class serviceStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9463,7 +9463,7 @@ public partial class serviceStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class sqlpriveAlertInfotReturn {
+public class sqlpriveAlertInfotReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9471,7 +9471,7 @@ public partial class sqlpriveAlertInfotReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class sqlpriveGetPossibleDumpStruct {
+public class sqlpriveGetPossibleDumpStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9479,7 +9479,7 @@ public partial class sqlpriveGetPossibleDumpStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class sqlpriveMysqlProcessStruct {
+public class sqlpriveMysqlProcessStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9487,7 +9487,7 @@ public partial class sqlpriveMysqlProcessStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class sqlpriveStruct {
+public class sqlpriveStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9495,7 +9495,7 @@ public partial class sqlpriveStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class subDomainStruct {
+public class subDomainStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9503,7 +9503,7 @@ public partial class subDomainStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class supportDomainStruct {
+public class supportDomainStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9511,7 +9511,7 @@ public partial class supportDomainStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class supportMessageDetailReturn {
+public class supportMessageDetailReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9519,7 +9519,7 @@ public partial class supportMessageDetailReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class supportSendMessageReturn {
+public class supportSendMessageReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9527,7 +9527,7 @@ public partial class supportSendMessageReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class supportThreadDetailStruct {
+public class supportThreadDetailStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9535,7 +9535,7 @@ public partial class supportThreadDetailStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyAbbreviatedNumberListPaginatedReturn {
+public class telephonyAbbreviatedNumberListPaginatedReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9543,7 +9543,7 @@ public partial class telephonyAbbreviatedNumberListPaginatedReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyAbbreviatedNumberStruct {
+public class telephonyAbbreviatedNumberStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9551,7 +9551,7 @@ public partial class telephonyAbbreviatedNumberStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyAliasToLinePossibilityPriceStruct {
+public class telephonyAliasToLinePossibilityPriceStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9559,7 +9559,7 @@ public partial class telephonyAliasToLinePossibilityPriceStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyBillDetailsReturn {
+public class telephonyBillDetailsReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9567,7 +9567,7 @@ public partial class telephonyBillDetailsReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyBillStruct {
+public class telephonyBillStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9575,7 +9575,7 @@ public partial class telephonyBillStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyBillingAccountInfoReturn {
+public class telephonyBillingAccountInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9583,7 +9583,7 @@ public partial class telephonyBillingAccountInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyBillingAccountSummaryReturn {
+public class telephonyBillingAccountSummaryReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9591,7 +9591,7 @@ public partial class telephonyBillingAccountSummaryReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyCallListReturn {
+public class telephonyCallListReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9599,7 +9599,7 @@ public partial class telephonyCallListReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyCitiesFromZipStruct {
+public class telephonyCitiesFromZipStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9607,7 +9607,7 @@ public partial class telephonyCitiesFromZipStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyConferenceGetInfosReturn {
+public class telephonyConferenceGetInfosReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9615,7 +9615,7 @@ public partial class telephonyConferenceGetInfosReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyConferenceParamsReturn {
+public class telephonyConferenceParamsReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9623,7 +9623,7 @@ public partial class telephonyConferenceParamsReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyDdiInfoReturn {
+public class telephonyDdiInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9631,7 +9631,7 @@ public partial class telephonyDdiInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyDirectoryInfoGetSiretReturn {
+public class telephonyDirectoryInfoGetSiretReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9639,7 +9639,7 @@ public partial class telephonyDirectoryInfoGetSiretReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyDirectoryInfoReturn {
+public class telephonyDirectoryInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9647,7 +9647,7 @@ public partial class telephonyDirectoryInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyDirectoryPJHeadingStruct {
+public class telephonyDirectoryPJHeadingStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9655,7 +9655,7 @@ public partial class telephonyDirectoryPJHeadingStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyDirectoryWayTypeStruct {
+public class telephonyDirectoryWayTypeStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9663,7 +9663,7 @@ public partial class telephonyDirectoryWayTypeStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyFaxCallListReturn {
+public class telephonyFaxCallListReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9671,7 +9671,7 @@ public partial class telephonyFaxCallListReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyFaxCampaignListReturn {
+public class telephonyFaxCampaignListReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9679,7 +9679,7 @@ public partial class telephonyFaxCampaignListReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyFaxHistoryStruct {
+public class telephonyFaxHistoryStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9687,7 +9687,7 @@ public partial class telephonyFaxHistoryStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyFaxOptionsListReturn {
+public class telephonyFaxOptionsListReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9695,7 +9695,7 @@ public partial class telephonyFaxOptionsListReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyGetClosureEventsAsIcsStruct {
+public class telephonyGetClosureEventsAsIcsStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9703,7 +9703,7 @@ public partial class telephonyGetClosureEventsAsIcsStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyGetDefaultPrivateHolidaysEventsReturn {
+public class telephonyGetDefaultPrivateHolidaysEventsReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9711,7 +9711,7 @@ public partial class telephonyGetDefaultPrivateHolidaysEventsReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyHuntingGenericScreenOptionsStruct {
+public class telephonyHuntingGenericScreenOptionsStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9719,7 +9719,7 @@ public partial class telephonyHuntingGenericScreenOptionsStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyHuntingGenericScreenStruct {
+public class telephonyHuntingGenericScreenStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9727,7 +9727,7 @@ public partial class telephonyHuntingGenericScreenStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyHuntingInfoReturn {
+public class telephonyHuntingInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9735,7 +9735,7 @@ public partial class telephonyHuntingInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyLineGetCodecsReturn {
+public class telephonyLineGetCodecsReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9743,7 +9743,7 @@ public partial class telephonyLineGetCodecsReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyLineListReturn {
+public class telephonyLineListReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9751,7 +9751,7 @@ public partial class telephonyLineListReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyLineLogsNotificationOptionsReturn {
+public class telephonyLineLogsNotificationOptionsReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9759,7 +9759,7 @@ public partial class telephonyLineLogsNotificationOptionsReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyLineStruct {
+public class telephonyLineStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9767,7 +9767,7 @@ public partial class telephonyLineStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyLineSwitchOldOfferStruct {
+public class telephonyLineSwitchOldOfferStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9775,7 +9775,7 @@ public partial class telephonyLineSwitchOldOfferStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyLineSwitchPossibilityPriceStruct {
+public class telephonyLineSwitchPossibilityPriceStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9783,7 +9783,7 @@ public partial class telephonyLineSwitchPossibilityPriceStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyListReversableCallsFromNumberReturn {
+public class telephonyListReversableCallsFromNumberReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9791,7 +9791,7 @@ public partial class telephonyListReversableCallsFromNumberReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyNotificationSmsUserStruct {
+public class telephonyNotificationSmsUserStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9799,7 +9799,7 @@ public partial class telephonyNotificationSmsUserStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyNumberCityForZoneStruct {
+public class telephonyNumberCityForZoneStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9807,7 +9807,7 @@ public partial class telephonyNumberCityForZoneStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyNumberOrderReturn {
+public class telephonyNumberOrderReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9815,7 +9815,7 @@ public partial class telephonyNumberOrderReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyNumberWayNameStruct {
+public class telephonyNumberWayNameStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9823,7 +9823,7 @@ public partial class telephonyNumberWayNameStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyNumberZoneAndPrefixStruct {
+public class telephonyNumberZoneAndPrefixStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9831,7 +9831,7 @@ public partial class telephonyNumberZoneAndPrefixStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyOfferInfoReturn {
+public class telephonyOfferInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9839,7 +9839,7 @@ public partial class telephonyOfferInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyPendingActionStruct {
+public class telephonyPendingActionStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9847,7 +9847,7 @@ public partial class telephonyPendingActionStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyPhonebookContactStruct {
+public class telephonyPhonebookContactStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9855,7 +9855,7 @@ public partial class telephonyPhonebookContactStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyPhonebookGroupStruct {
+public class telephonyPhonebookGroupStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9863,7 +9863,7 @@ public partial class telephonyPhonebookGroupStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyPhonebookSharePeerStruct {
+public class telephonyPhonebookSharePeerStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9871,7 +9871,7 @@ public partial class telephonyPhonebookSharePeerStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyPhonebookStruct {
+public class telephonyPhonebookStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9879,7 +9879,7 @@ public partial class telephonyPhonebookStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyPortabilityStruct {
+public class telephonyPortabilityStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9887,7 +9887,7 @@ public partial class telephonyPortabilityStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyRateStruct {
+public class telephonyRateStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9895,7 +9895,7 @@ public partial class telephonyRateStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyRedirectInfoReturn {
+public class telephonyRedirectInfoReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9903,7 +9903,7 @@ public partial class telephonyRedirectInfoReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyReversmentsSummationNumbersStruct {
+public class telephonyReversmentsSummationNumbersStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9911,7 +9911,7 @@ public partial class telephonyReversmentsSummationNumbersStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyReversmentsSummationStruct {
+public class telephonyReversmentsSummationStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9919,7 +9919,7 @@ public partial class telephonyReversmentsSummationStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyScreenBlackWhiteChoiceReturn {
+public class telephonyScreenBlackWhiteChoiceReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9927,7 +9927,7 @@ public partial class telephonyScreenBlackWhiteChoiceReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyScreenStruct {
+public class telephonyScreenStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9935,7 +9935,7 @@ public partial class telephonyScreenStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySecurityDepositCreditReturn {
+public class telephonySecurityDepositCreditReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9943,7 +9943,7 @@ public partial class telephonySecurityDepositCreditReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySipDomainStruct {
+public class telephonySipDomainStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9951,7 +9951,7 @@ public partial class telephonySipDomainStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySmsCsvSlotStruct {
+public class telephonySmsCsvSlotStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9959,7 +9959,7 @@ public partial class telephonySmsCsvSlotStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySmsHistoryStruct {
+public class telephonySmsHistoryStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9967,7 +9967,7 @@ public partial class telephonySmsHistoryStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySmsUserQuotaStruct {
+public class telephonySmsUserQuotaStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9975,7 +9975,7 @@ public partial class telephonySmsUserQuotaStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySmsplusChoicesStruct {
+public class telephonySmsplusChoicesStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9983,7 +9983,7 @@ public partial class telephonySmsplusChoicesStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySmsplusDetailsStruct {
+public class telephonySmsplusDetailsStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9991,7 +9991,7 @@ public partial class telephonySmsplusDetailsStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySmsplusSummaryInfosStruct {
+public class telephonySmsplusSummaryInfosStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -9999,7 +9999,7 @@ public partial class telephonySmsplusSummaryInfosStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySpareInfoStruct {
+public class telephonySpareInfoStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10007,7 +10007,7 @@ public partial class telephonySpareInfoStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySpareListReturn {
+public class telephonySpareListReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10015,7 +10015,7 @@ public partial class telephonySpareListReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySpareServiceInfoStruct {
+public class telephonySpareServiceInfoStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10023,7 +10023,7 @@ public partial class telephonySpareServiceInfoStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonySpecialNumberCustomListReturn {
+public class telephonySpecialNumberCustomListReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10031,7 +10031,7 @@ public partial class telephonySpecialNumberCustomListReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyToneStatusReturn {
+public class telephonyToneStatusReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10039,7 +10039,7 @@ public partial class telephonyToneStatusReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyTonesOptionsListReturn {
+public class telephonyTonesOptionsListReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10047,7 +10047,7 @@ public partial class telephonyTonesOptionsListReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyTrunkExternalDisplayedNumberStruct {
+public class telephonyTrunkExternalDisplayedNumberStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10055,7 +10055,7 @@ public partial class telephonyTrunkExternalDisplayedNumberStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyVoicemailMessagesDownloadReturn {
+public class telephonyVoicemailMessagesDownloadReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10063,7 +10063,7 @@ public partial class telephonyVoicemailMessagesDownloadReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class telephonyVoicemailMessagesStatusReturn {
+public class telephonyVoicemailMessagesStatusReturn {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10071,7 +10071,7 @@ public partial class telephonyVoicemailMessagesStatusReturn {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class ticketContactStruct {
+public class ticketContactStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10079,7 +10079,7 @@ public partial class ticketContactStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class ticketStruct {
+public class ticketStruct {
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -10087,5 +10087,5 @@ public partial class ticketStruct {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapi.ovh.com/manager")]
-public partial class zoneStruct {
+public class zoneStruct {
 }
