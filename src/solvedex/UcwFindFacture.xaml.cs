@@ -18,6 +18,7 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SolveDex.Urssaf;
+using SolveDex.SolveDexService;
 using SolveDex.Translations;
 using System.Reflection;
 using System.Printing;

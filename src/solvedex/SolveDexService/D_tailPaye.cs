@@ -1,0 +1,17 @@
+using System;
+
+namespace SolveDex.SolveDexService
+{
+    /// <summary>
+    /// Objet métier représentant la classe <see cref="DétailPaye"/>
+    /// </summary>
+    public class DétailPaye
+    {
+        public int DétailPayeId { get; set; }
+        public int? PersonnelId { get; set; }
+        public DateTime? DateDébut { get; set; }
+        public DateTime? DateFin { get; set; }
+        public int? RubriquePayeId { get; set; }
+        public string Observations { get; set; }
+    }
+}
