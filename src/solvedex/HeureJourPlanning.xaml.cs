@@ -1,7 +1,6 @@
 using Blake.NUI;
 using Blake.NUI.WPF.Touch;
 
-using solvedex;
 
 using System;
 using System.Collections.Generic;

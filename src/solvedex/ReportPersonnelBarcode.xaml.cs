@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Resources;
 //joindre espace de nom
-using SolveDexTranslationLibrary;
 using Brush = System.Drawing.Brush;
 using Color = System.Drawing.Color;
 using Image = System.Drawing.Image;

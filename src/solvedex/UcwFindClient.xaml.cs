@@ -20,7 +20,6 @@ using System.ComponentModel;
 using System.Threading;
 using System.Net.Http;
 using Newtonsoft.Json;
-using WinForms = System.Windows.Forms;
 using System.Net.Http.Headers;
 
 

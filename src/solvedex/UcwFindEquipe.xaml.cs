@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using Xceed.Wpf.Toolkit;
 using SolveDex.SolveDexService;
 using SolveDex.Translations;
 using Newtonsoft.Json;

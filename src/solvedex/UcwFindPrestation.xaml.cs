@@ -1,4 +1,3 @@
-using Google.Apis.Calendar.v3.Data;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using SolveDex.Classes;
 using System.Globalization;
 using System.Threading;
 using System.ServiceModel;

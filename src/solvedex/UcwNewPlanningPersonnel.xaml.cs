@@ -1,5 +1,3 @@
-using agsXMPP.Xml.Dom;
-using Google.Apis.Calendar.v3.Data;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

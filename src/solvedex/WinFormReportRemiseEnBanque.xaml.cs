@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using SolveDex.Reports;
 using System.Drawing.Imaging;
 using SolveDex.Translations;
 

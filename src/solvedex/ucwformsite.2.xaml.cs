@@ -7,7 +7,6 @@ using System.Net.Http.Headers;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using Google.Apis.Calendar.v3;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SolveDex.SolveDexService;

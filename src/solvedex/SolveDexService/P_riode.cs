@@ -1,8 +1,6 @@
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows;
-using SolveDex.Classes.Tools;
-using SolveDex.Classes.Tools.Control;
 using System;
 
 namespace SolveDex.SolveDexService

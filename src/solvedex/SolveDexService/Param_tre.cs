@@ -1,5 +1,4 @@
 using System;
-using SolveDex.Classes.Tools;
 
 namespace SolveDex.SolveDexService
 {

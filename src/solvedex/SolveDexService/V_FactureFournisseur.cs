@@ -1,13 +1,8 @@
 using System;
 using System.Windows;
 using System.ComponentModel;
-using SolveDex.Classes.Tools;
 using SolveDex.SolveDexService;
-using SolveDex.Windows;
-using SolveDex.Windows.W_Controls;
 using System.Windows.Controls;
-using SolveDex.Model.DATABASE;
-using SolveDex.Model.DATABASE.View;
 
 namespace SolveDex.SolveDexService
 {

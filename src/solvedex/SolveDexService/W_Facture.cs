@@ -1,5 +1,4 @@
 using System.Windows;
-using SolveDex.Classes.Tools;
 
 namespace SolveDex.SolveDexService
 {
