@@ -1,0 +1,10 @@
+namespace SolveDex
+{
+    /// <summary>
+    /// Routing service of the maps.
+    /// </summary>
+    public enum MapRouteService
+    {
+        Osrm
+    }
+}

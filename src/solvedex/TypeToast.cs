@@ -1,0 +1,10 @@
+namespace SolveDex
+{
+    /// <summary>
+    /// Kind of a toast message.
+    /// </summary>
+    public enum TypeToast
+    {
+        Fonctionnement
+    }
+}
