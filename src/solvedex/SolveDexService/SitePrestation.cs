@@ -15,7 +15,6 @@ namespace SolveDex.SolveDexService
         public float? Quantité { get; set; }
         public double? MontantUht { get; set; }
         public double? TauxTva { get; set; }
-        public double? MontantUttc { get; set; }
         public string Observations { get; set; }
     }
 }

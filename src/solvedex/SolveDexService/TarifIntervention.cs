@@ -6,13 +6,12 @@ namespace SolveDex.SolveDexService
     public class TarifIntervention
     {
         public int TarifInterventionId { get; set; }
-        public int? SiteId { get; set; }
-        public string LibelléTarifIntervention { get; set; }
         /// <summary>
-        /// The amounts given to the selected interventions of the site when this price is chosen.
+        /// The price of a service at this site, given to the selected interventions when chosen.
         /// </summary>
+        public int? SiteId { get; set; }
+        public int? PrestationId { get; set; }
         public double MontantHt { get; set; }
         public double? TauxTva { get; set; }
-        public double MontantTtc { get; set; }
     }
 }
