@@ -148,7 +148,7 @@ public static class DataServer
                     "Double" or "Decimal" => (NpgsqlDbType.Double, () => v.GetDouble()),
                     "Boolean" => (NpgsqlDbType.Boolean, () => v.GetBoolean()),
                     "DateTime" => (NpgsqlDbType.Timestamp, () => v.GetDateTime()),
-                    _ => (NpgsqlDbType.Text, () => v.ToString()),
+                    _ => (NpgsqlDbType.Unknown, () => v.ToString()),  // a string: typed by its column, as Access does
                 };
                 cmd.Parameters.Add(new NpgsqlParameter(p.GetProperty("Name").GetString(), typed.Item1) { Value = v.ValueKind == JsonValueKind.Null ? DBNull.Value : typed.Item2() });
             }

@@ -80,7 +80,7 @@ create table intervention (intervention_id serial primary key, personnel_id inte
     prestation_id integer, facture_id integer, début_intervention timestamp, fin_intervention timestamp,
     montant_ht double precision not null default 0, montant_ttc double precision not null default 0,
     taux_tva double precision, couleur integer, observations_avant text, latitude double precision,
-    longitude double precision, état_intervention smallint not null default 0, tolérance integer not null default 0,
+    longitude double precision, etat_intervention smallint not null default 0, tolérance integer not null default 0,
     notation integer, observations_notation text, date_création timestamp not null default localtimestamp(0));
 create table détail_intervention (détail_intervention_id serial primary key, intervention_id integer, nom_critère text, valeur text);
 
