@@ -1,0 +1,38 @@
+using System;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace SolveDex.Tests
+{
+    public class ParamsTests
+    {
+        [Fact]
+        public void ParamsXmlReadBackKeepsTheUserSettingsAndRefillsZeroSizes()
+        {
+            // App.Application_Exit writes the Params as JSON; LogWindow reads them back and calls
+            // SetParamsDefaults.
+            var saved = new Params();
+            saved.PlanningPersonnelParams.Reset(0.5, 260, 0, false, true, true);
+            saved.PlanningPersonnelParams.Date1 = new DateTime(2024, 2, 1);
+            var read = JsonConvert.DeserializeObject<Params>(JsonConvert.SerializeObject(saved));
+            read.SetParamsDefaults();
+
+            var p = read.PlanningPersonnelParams;
+            Assert.Equal(new DateTime(2024, 2, 1), p.Date1);
+            Assert.Equal(0.5, p.TotalScale);
+            Assert.Equal(260, p.ColumnWidth);
+            Assert.Equal(80, p.RowHeight);
+            Assert.True(p.ShowVille && p.ShowPersonnel && !p.ShowSite);
+        }
+
+        [Fact]
+        public void TheSitePlanningDefaultsToThreeWholeMonths()
+        {
+            var p = new Params().PlanningSiteParams;
+            Assert.Equal(1, p.Date1.Day);
+            Assert.Equal(p.Date1.AddMonths(3).AddDays(-1), p.Date2);
+            Assert.True(p.Date1 <= DateTime.Today && DateTime.Today <= p.Date2);
+            Assert.Equal(620, p.ColumnWidth);
+        }
+    }
+}
