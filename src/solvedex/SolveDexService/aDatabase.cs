@@ -29,13 +29,15 @@ namespace SolveDex.SolveDexService
             ContractResolver = new DefaultContractResolver { NamingStrategy = new SnakeCaseNamingStrategy() },
             NullValueHandling = NullValueHandling.Ignore
         });
+        // Dates go as they are written (no time zone), as the SQL's dates do.
+        private static readonly JsonSerializerSettings requestSettings = new JsonSerializerSettings { DateTimeZoneHandling = DateTimeZoneHandling.Unspecified };
         private static readonly JsonSerializer plainSerializer = JsonSerializer.Create(new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
         private static readonly Dictionary<string, HashSet<string>> tableColumns = new Dictionary<string, HashSet<string>>();
         private static List<DateTime> datesFériées;
 
         private static async Task<JToken> Post(string operation, object request)
         {
-            HttpResponseMessage response = await httpClient.EncryptAndPostAsync($"{Url}/{operation}", JsonConvert.SerializeObject(request));
+            HttpResponseMessage response = await httpClient.EncryptAndPostAsync($"{Url}/{operation}", JsonConvert.SerializeObject(request, requestSettings));
             if (response == null)
                 throw new DataAccessException($"Le serveur de données {Url} ne répond pas");
             string text = await response.Content.ReadAsStringAsync();

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using SolveDex.SolveDexService;
+using Xunit;
+
+namespace SolveDex.Tests
+{
+    // Through aDatabase against the data server's stand-in (SOLVEDEX_STUB_URL) and its PostgreSQL.
+    public class DataAccessTests
+    {
+        public DataAccessTests()
+        {
+            aDatabase.Url = Environment.GetEnvironmentVariable("SOLVEDEX_STUB_URL") + "/SolveDex";
+        }
+
+        private static async Task<int> NewClient(string libellé)
+        {
+            return (await aDatabase.GetData<Client>($"insert into client (libellé_client) values ('{libellé}') returning client_id")).ClientId;
+        }
+
+        [Fact]
+        public async Task ASiteIsInsertedSavedReadBackAndDeleted()
+        {
+            int siteId = await aDatabase.InsertSite(new Site { LibelléSite = "Résidence Les Tilleuls", SiteActif = true, Périodicité = 1 });
+            Site site = await aDatabase.GetSite(siteId);
+            Assert.Equal("Résidence Les Tilleuls", site.LibelléSite);
+            site.Ville = "Orléans";
+            await aDatabase.SaveSite(site);
+            Assert.Equal("Orléans", (await aDatabase.GetSite(siteId)).Ville);
+            await aDatabase.DeleteSite(siteId);
+            Assert.Null(await aDatabase.GetSite(siteId));
+        }
+
+        [Fact]
+        public async Task TheAccessSqlOfPaymentGenerationComputesItsColumns()
+        {
+            int clientId = await NewClient("Règlements");
+            int factureId = (await aDatabase.GetData<Facture>($"insert into facture (client_id, avoir) values ({clientId}, true) returning facture_id")).FactureId.Value;
+            await aDatabase.ExecuteNonQuery($"insert into détail_facture (facture_id, quantité, montant_uttc) values ({factureId}, 2, 12.345)");
+            // UcwFindFacture.GénérerRèglement's statement, as it is.
+            string sql = string.Format(CultureInfo.GetCultureInfo("fr-FR"), @"INSERT INTO règlement ( date_règlement, imputation_facture, libellé_règlement, client_id, mode_règlement_id, is_facturé, banque_id, montant_ttc, référence_remise, reference_unique_mandat_sepa, iban, bic )
+                SELECT cdate('{3}'), facture.facture_id,  'Règlement facture ' + Str(facture.facture_id), facture.client_id, facture.mode_règlement_id, true, {0}, IIf(IsNull(Sum(round(quantité*montant_uttc,2))),0,IIf(facture.avoir,-1,1)*Sum(round(quantité*montant_uttc,2))) AS total_ttc, '{2}', client.reference_unique_mandat_sepa, client.iban, client.bic
+                FROM client RIGHT JOIN (facture LEFT JOIN détail_facture ON facture.facture_id = détail_facture.facture_id) ON client.client_id = facture.client_id
+                GROUP BY cdate('{3}'), facture.facture_id, facture.avoir, 'Règlement facture ' + Str(facture.facture_id), facture.client_id, facture.mode_règlement_id, client.reference_unique_mandat_sepa, client.iban, client.bic, true, {0} HAVING facture.facture_id In ({1})",
+                1, factureId, "R1", new DateTime(2025, 3, 4));
+            await aDatabase.ExecuteNonQuery(sql, true);
+
+            var proto = new[] { new { libellé_règlement = "", montant_ttc = 0.0, date_règlement = DateTime.MinValue } }.ToList();
+            var règlement = (await aDatabase.GetData($"select * from règlement where imputation_facture = {factureId}", proto, proto)).Single();
+            Assert.Equal($"Règlement facture  {factureId}", règlement.libellé_règlement);
+            Assert.Equal(-24.69, règlement.montant_ttc, 6);
+            Assert.Equal(new DateTime(2025, 3, 4), règlement.date_règlement);
+        }
+
+        [Fact]
+        public async Task FacturerClientsInvoicesADueSiteAndMovesItsNextDate()
+        {
+            int clientId = await NewClient("Facturation auto");
+            DateTime prochaine = DateTime.Today.AddDays(-3);
+            int siteId = await aDatabase.InsertSite(new Site { ClientId = clientId, LibelléSite = "Siège", SiteActif = true, Périodicité = 3, DateProchaineFacture = prochaine });
+            await aDatabase.ExecuteNonQuery($"insert into site_prestation (site_id, numéro_ordre, quantité, montant_uht, taux_tva) values ({siteId}, 1, 2, 50, 20)");
+
+            string response = await aDatabase.FacturerClients($"{clientId}@;999999@");
+
+            Assert.Equal("999999@", response.QueryString("groupesKo"));
+            List<Facture> factures = await aDatabase.GetFactures($"select * from facture where client_id = {clientId}");
+            DétailFacture ligne = (await aDatabase.GetDétailFactures($"select * from détail_facture where facture_id = {factures.Single().FactureId}")).Single();
+            Assert.Equal(60.0, ligne.MontantUttc.Value);
+            Assert.Equal(prochaine.AddMonths(3), (await aDatabase.GetSite(siteId)).DateProchaineFacture);
+        }
+
+        [Fact]
+        public async Task AnUploadedFileIsListed()
+        {
+            string name = $"{Guid.NewGuid():N}_1.png";
+            aDatabase.UploadFileStam(new byte[] { 1, 2, 3 }, "Sites", name);
+            IEnumerable<string> files = null;
+            for (int i = 0; i < 50 && !(files?.Any() ?? false); i++)
+            {
+                await Task.Delay(100);
+                files = await aDatabase.GetFiles("Sites", name.Replace("_1", "_*"));
+            }
+            Assert.Equal(new[] { name }, files);
+        }
+
+        [Fact]
+        public async Task ABadSqlRaisesDataAccessExceptionWithTheServersMessage()
+        {
+            var ex = await Assert.ThrowsAsync<DataAccessException>(() => aDatabase.GetSites("select * from nulle_part"));
+            Assert.Contains("nulle_part", ex.Message);
+        }
+
+        [Fact]
+        public void DatesFériéesHoldTheHolidaysThatFollowEaster()
+        {
+            List<DateTime> dates = aDatabase.DatesFériées();
+            Assert.Contains(new DateTime(2024, 4, 1), dates);
+            Assert.Contains(new DateTime(2024, 5, 9), dates);
+            Assert.Contains(new DateTime(2025, 6, 9), dates);
+        }
+    }
+}
