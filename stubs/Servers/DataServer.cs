@@ -17,6 +17,7 @@ using NpgsqlTypes;
 public static class DataServer
 {
     const string Key = "ENCRYPTION_KEY_PLACEHOLDER";
+    static readonly JsonSerializerOptions AsWritten = new JsonSerializerOptions();  // names as written, not camelCase
     static string Db => Environment.GetEnvironmentVariable("SOLVEDEX_DB");
     static readonly string FilesDir = Environment.GetEnvironmentVariable("SOLVEDEX_FILES_DIR") is { Length: > 0 } d ? d : Path.Combine(Path.GetTempPath(), "solvedex-files");
 
@@ -99,7 +100,7 @@ public static class DataServer
         try
         {
             using var json = JsonDocument.Parse(Decrypt(Uri.UnescapeDataString(body), Key, false));
-            return Results.Json(run(json.RootElement));
+            return Results.Json(run(json.RootElement), AsWritten);
         }
         catch (Exception ex) when (ex is PostgresException or NpgsqlException or InvalidOperationException or IOException or FormatException or KeyNotFoundException or ArgumentException or CryptographicException or JsonException)
         {

@@ -94,6 +94,22 @@ namespace SolveDex.Tests
         }
 
         [Fact]
+        public async Task TheDistanceToASiteStartsFromTheLastSiteOfTheDayElseFromHome()
+        {
+            int personnelId = await aDatabase.InsertPersonnel(new Personnel { Nom = "Martin", Latitude = 48.85, Longitude = 2.35 });
+            int siteA = await aDatabase.InsertSite(new Site { LibelléSite = "A", Latitude = 48.86, Longitude = 2.35 });
+            int siteB = await aDatabase.InsertSite(new Site { LibelléSite = "B", Latitude = 48.90, Longitude = 2.35 });
+            DateTime huitHeures = new DateTime(2025, 3, 4, 8, 0, 0);
+            await aDatabase.InsertIntervention(new Intervention { PersonnelId = personnelId, SiteId = siteA, DébutIntervention = huitHeures, FinIntervention = huitHeures.AddHours(2) });
+
+            Tuple<double?, string> depuisA = await aDatabase.GetDistancePersonnelTimeSite(personnelId, huitHeures.AddHours(3), siteB);
+            Tuple<double?, string> depuisDomicile = await aDatabase.GetDistancePersonnelTimeSite(personnelId, huitHeures.AddHours(-1), siteB);
+
+            Assert.Equal(Tuple.Create((double?)4.4, "depuis A"), depuisA);
+            Assert.Equal(Tuple.Create((double?)5.6, "depuis le domicile"), depuisDomicile);
+        }
+
+        [Fact]
         public void DatesFériéesHoldTheHolidaysThatFollowEaster()
         {
             List<DateTime> dates = aDatabase.DatesFériées();
