@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
@@ -32,7 +33,7 @@ namespace SolveDex.SolveDexService
         // Dates go as they are written (no time zone), as the SQL's dates do.
         private static readonly JsonSerializerSettings requestSettings = new JsonSerializerSettings { DateTimeZoneHandling = DateTimeZoneHandling.Unspecified };
         private static readonly JsonSerializer plainSerializer = JsonSerializer.Create(new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
-        private static readonly Dictionary<string, HashSet<string>> tableColumns = new Dictionary<string, HashSet<string>>();
+        private static readonly ConcurrentDictionary<string, HashSet<string>> tableColumns = new ConcurrentDictionary<string, HashSet<string>>();
         private static List<DateTime> datesFériées;
 
         private static async Task<JToken> Post(string operation, object request)
