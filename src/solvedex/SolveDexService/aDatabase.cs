@@ -68,7 +68,7 @@ namespace SolveDex.SolveDexService
             return (JArray)await Post("Query", Request(sql, parameters));
         }
 
-        private static KeyValuePair<string, object> P(string name, object value) => new KeyValuePair<string, object>(name, value);
+        internal static KeyValuePair<string, object> P(string name, object value) => new KeyValuePair<string, object>(name, value);
 
         private static T Read<T>(JArray rows, JsonSerializer serializer)
         {
@@ -81,6 +81,12 @@ namespace SolveDex.SolveDexService
         public static async Task<T> GetData<T>(string sql)
         {
             return Read<T>(await Query(sql), rowSerializer);
+        }
+
+        /// <summary>Rows of the SQL as T, its values given as named parameters (@name).</summary>
+        internal static async Task<T> GetData<T>(string sql, params KeyValuePair<string, object>[] parameters)
+        {
+            return Read<T>(await Query(sql, parameters), rowSerializer);
         }
 
         /// <summary>Rows typed by the prototype (a list of an anonymous type whose property names are
