@@ -16,7 +16,6 @@ namespace SolveDex
         W_Site,
         W_Personnel,
         Véhicule,
-        Personnel,
         Other
     }
 }

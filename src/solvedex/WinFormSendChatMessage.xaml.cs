@@ -72,7 +72,7 @@ namespace SolveDex
         {
             try
             {
-                if (e.Data.GetDraggedType() == DraggedType.Personnel)
+                if (e.Data.GetDraggedType() == DraggedType.W_Personnel)
                 {
                     // The drag source stores the staff list as a JSON string under the
                     // List<W_Personnel> type key.
