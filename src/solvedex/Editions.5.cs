@@ -17,13 +17,7 @@ namespace SolveDex
         /// exists. Nothing happens when page is null. page.Children[0] must be a UserControl that
         /// contains a StackPanel named HeuresParCritèreEtParSemaineDétail.
         /// </summary>
-        public static void HeuresParCritèreEtParSemaineDétail(IEnumerable<am<string,
-            double, double, double, double, double, double, double, double, double, double,
-            double, double, double, double, double, double, double, double, double, double,
-            double, double, double, double, double, double, double, double, double, double,
-            double, double, double, double, double, double, double, double, double, double,
-            double, double, double, double, double, double, double, double, double, double,
-            double, double, double>> totaux, string nom, FixedPage page,
+        public static void HeuresParCritèreEtParSemaineDétail(IEnumerable<LigneHeuresParSemaine> totaux, string nom, FixedPage page,
             DateTime début, DateTime fin)
         {
             if (page != null)
@@ -39,11 +33,7 @@ namespace SolveDex
         /// Builds one landscape document with 27 rows per page and prints it. Every page header
         /// shows the month and year of début.
         /// </summary>
-        public static void HeuresParCritèreEtParJourDuMois(IEnumerable<an<int, int, string,
-            double?, double?, double?, double?, double?, double?, double?, double?, double?, double?,
-            double?, double?, double?, double?, double?, double?, double?, double?, double?, double?,
-            double?, double?, double?, double?, double?, double?, double?, double?, double?, double?,
-            double?>> totaux, string nom,
+        public static void HeuresParCritèreEtParJourDuMois(IEnumerable<LigneHeuresParJourDuMois> totaux, string nom,
             DateTime début, DateTime fin)
         {
             UserControl reportHeuresParCritèreEtParJourDuMoisDétail;
@@ -53,11 +43,7 @@ namespace SolveDex
             int year, month;
             // g writes into whichever page is current when it is called, so page must already
             // point to the new page before the next row is added.
-            void g(an<int, int, string,
-                double?, double?, double?, double?, double?, double?, double?, double?, double?, double?,
-                double?, double?, double?, double?, double?, double?, double?, double?, double?, double?,
-                double?, double?, double?, double?, double?, double?, double?, double?, double?, double?,
-                double?> a)
+            void g(LigneHeuresParJourDuMois a)
             {
                 reportHeuresParCritèreEtParJourDuMoisDétail = Editions.GetXaml("ReportHeuresParCritèreEtParJourDuMoisDétail", false) as UserControl;
                 reportHeuresParCritèreEtParJourDuMoisDétail.DataContext = a;
@@ -126,11 +112,7 @@ namespace SolveDex
                 // Row layout: the id, "Nom Prénom", Prénom, then TotalNonAffecté at d + 7k days
                 // for k = 0..31. The last column is therefore d + 217 days. The tasks go into the
                 // row as they are, without being awaited.
-                ap<int, string, string,
-                    Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>,
-                    Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>,
-                    Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>,
-                    Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>, Task<double>> ligne(Personnel p) => new
+                LigneDispoParPersonnel ligne(Personnel p) => new
                     (
                         p.PersonnelId,
                         p.Nom + " " + p.Prénom,
@@ -217,7 +199,7 @@ namespace SolveDex
         /// returned.
         /// </summary>
         public static void ListeInterventionsParSite(
-            DateTime d1, DateTime d2, List<aq<int, string, int, double, double>> informations, List<Task<V_Intervention>> interventions, string nom)
+            DateTime d1, DateTime d2, List<(int siteId, string libelléSite, int nombreInterventions, double totalHeures, double totalMontantHt)> informations, List<Task<V_Intervention>> interventions, string nom)
         {
             if (informations.Count > 0)
             {
@@ -319,7 +301,7 @@ namespace SolveDex
         }
 
         public static void ListeInterventionsParPersonnel(TriInterventionsPersonnel tri,
-            DateTime d1, DateTime d2, List<ar<int, string, string, int, double, double>> informations, List<Task<V_Intervention>> interventions, string nom)
+            DateTime d1, DateTime d2, List<(int personnelId, string nom, string prénom, int nombreInterventions, double totalHeures, double totalMontantHt)> informations, List<Task<V_Intervention>> interventions, string nom)
         {
             if (informations.Count > 0)
             {
@@ -461,7 +443,7 @@ namespace SolveDex
         /// Prints a deposit slip dated today, with 31 payments per page. Nothing is built or
         /// printed when no printer is configured.
         /// </summary>
-        public static void RèglementsDétail(IEnumerable<at<int, string, string, double>> règlements, string nom)
+        public static void RèglementsDétail(IEnumerable<LigneRemiseEnBanque> règlements, string nom)
         {
             ReportRemiseEnBanqueDétail reportRemiseEnBanqueDétail;
             FixedPage page;
@@ -472,7 +454,7 @@ namespace SolveDex
 
             // g adds the row and also opens the next page, so reportRemiseEnBanque always refers
             // to the latest page.
-            void g(at<int, string, string, double> r)
+            void g(LigneRemiseEnBanque r)
             {
                 reportRemiseEnBanqueDétail = new ReportRemiseEnBanqueDétail();
                 reportRemiseEnBanqueDétail.DataContext = r;
@@ -520,7 +502,7 @@ namespace SolveDex
         /// Prints the site list dated today, with 9 sites per page. Nothing is built or printed
         /// when no printer is configured.
         /// </summary>
-        public static void ListeSites(List<au<int, string, string, string, DateTime?, string, string, string, string, string, string, string, string, string, int?, string>> sites, string nom)
+        public static void ListeSites(List<LigneSite> sites, string nom)
         {
             ReportSitesDétail reportSitesDétail;
             FixedPage page;
@@ -529,7 +511,7 @@ namespace SolveDex
             FixedDocument fixedDocument;
             PageContent pageContent;
 
-            void g(au<int, string, string, string, DateTime?, string, string, string, string, string, string, string, string, string, int?, string> c)
+            void g(LigneSite c)
             {
                 reportSitesDétail = new ReportSitesDétail();
                 reportSitesDétail.DataContext = c;

@@ -55,6 +55,16 @@ namespace SolveDex
             Close();
         }
 
+        private void MenuReportDispoParPersonnel_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormReportDispoParPersonnel(), "Disponibilités par personnel", 500, 300);
+        }
+
+        private void MenuReportRemiseEnBanque_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormReportRemiseEnBanque(), "Remise en banque", 500, 300);
+        }
+
         private void MenuBadgeuseWifiSettings_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormBadgeuseWifiSettings(), "Paramétrage de la badgeuse WIFI", 220, 400);

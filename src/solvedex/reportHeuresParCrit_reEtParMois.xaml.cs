@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -27,6 +28,19 @@ namespace SolveDex
 			// Loads the layout from the XAML markup; code touching named elements must come after
 			// this call.
 			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Ajoute en bas de l'édition la ligne d'un critère: ses heures de janvier à décembre (vide
+		/// quand un mois n'en a pas) et leur total.
+		/// </summary>
+		public void AjouteHeuresParCritèreEtParMois(string critère, double? janvier, double? février, double? mars, double? avril, double? mai, double? juin,
+			double? juillet, double? août, double? septembre, double? octobre, double? novembre, double? décembre)
+		{
+			double?[] mois = { janvier, février, mars, avril, mai, juin, juillet, août, septembre, octobre, novembre, décembre };
+			ReportHeuresParCritèreEtParMoisDétail détail = new ReportHeuresParCritèreEtParMoisDétail();
+			détail.DataContext = new { Critère = critère, Mois = mois, Total = mois.Sum() };
+			HeuresParCritèreEtParMoisDétail.Children.Add(détail);
 		}
 	}
 }
