@@ -89,6 +89,12 @@ public static class DataServer
             string dir = Folder(q);
             return Directory.Exists(dir) ? Directory.GetFiles(dir, q.GetProperty("Pattern").GetString()).Select(Path.GetFileName).OrderBy(f => f).ToList() : new List<string>();
         }));
+        // The files as the program downloads them ({ServerUrl}/solvedex/app_files/{base}/images/{folder}/{file}: photos, signatures, images of the reports).
+        app.MapGet("/solvedex/app_files/{db}/images/{folder}/{file}", (string folder, string file) =>
+        {
+            string path = Path.Combine(FilesDir, folder, file);
+            return folder.Contains("..") || file.Contains("..") || !File.Exists(path) ? Results.NotFound() : Results.File(path);
+        });
         g.MapPost("/FacturerClients", (HttpRequest r) => Handle(r, q => FacturerClients(q.GetProperty("Groupes").GetString())));
         g.MapPost("/DistancePersonnelTimeSite", (HttpRequest r) => Handle(r, q => DistancePersonnelTimeSite(q.GetProperty("PersonnelId").GetInt32(), q.GetProperty("Date").GetDateTime(), q.GetProperty("SiteId").GetInt32())));
         g.MapPost("/DistancePersonnelMonth", (HttpRequest r) => Handle(r, q => DistancePersonnelMonth(q.GetProperty("PersonnelId").GetInt32(), q.GetProperty("Year").GetInt32(), q.GetProperty("Month").GetInt32(), q.GetProperty("Règle").GetString())));
