@@ -55,6 +55,21 @@ namespace SolveDex
             Close();
         }
 
+        private void MenuFindTypeCourrierClient_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
+        }
+
+        private void MenuFindTypeContratPersonnel_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindTypeContratPersonnel(), true);
+        }
+
+        private void MenuFindVéhicule_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindVéhicule(), true);
+        }
+
         private void MenuBadgeuseWifiSettings_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormBadgeuseWifiSettings(), "Paramétrage de la badgeuse WIFI", 220, 400);
