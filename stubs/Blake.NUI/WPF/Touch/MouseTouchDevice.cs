@@ -1,7 +1,7 @@
 // Stand-in for Blake.NUI (Blake.NUI.WPF.Touch.MouseTouchDevice), which no registry serves.
-// RegisterEvents(root) makes the mouse a touch device inside root: a button pressed, moved and
-// released over root also raises TouchDown, TouchMove and TouchUp (and so the manipulations that
-// touch drives). The mouse keeps working as mouse: its events are not marked handled.
+// RegisterEvents(root) makes the mouse a touch device inside root: the left button pressed, moved
+// and released over root also raises TouchDown, TouchMove and TouchUp (and so the manipulations
+// that touch drives). The mouse keeps working as mouse: its events are not marked handled.
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
@@ -29,7 +29,7 @@ namespace Blake.NUI.WPF.Touch
 
         private static void MouseDown(object sender, MouseButtonEventArgs e)
         {
-            if (e.MouseDevice.ActiveSource == null) return;
+            if (e.ChangedButton != MouseButton.Left || e.MouseDevice.ActiveSource == null) return;
             EndTouch(e.GetPosition(null));
 
             device = new MouseTouchDevice(e.MouseDevice.GetHashCode());
@@ -50,7 +50,7 @@ namespace Blake.NUI.WPF.Touch
 
         private static void MouseUp(object sender, MouseButtonEventArgs e)
         {
-            EndTouch(e.GetPosition(null));
+            if (e.ChangedButton == MouseButton.Left) EndTouch(e.GetPosition(null));
         }
 
         private static void EndTouch(Point position)
