@@ -65,6 +65,16 @@ namespace SolveDex
             Outils.OpenTabItem(new UcwFindTypeContratPersonnel(), true);
         }
 
+        private void MenuReportDispoParPersonnel_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormReportDispoParPersonnel(), "Disponibilités par personnel", 500, 300);
+        }
+
+        private void MenuReportRemiseEnBanque_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormReportRemiseEnBanque(), "Remise en banque", 500, 300);
+        }
+
         private void MenuFindVéhicule_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindVéhicule(), true);
