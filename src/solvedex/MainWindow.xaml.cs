@@ -55,6 +55,16 @@ namespace SolveDex
             Close();
         }
 
+        private void MenuFindTypeCourrierClient_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
+        }
+
+        private void MenuFindTypeContratPersonnel_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindTypeContratPersonnel(), true);
+        }
+
         private void MenuReportDispoParPersonnel_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormReportDispoParPersonnel(), "Disponibilités par personnel", 500, 300);
@@ -63,6 +73,11 @@ namespace SolveDex
         private void MenuReportRemiseEnBanque_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormReportRemiseEnBanque(), "Remise en banque", 500, 300);
+        }
+
+        private void MenuFindVéhicule_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindVéhicule(), true);
         }
 
         private void MenuBadgeuseWifiSettings_Click(object sender, RoutedEventArgs e)
