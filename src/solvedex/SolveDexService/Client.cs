@@ -34,6 +34,9 @@ namespace SolveDex.SolveDexService
         public string NuméroTva { get; set; }
         public int? CommercialId { get; set; }
         public bool FacturePapier { get; set; }
+        public string ReferenceUniqueMandatSepa { get; set; }
+        public string Iban { get; set; }
+        public string Bic { get; set; }
         /// <summary>
         /// Totals of the debtors' report query (crédit_ttc, débit_ttc): sums over payments and
         /// invoice lines, not columns of the client table.

@@ -5,6 +5,7 @@ namespace SolveDex.SolveDexService
     /// </summary>
     public class EquipePersonnel
     {
+        public int EquipePersonnelId { get; set; }
         public int? EquipeId { get; set; }
         public int? PersonnelId { get; set; }
     }

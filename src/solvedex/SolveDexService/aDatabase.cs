@@ -186,6 +186,7 @@ namespace SolveDex.SolveDexService
         public static Task<List<FamilleClient>> GetFamilleClients(string sql) => GetData<List<FamilleClient>>(sql);
         public static Task<List<FamilleSite>> GetFamilleSites(string sql) => GetData<List<FamilleSite>>(sql);
         public static Task<List<Financeur>> GetFinanceurs(string sql) => GetData<List<Financeur>>(sql);
+        public static Task<List<Fournisseur>> GetFournisseurs(string sql) => GetData<List<Fournisseur>>(sql);
         public static Task<List<Fréquence>> GetFréquences(string sql) => GetData<List<Fréquence>>(sql);
         public static Task<List<Groupe>> GetGroupes(string sql) => GetData<List<Groupe>>(sql);
         public static Task<List<IncompatibilitéSitePersonnel>> GetIncompatibilitéSitePersonnels(string sql) => GetData<List<IncompatibilitéSitePersonnel>>(sql);
@@ -207,7 +208,9 @@ namespace SolveDex.SolveDexService
 
         // Reads by key.
         public static Task<Client> GetClient(int clientId) => Get<Client>("client", clientId);
+        public static Task<Equipe> GetEquipe(int equipeId) => Get<Equipe>("equipe", equipeId);
         public static Task<Facture> GetFacture(int factureId) => Get<Facture>("facture", factureId);
+        public static Task<Fournisseur> GetFournisseur(int fournisseurId) => Get<Fournisseur>("fournisseur", fournisseurId);
         public static Task<Fréquence> GetFréquence(int fréquenceId) => Get<Fréquence>("fréquence", fréquenceId);
         public static Task<Groupe> GetGroupe(int groupeId) => Get<Groupe>("groupe", groupeId);
         public static Task<Personnel> GetPersonnel(int personnelId) => Get<Personnel>("personnel", personnelId);
@@ -215,11 +218,16 @@ namespace SolveDex.SolveDexService
         public static Task<Site> GetSite(int siteId) => Get<Site>("site", siteId);
         public static Task<TypeContratPersonnel> GetTypeContratPersonnel(int id) => Get<TypeContratPersonnel>("type_contrat_personnel", (short)id);
         public static Task<TypeCourrierClient> GetTypeCourrierClient(int id) => Get<TypeCourrierClient>("type_courrier_client", (short)id);
+        public static Task<Transport> GetTransport(int transportId) => Get<Transport>("transport", transportId);
         public static Task<Véhicule> GetVéhicule(int id) => Get<Véhicule>("véhicule", id);
 
         // Inserts answer the new key; the two type tables take the key the caller gives.
+        public static Task<int> InsertClient(Client c) => Insert("client", c);
         public static Task InsertDestinataireFacture(DestinataireFacture d) => Insert("destinataire_facture", d);
         public static Task<int> InsertDétailFacture(DétailFacture d) => Insert("détail_facture", d);
+        public static Task<int> InsertEquipe(Equipe e) => Insert("equipe", e);
+        public static Task<int> InsertEquipePersonnel(EquipePersonnel ep) => Insert("equipe_personnel", ep);
+        public static Task<int> InsertFournisseur(Fournisseur f) => Insert("fournisseur", f);
         public static Task<int> InsertGroupe(Groupe g) => Insert("groupe", g);
         public static Task InsertGroupeSite(GroupeSite gs) => Insert("groupe_site", gs);
         public static Task<int> InsertIntervention(Intervention it) => Insert("intervention", it);
@@ -228,21 +236,30 @@ namespace SolveDex.SolveDexService
         public static Task<int> InsertSite(Site s) => Insert("site", s);
         public static Task InsertTypeContratPersonnel(TypeContratPersonnel t) => Insert("type_contrat_personnel", t, true);
         public static Task InsertTypeCourrierClient(TypeCourrierClient t) => Insert("type_courrier_client", t, true);
+        public static Task<int> InsertTransport(Transport t) => Insert("transport", t);
         public static Task<int> InsertVéhicule(Véhicule v) => Insert("véhicule", v);
 
+        public static Task SaveClient(Client c) => Save("client", c);
         public static Task SaveDestinataireFacture(DestinataireFacture d) => Save("destinataire_facture", d);
         public static Task SaveDétailFacture(DétailFacture d) => Save("détail_facture", d);
+        public static Task SaveEquipe(Equipe e) => Save("equipe", e);
         public static Task SaveFacture(Facture f) => Save("facture", f);
+        public static Task SaveFournisseur(Fournisseur f) => Save("fournisseur", f);
         public static Task SaveGroupe(Groupe g) => Save("groupe", g);
         public static Task SavePersonnel(Personnel p) => Save("personnel", p);
         public static Task SaveSite(Site s) => Save("site", s);
         public static async Task<bool> SaveTypeContratPersonnel(TypeContratPersonnel t) => await Save("type_contrat_personnel", t) == 1;
         public static Task SaveTypeCourrierClient(TypeCourrierClient t) => Save("type_courrier_client", t);
+        public static Task SaveTransport(Transport t) => Save("transport", t);
         public static Task SaveVéhicule(Véhicule v) => Save("véhicule", v);
 
-        // Deletes: staff, services and sites still in use are kept (0 rows deleted).
+        // Deletes: clients, suppliers, teams, staff, services and sites still in use are kept (0 rows deleted).
+        public static Task<int> DeleteClient(int id) => Delete("client", id, "site.client_id", "facture.client_id", "règlement.client_id");
         public static Task<int> DeleteDétailFacture(int id) => Delete("détail_facture", id);
+        public static Task<int> DeleteEquipe(int id) => Delete("equipe", id, "equipe_personnel.equipe_id");
+        public static Task DeleteEquipePersonnel(int id) => Delete("equipe_personnel", id);
         public static Task DeleteFacture(int id) => Delete("facture", id);
+        public static Task<int> DeleteFournisseur(int id) => Delete("fournisseur", id, "personnel.fournisseur_id", "transport.fournisseur_id");
         public static Task DeleteGroupe(int id) => Delete("groupe", id, "groupe_site.groupe");
         public static Task DeleteGroupeSite(int id) => Delete("groupe_site", id);
         public static Task<int> DeletePersonnel(int id) => Delete("personnel", id, "intervention.personnel_id");
@@ -250,6 +267,7 @@ namespace SolveDex.SolveDexService
         public static Task DeleteSite(int id) => Delete("site", id, "intervention.site_id", "détail_facture.site_id");
         public static Task DeleteTypeContratPersonnel(short id) => Delete("type_contrat_personnel", id);
         public static Task DeleteTypeCourrierClient(short id) => Delete("type_courrier_client", id);
+        public static Task DeleteTransport(int id) => Delete("transport", id);
         public static Task DeleteVéhicule(int id) => Delete("véhicule", id);
 
         /// <summary>Invoices each "clientId@groupeFacturation" of the list (';'-separated) on the

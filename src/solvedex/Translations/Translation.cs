@@ -69,8 +69,11 @@ namespace SolveDex.Translations
         public const string MsgVotreMessageEstVide = "Votre message est vide.";
         public const string MsgVoulezVousConserverLenregistrementDeCetteConversation = "Voulez-vous conserver l'enregistrement de cette conversation ?";
         public const string MsgVoulezVousContinuer = "Voulez-vous continuer ?";
+        public const string MsgVoulezVousVraimentSupprimerCeClient = "Voulez-vous vraiment supprimer ce client ?";
+        public const string MsgVoulezVousVraimentSupprimerCeFournisseur = "Voulez-vous vraiment supprimer ce fournisseur ?";
         public const string MsgVoulezVousVraimentSupprimerCePersonnel = "Voulez-vous vraiment supprimer ce personnel ?";
         public const string MsgVoulezVousVraimentSupprimerCeSite = "Voulez-vous vraiment supprimer ce site ?";
+        public const string MsgVoulezVousVraimentSupprimerCeTransport = "Voulez-vous vraiment supprimer ce transport ?";
         public const string MsgVoulezVousVraimentSupprimerCeTypeDeContratDePersonnel = "Voulez-vous vraiment supprimer ce type de contrat de personnel ?";
         public const string MsgVoulezVousVraimentSupprimerCeVéhicule = "Voulez-vous vraiment supprimer ce véhicule ?";
         public const string MsgVoulezVousVraimentSupprimerCetteFacture = "Voulez-vous vraiment supprimer cette facture ?";
