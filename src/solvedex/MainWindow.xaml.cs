@@ -80,6 +80,11 @@ namespace SolveDex
             Outils.OpenTabItem(new UcwFindVéhicule(), true);
         }
 
+        private void MenuFindTransport_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindTransport(), true);
+        }
+
         private void MenuBadgeuseWifiSettings_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormBadgeuseWifiSettings(), "Paramétrage de la badgeuse WIFI", 220, 400);
