@@ -35,6 +35,17 @@ namespace SolveDex.Tests
         }
 
         [Fact]
+        public async Task AClientThatASiteRefersToIsKeptUntilTheSiteIsGone()
+        {
+            int clientId = await aDatabase.InsertClient(new Client { LibelléClient = "Dupont", ClientActif = true });
+            int siteId = await aDatabase.InsertSite(new Site { ClientId = clientId, LibelléSite = "Domicile", SiteActif = true });
+            Assert.Equal(0, await aDatabase.DeleteClient(clientId));
+            await aDatabase.DeleteSite(siteId);
+            Assert.Equal(1, await aDatabase.DeleteClient(clientId));
+            Assert.Null(await aDatabase.GetClient(clientId));
+        }
+
+        [Fact]
         public async Task TheAccessSqlOfPaymentGenerationComputesItsColumns()
         {
             int clientId = await NewClient("Règlements");
