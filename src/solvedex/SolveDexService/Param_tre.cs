@@ -128,6 +128,15 @@ namespace SolveDex.SolveDexService
         public string OrganisameRetraite { get; set; }
         public string OrganismePrévoyance { get; set; }
         public string OvhExpéditeurSms { get; set; }
+        /// <summary>
+        /// Le compte OVH (identifiant nic et mot de passe) qui ouvre la session du manager OVH, le
+        /// compte SMS ("sms-xx12345-1") qui envoie les SMS, et l'adresse du manager quand ce n'est
+        /// pas celle du proxy.
+        /// </summary>
+        public string OvhNic { get; set; }
+        public string OvhPassword { get; set; }
+        public string OvhCompteSms { get; set; }
+        public string OvhSoapiUrl { get; set; }
         public string PasswordOwa { get; set; }
         public string PasswordValidationFactures { get; set; }
         public string Pays { get; set; }
