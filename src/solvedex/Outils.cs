@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Media;
+using System.Net;
+using System.Net.Mail;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
@@ -177,6 +180,61 @@ namespace SolveDex
         {
             if (lookupPrestation == null) Prestations();
             return lookupPrestation;
+        }
+        #endregion
+
+        #region Mail
+        /// <summary>
+        /// Envoie un mail par le serveur SMTP des paramètres (SmtpHost, SmtpPort, SmtpEnableSsl, et
+        /// SmtpUserName/SmtpPassword quand un utilisateur est donné), de la part de MailOrganisation.
+        /// to, cc et bcc tiennent une ou plusieurs adresses séparées par ';' ou ','; attachments les
+        /// fichiers joints séparés par '|' (les parties vides sont ignorées, un fichier absent fait
+        /// échouer l'envoi). afficherErreur dit à l'utilisateur pourquoi le mail n'est pas parti;
+        /// isBodyHtml envoie le corps en HTML. Vrai si le serveur a accepté le mail.
+        /// </summary>
+        public static bool SendEmailMessage(string to, string subject, string body, string attachments, bool afficherErreur = false, bool isBodyHtml = false, string cc = "", string bcc = "")
+        {
+            Paramètre p = aDatabase.Parameters;
+            try
+            {
+                using (MailMessage mail = new MailMessage())
+                {
+                    mail.From = new MailAddress(string.IsNullOrEmpty(p.MailOrganisation) ? p.SmtpUserName : p.MailOrganisation, p.NomOrganisation ?? "");
+                    AddAdresses(mail.To, to);
+                    AddAdresses(mail.CC, cc);
+                    AddAdresses(mail.Bcc, bcc);
+                    if (mail.To.Count + mail.CC.Count + mail.Bcc.Count == 0)
+                        throw new InvalidOperationException(Translations.Translation.MsgVousNavezPréciséAucunDestinataire);
+                    mail.Subject = subject ?? "";
+                    mail.Body = body ?? "";
+                    mail.IsBodyHtml = isBodyHtml;
+                    foreach (string fichier in (attachments ?? "").Split('|').Select(f => f.Trim()).Where(f => f.Length > 0))
+                    {
+                        if (!File.Exists(fichier)) throw new FileNotFoundException("Pièce jointe introuvable: " + fichier, fichier);
+                        mail.Attachments.Add(new Attachment(fichier));
+                    }
+                    using (SmtpClient smtp = new SmtpClient(p.SmtpHost, p.SmtpPort > 0 ? p.SmtpPort : 25))
+                    {
+                        smtp.EnableSsl = p.SmtpEnableSsl;
+                        if (!string.IsNullOrEmpty(p.SmtpUserName))
+                            smtp.Credentials = new NetworkCredential(p.SmtpUserName, p.SmtpPassword);
+                        smtp.Send(mail);
+                    }
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                if (afficherErreur)
+                    Application.Current.Dispatcher.Invoke(() => MessageBox.Show($"Le mail à {to}{cc}{bcc} n'a pas été envoyé: {ex.Message}"));
+                return false;
+            }
+        }
+
+        private static void AddAdresses(MailAddressCollection adresses, string liste)
+        {
+            foreach (string adresse in (liste ?? "").Split(';', ',').Select(a => a.Trim()).Where(a => a.Length > 0))
+                adresses.Add(adresse);
         }
         #endregion
 

@@ -398,13 +398,13 @@ namespace SolveDex
                 {
                     string serializedDestinataires = df.EMail;
                     string receiver = df.EMail;
-                    // Attachments are joined with '|': the PDF, then the XPS, then the CGV
-                    // parameter. For invoice 42 that is
-                    // ...\Factures\42.pdf|...\Factures\42.xps|<CgvAvecFacture>.
+                    // Attachments are joined with '|': the PDF, then the XPS, then the CGV file when
+                    // CgvAvecFacture is set. For invoice 42 that is
+                    // ...\Factures\42.pdf|...\Factures\42.xps|<CgvPath or nothing>.
                     if (Outils.SendEmailMessage(receiver,
                         String.Format("Facture {1} numéro: {0}", this.currentFacture.FactureId.Value, SolveDexService.aDatabase.Parameters.NomOrganisation),
                         SolveDexService.aDatabase.Parameters.BodyMailFacture,
-                        string.Format("{0}\\Factures\\{1}.pdf|{0}\\Factures\\{1}.xps|{2}", Fonctions.AppFilesDirectory, this.currentFacture.FactureId.Value, SolveDexService.aDatabase.Parameters.CgvAvecFacture)))
+                        string.Format("{0}\\Factures\\{1}.pdf|{0}\\Factures\\{1}.xps|{2}", Fonctions.AppFilesDirectory, this.currentFacture.FactureId.Value, SolveDexService.aDatabase.Parameters.CgvAvecFacture ? SolveDexService.aDatabase.Parameters.CgvPath : string.Empty)))
                         Outils.MessageBoxFromOtherThread(String.Format(Translation.MsgLaFacture0AÉtéEnvoyéeParMailÀ1, this.currentFacture.FactureId.Value, serializedDestinataires));
                 }
                 catch (Exception exc)
