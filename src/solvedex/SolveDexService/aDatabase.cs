@@ -234,7 +234,9 @@ namespace SolveDex.SolveDexService
         public static Task SaveDétailFacture(DétailFacture d) => Save("détail_facture", d);
         public static Task SaveFacture(Facture f) => Save("facture", f);
         public static Task SaveGroupe(Groupe g) => Save("groupe", g);
+        public static Task SaveIntervention(Intervention it) => Save("intervention", it);
         public static Task SavePersonnel(Personnel p) => Save("personnel", p);
+        public static Task SavePrestation(Prestation p) => Save("prestation", p);
         public static Task SaveSite(Site s) => Save("site", s);
         public static async Task<bool> SaveTypeContratPersonnel(TypeContratPersonnel t) => await Save("type_contrat_personnel", t) == 1;
         public static Task SaveTypeCourrierClient(TypeCourrierClient t) => Save("type_courrier_client", t);
