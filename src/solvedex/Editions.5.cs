@@ -210,6 +210,7 @@ namespace SolveDex
                 FixedDocument fixedDocument = new FixedDocument();
                 PageContent pageContent;
 
+                List<Task> remplissages = new List<Task>();
                 foreach (var info in informations)
                 {
                     // j counts the rows already handed to this site. While it is 0, g opens the
@@ -281,7 +282,7 @@ namespace SolveDex
                             // on the UI thread. All of a site's rows go through one callback, so
                             // sites never interleave. The order of sites in the document follows
                             // which task finishes first.
-                            Task.Run(async () =>
+                            remplissages.Add(Task.Run(async () =>
                             {
                                 var itv = await Task.WhenAll(interventions);
                                 itv = (from it in itv where it.SiteId == info.siteId orderby it.DébutIntervention ascending select it).ToArray();
@@ -293,10 +294,17 @@ namespace SolveDex
                                         j++;
                                     }
                                 }));
-                            });
+                            }));
                         }
                     }
                 }
+                // Each task above has handed its rows to the dispatcher when it ends: the
+                // document goes to the printer after them.
+                Task.WhenAll(remplissages).ContinueWith(t => Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (Preferences.GetPrinter() != "")
+                        GestionPrint.Print(fixedDocument.DocumentPaginator, nom, Preferences.GetPrinter(), 1);
+                })));
             }
         }
 
@@ -317,6 +325,7 @@ namespace SolveDex
                 FixedDocument fixedDocument = new FixedDocument();
                 PageContent pageContent;
 
+                List<Task> remplissages = new List<Task>();
                 foreach (var info in informations)
                 {
                     int j = 0;
@@ -414,7 +423,7 @@ namespace SolveDex
                                     }
                                 }
                             }
-                            Task.Run(async () =>
+                            remplissages.Add(Task.Run(async () =>
                             {
                                 var itv = await Task.WhenAll(interventions);
                                 // + binds tighter than ?:, so ParClient sorts by Raison alone.
@@ -432,10 +441,17 @@ namespace SolveDex
                                         j++;
                                     }
                                 }));
-                            });
+                            }));
                         }
                     }
                 }
+                // Each task above has handed its rows to the dispatcher when it ends: the
+                // document goes to the printer after them.
+                Task.WhenAll(remplissages).ContinueWith(t => Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (Preferences.GetPrinter() != "")
+                        GestionPrint.Print(fixedDocument.DocumentPaginator, nom, Preferences.GetPrinter(), 1);
+                })));
             }
         }
 
