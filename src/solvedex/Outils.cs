@@ -4,10 +4,13 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Linq;
 using System.Media;
+using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
+using Newtonsoft.Json;
+using SolveDex.ApiAdresseLocation;
 using SolveDex.SolveDexService;
 
 namespace SolveDex
@@ -177,6 +180,47 @@ namespace SolveDex
         {
             if (lookupPrestation == null) Prestations();
             return lookupPrestation;
+        }
+        #endregion
+
+        #region Géolocalisation
+        /// <summary>
+        /// Adresse du service de géocodage api-adresse (Base Adresse Nationale). App la prend du
+        /// 8e argument de la ligne de commande (après serverUrl), si bien qu'une exécution ici pointe sur son stand-in.
+        /// </summary>
+        public static string ApiAdresseUrl { get; set; } = "https://api-adresse.data.gouv.fr";
+        private static readonly HttpClient apiAdresseClient = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
+
+        /// <summary>
+        /// Géocode l'adresse (adresse, code postal, ville) de chaque personnel par api-adresse et
+        /// enregistre sa latitude et sa longitude; un personnel dont l'adresse n'est pas trouvée, ou
+        /// que le service n'a pu géocoder, garde les siennes. Rend le nombre de personnels géolocalisés.
+        /// </summary>
+        public static async Task<int> GéolocaliserPersonnels(List<int> personnelIds)
+        {
+            int nombre = 0;
+            foreach (int personnelId in personnelIds)
+            {
+                try
+                {
+                    Personnel personnel = await aDatabase.GetPersonnel(personnelId);
+                    string adresse = personnel == null ? "" : string.Join(" ", new[] { personnel.Adresse1, personnel.CodePostal, personnel.Ville }.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => s.Trim()));
+                    if (adresse == "") continue;
+                    string réponse = await apiAdresseClient.GetStringAsync($"{ApiAdresseUrl.TrimEnd('/')}/search/?q={Uri.EscapeDataString(adresse)}&limit=1");
+                    // GeoJSON: la longitude puis la latitude.
+                    List<double> coordonnées = JsonConvert.DeserializeObject<AdresseLocation>(réponse)?.features?.FirstOrDefault()?.geometry?.coordinates;
+                    if (coordonnées == null || coordonnées.Count < 2) continue;
+                    personnel.Longitude = coordonnées[0];
+                    personnel.Latitude = coordonnées[1];
+                    await aDatabase.SavePersonnel(personnel);
+                    nombre++;
+                }
+                catch (Exception ex)
+                {
+                    Trace.TraceWarning("GéolocaliserPersonnels: personnel {0}: {1}", personnelId, ex.Message);
+                }
+            }
+            return nombre;
         }
         #endregion
 

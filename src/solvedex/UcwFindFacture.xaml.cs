@@ -565,15 +565,15 @@ namespace SolveDex
         private void SendByMail()
         {
             // structures nécessaires à la méthode: on ne veut pas que l'utilisateur puisse modifier n'importe quoi pendant q'on envoie des emails
-            List<cf<int, string>> factures = DataGridFacture.SelectedItems.Cast<SolveDexService.W_Facture>()
-                .Select(f => new cf<int, string>(f.FactureId.Value, f.EMail)).ToList();
+            List<(int FactureId, string EMail)> factures = DataGridFacture.SelectedItems.Cast<SolveDexService.W_Facture>()
+                .Select(f => (FactureId: f.FactureId.Value, f.EMail)).ToList();
 
             ThreadPool.QueueUserWorkItem((o) =>
             {
                 try
                 {
                     // tous les mails sont nécessaires
-                    foreach (cf<int, string> f in factures)
+                    foreach ((int FactureId, string EMail) f in factures)
                     {
                         // This is all or nothing: if any selected row lacks an .xps file or an
                         // address, nothing is sent.
@@ -586,7 +586,7 @@ namespace SolveDex
                         }
                     }
                     int count = 0;
-                    foreach (cf<int, string> f in factures)
+                    foreach ((int FactureId, string EMail) f in factures)
                     {
                         if (!string.IsNullOrEmpty(f.EMail))
                         {

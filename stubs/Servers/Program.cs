@@ -6,4 +6,5 @@ var app = builder.Build();
 OvhManager.Map(app);
 LicenceService.Map(app);
 DataServer.Map(app);
+ApiAdresse.Map(app);
 app.Run();
