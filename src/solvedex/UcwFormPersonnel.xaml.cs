@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using Newtonsoft.Json;
@@ -41,8 +40,7 @@ namespace SolveDex
         {
             try
             {
-                var proto = new[] { new { fournisseur_id = 0, libellé_fournisseur = "" } }.ToList();
-                ComboBoxFournisseur.ItemsSource = await aDatabase.GetData("select fournisseur_id, libellé_fournisseur from fournisseur order by libellé_fournisseur", proto, proto.Take(0).ToList());
+                ComboBoxFournisseur.ItemsSource = await aDatabase.GetFournisseurs("select fournisseur_id, libellé_fournisseur from fournisseur order by libellé_fournisseur");
                 if (nouveau)
                     New();
                 else
