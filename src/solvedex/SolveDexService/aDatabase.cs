@@ -234,6 +234,7 @@ namespace SolveDex.SolveDexService
         public static Task SaveDétailFacture(DétailFacture d) => Save("détail_facture", d);
         public static Task SaveFacture(Facture f) => Save("facture", f);
         public static Task SaveGroupe(Groupe g) => Save("groupe", g);
+        public static Task SaveIntervention(Intervention it) => Save("intervention", it);
         public static Task SavePersonnel(Personnel p) => Save("personnel", p);
         public static Task SaveSite(Site s) => Save("site", s);
         public static async Task<bool> SaveTypeContratPersonnel(TypeContratPersonnel t) => await Save("type_contrat_personnel", t) == 1;
@@ -245,6 +246,7 @@ namespace SolveDex.SolveDexService
         public static Task DeleteFacture(int id) => Delete("facture", id);
         public static Task DeleteGroupe(int id) => Delete("groupe", id, "groupe_site.groupe");
         public static Task DeleteGroupeSite(int id) => Delete("groupe_site", id);
+        public static Task<int> DeleteIntervention(int id) => Delete("intervention", id);
         public static Task<int> DeletePersonnel(int id) => Delete("personnel", id, "intervention.personnel_id");
         public static Task<int> DeletePrestation(int id) => Delete("prestation", id, "intervention.prestation_id", "détail_facture.prestation_id", "site_prestation.prestation_id", "prestation.parent_id");
         public static Task DeleteSite(int id) => Delete("site", id, "intervention.site_id", "détail_facture.site_id");
