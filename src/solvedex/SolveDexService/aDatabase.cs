@@ -264,6 +264,7 @@ namespace SolveDex.SolveDexService
         public static Task<int> DeleteFournisseur(int id) => Delete("fournisseur", id, "personnel.fournisseur_id", "transport.fournisseur_id");
         public static Task DeleteGroupe(int id) => Delete("groupe", id, "groupe_site.groupe");
         public static Task DeleteGroupeSite(int id) => Delete("groupe_site", id);
+        public static Task<int> DeleteIntervention(int id) => Delete("intervention", id);
         public static Task<int> DeletePersonnel(int id) => Delete("personnel", id, "intervention.personnel_id");
         public static Task<int> DeletePrestation(int id) => Delete("prestation", id, "intervention.prestation_id", "détail_facture.prestation_id", "site_prestation.prestation_id", "prestation.parent_id");
         public static Task DeleteSite(int id) => Delete("site", id, "intervention.site_id", "détail_facture.site_id");
