@@ -60,6 +60,11 @@ namespace SolveDex
             Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
         }
 
+        private void MenuFindEquipe_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindEquipe(), true);
+        }
+
         private void MenuFindTypeContratPersonnel_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindTypeContratPersonnel(), true);
@@ -75,9 +80,19 @@ namespace SolveDex
             Outils.OpenWindow(new WinFormReportRemiseEnBanque(), "Remise en banque", 500, 300);
         }
 
+        private void MenuFindPrestation_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindPrestation(), true);
+        }
+
         private void MenuFindVéhicule_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindVéhicule(), true);
+        }
+
+        private void MenuFindTransport_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindTransport(), true);
         }
 
         private void MenuBadgeuseWifiSettings_Click(object sender, RoutedEventArgs e)

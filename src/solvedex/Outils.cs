@@ -2,12 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Media;
+using System.Net;
+using System.Net.Http;
+using System.Net.Mail;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
+using Newtonsoft.Json;
+using SolveDex.ApiAdresseLocation;
 using SolveDex.SolveDexService;
 
 namespace SolveDex
@@ -177,6 +183,102 @@ namespace SolveDex
         {
             if (lookupPrestation == null) Prestations();
             return lookupPrestation;
+        }
+        #endregion
+
+        #region Géolocalisation
+        /// <summary>
+        /// Adresse du service de géocodage api-adresse (Base Adresse Nationale). App la prend du
+        /// 8e argument de la ligne de commande (après serverUrl), si bien qu'une exécution ici pointe sur son stand-in.
+        /// </summary>
+        public static string ApiAdresseUrl { get; set; } = "https://api-adresse.data.gouv.fr";
+        private static readonly HttpClient apiAdresseClient = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
+
+        /// <summary>
+        /// Géocode l'adresse (adresse, code postal, ville) de chaque personnel par api-adresse et
+        /// enregistre sa latitude et sa longitude; un personnel dont l'adresse n'est pas trouvée, ou
+        /// que le service n'a pu géocoder, garde les siennes. Rend le nombre de personnels géolocalisés.
+        /// </summary>
+        public static async Task<int> GéolocaliserPersonnels(List<int> personnelIds)
+        {
+            int nombre = 0;
+            foreach (int personnelId in personnelIds)
+            {
+                try
+                {
+                    Personnel personnel = await aDatabase.GetPersonnel(personnelId);
+                    string adresse = personnel == null ? "" : string.Join(" ", new[] { personnel.Adresse1, personnel.CodePostal, personnel.Ville }.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => s.Trim()));
+                    if (adresse == "") continue;
+                    string réponse = await apiAdresseClient.GetStringAsync($"{ApiAdresseUrl.TrimEnd('/')}/search/?q={Uri.EscapeDataString(adresse)}&limit=1");
+                    // GeoJSON: la longitude puis la latitude.
+                    List<double> coordonnées = JsonConvert.DeserializeObject<AdresseLocation>(réponse)?.features?.FirstOrDefault()?.geometry?.coordinates;
+                    if (coordonnées == null || coordonnées.Count < 2) continue;
+                    personnel.Longitude = coordonnées[0];
+                    personnel.Latitude = coordonnées[1];
+                    await aDatabase.SavePersonnel(personnel);
+                    nombre++;
+                }
+                catch (Exception ex)
+                {
+                    Trace.TraceWarning("GéolocaliserPersonnels: personnel {0}: {1}", personnelId, ex.Message);
+                }
+            }
+            return nombre;
+        }
+        #endregion
+
+        #region Mail
+        /// <summary>
+        /// Envoie un mail par le serveur SMTP des paramètres (SmtpHost, SmtpPort, SmtpEnableSsl, et
+        /// SmtpUserName/SmtpPassword quand un utilisateur est donné), de la part de MailOrganisation.
+        /// to, cc et bcc tiennent une ou plusieurs adresses séparées par ';' ou ','; attachments les
+        /// fichiers joints séparés par '|' (les parties vides sont ignorées, un fichier absent fait
+        /// échouer l'envoi). afficherErreur dit à l'utilisateur pourquoi le mail n'est pas parti;
+        /// isBodyHtml envoie le corps en HTML. Vrai si le serveur a accepté le mail.
+        /// </summary>
+        public static bool SendEmailMessage(string to, string subject, string body, string attachments, bool afficherErreur = false, bool isBodyHtml = false, string cc = "", string bcc = "")
+        {
+            Paramètre p = aDatabase.Parameters;
+            try
+            {
+                using (MailMessage mail = new MailMessage())
+                {
+                    mail.From = new MailAddress(string.IsNullOrEmpty(p.MailOrganisation) ? p.SmtpUserName : p.MailOrganisation, p.NomOrganisation ?? "");
+                    AddAdresses(mail.To, to);
+                    AddAdresses(mail.CC, cc);
+                    AddAdresses(mail.Bcc, bcc);
+                    if (mail.To.Count + mail.CC.Count + mail.Bcc.Count == 0)
+                        throw new InvalidOperationException(Translations.Translation.MsgVousNavezPréciséAucunDestinataire);
+                    mail.Subject = subject ?? "";
+                    mail.Body = body ?? "";
+                    mail.IsBodyHtml = isBodyHtml;
+                    foreach (string fichier in (attachments ?? "").Split('|').Select(f => f.Trim()).Where(f => f.Length > 0))
+                    {
+                        if (!File.Exists(fichier)) throw new FileNotFoundException("Pièce jointe introuvable: " + fichier, fichier);
+                        mail.Attachments.Add(new Attachment(fichier));
+                    }
+                    using (SmtpClient smtp = new SmtpClient(p.SmtpHost, p.SmtpPort > 0 ? p.SmtpPort : 25))
+                    {
+                        smtp.EnableSsl = p.SmtpEnableSsl;
+                        if (!string.IsNullOrEmpty(p.SmtpUserName))
+                            smtp.Credentials = new NetworkCredential(p.SmtpUserName, p.SmtpPassword);
+                        smtp.Send(mail);
+                    }
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                if (afficherErreur)
+                    Application.Current.Dispatcher.Invoke(() => MessageBox.Show($"Le mail à {to}{cc}{bcc} n'a pas été envoyé: {ex.Message}"));
+                return false;
+            }
+        }
+
+        private static void AddAdresses(MailAddressCollection adresses, string liste)
+        {
+            foreach (string adresse in (liste ?? "").Split(';', ',').Select(a => a.Trim()).Where(a => a.Length > 0))
+                adresses.Add(adresse);
         }
         #endregion
 
