@@ -813,11 +813,40 @@ namespace SolveDex
             if (!Fonctions.IsOpen(type, id.ToString())) Outils.OpenTabItem(créer(), true);
         }
 
+        /// <summary>
+        /// La fiche de l'intervention (déjà enregistrée); à sa fermeture, l'intervention est
+        /// relue de la base si elle n'a pas de modification en attente dans la grille.
+        /// </summary>
         public void ShowSelectedIntervention()
         {
-            ShowSiteSelectedIntervention();
+            Intervention it = Sélectionnée();
+            if (it == null || it.InterventionId == 0) return;
+            WinFormInterventionNew fiche = new WinFormInterventionNew(Visibility.Visible) { DataContext = it, Owner = Window.GetWindow(this) };
+            fiche.Closed += async (s, e) =>
+            {
+                try
+                {
+                    int index = Interventions().IndexOf(it);
+                    if (index < 0 || it.EntityStatus != EntityStatus.Unchanged) return;
+                    Intervention relue = await aDatabase.GetData<Intervention>("select intervention.*, site.libellé_site, site.ville, site.code_postal, prestation.libellé_prestation from (intervention left join site on intervention.site_id = site.site_id) left join prestation on intervention.prestation_id = prestation.prestation_id where intervention_id = @id",
+                        aDatabase.P("id", it.InterventionId));
+                    if (relue == null) return;
+                    if (relue.PersonnelId != null && Outils.LookupPersonnel().TryGetValue(relue.PersonnelId.Value, out string libellé)) relue.LibelléPersonnel = libellé;
+                    relue.IsSelected = it.IsSelected;
+                    Interventions()[index] = relue;
+                }
+                catch (Exception ex)
+                {
+                    Fonctions.SendBug(GetType().Name, "ShowSelectedIntervention", ex.Message, false, false);
+                }
+            };
+            fiche.Show();
         }
 
+        /// <summary>
+        /// Le site, dans son planning (le formulaire du site, UcwFormSite, n'est pas encore dans
+        /// le programme).
+        /// </summary>
         public void ShowSiteSelectedIntervention()
         {
             Intervention it = Sélectionnée();
@@ -825,27 +854,60 @@ namespace SolveDex
             Ouvrir(typeof(UcwNewPlanningSite), it.SiteId.Value, () => new UcwNewPlanningSite(it.SiteId.Value));
         }
 
-        public void ShowClientSelectedIntervention()
+        /// <summary>Le client du site de l'intervention.</summary>
+        public async void ShowClientSelectedIntervention()
         {
-            ShowSiteSelectedIntervention();
+            try
+            {
+                Intervention it = Sélectionnée();
+                if (it?.SiteId == null) return;
+                Site site = await aDatabase.GetSite(it.SiteId.Value);
+                if (site?.ClientId == null) return;
+                Ouvrir(typeof(UcwFormClient), site.ClientId.Value, () => new UcwFormClient(site.ClientId.Value));
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(GetType().Name, "ShowClientSelectedIntervention", ex.Message, false, false);
+            }
         }
 
         public void ShowPersonnelSelectedIntervention()
         {
             Intervention it = Sélectionnée();
             if (it?.PersonnelId == null) return;
+            Ouvrir(typeof(UcwFormPersonnel), it.PersonnelId.Value, () => new UcwFormPersonnel(it.PersonnelId.Value, false));
         }
 
+        /// <summary>
+        /// La programmation n'est pas gardée dans l'intervention: ses interventions affichées (voir
+        /// SelectInterventionsOfSelectedProgrammations) sont sélectionnées.
+        /// </summary>
         public void ShowProgrammationSelectedIntervention()
         {
             SelectInterventionsOfSelectedProgrammations(true);
         }
 
-        public void ShowFactureSelectedIntervention()
+        /// <summary>
+        /// La facture de l'intervention, en aperçu avant impression (le formulaire de la facture,
+        /// UcwFormFacture, n'est pas encore dans le programme).
+        /// </summary>
+        public async void ShowFactureSelectedIntervention()
         {
-            Intervention it = Sélectionnée();
-            if (it == null) return;
-            if (it.FactureId == null) { MessageBox.Show("Cette intervention n'est pas facturée."); return; }
+            try
+            {
+                Intervention it = Sélectionnée();
+                if (it == null) return;
+                if (it.FactureId == null) { MessageBox.Show("Cette intervention n'est pas facturée."); return; }
+                System.Windows.Documents.FixedDocument document = await Editions.PrintFacture(it.FactureId.Value);
+                if (document == null) return;
+                UcwPrintPreview aperçu = new UcwPrintPreview();
+                Outils.OpenWindow(aperçu, $"Facture {it.FactureId}", 1024, 768);
+                aperçu.ShowDocument(document);
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(GetType().Name, "ShowFactureSelectedIntervention", ex.Message, false, false);
+            }
         }
 
         /// <summary>Les interventions sélectionnées sur la carte, dans un onglet.</summary>
