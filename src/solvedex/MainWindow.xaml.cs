@@ -75,6 +75,16 @@ namespace SolveDex
             Outils.OpenWindow(new WinFormReportRemiseEnBanque(), "Remise en banque", 500, 300);
         }
 
+        private void MenuFindEquipe_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindEquipe(), true);
+        }
+
+        private void MenuFindPrestation_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindPrestation(), true);
+        }
+
         private void MenuFindVéhicule_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindVéhicule(), true);
