@@ -80,14 +80,6 @@ namespace SolveDex
             Outils.OpenWindow(new WinFormReportRemiseEnBanque(), "Remise en banque", 500, 300);
         }
 
-<<<<<<< HEAD
-=======
-        private void MenuFindEquipe_Click(object sender, RoutedEventArgs e)
-        {
-            Outils.OpenTabItem(new UcwFindEquipe(), true);
-        }
-
->>>>>>> forms
         private void MenuFindPrestation_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindPrestation(), true);
