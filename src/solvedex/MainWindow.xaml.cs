@@ -75,9 +75,24 @@ namespace SolveDex
             Outils.OpenWindow(new WinFormReportRemiseEnBanque(), "Remise en banque", 500, 300);
         }
 
+        private void MenuFindEquipe_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindEquipe(), true);
+        }
+
+        private void MenuFindPrestation_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindPrestation(), true);
+        }
+
         private void MenuFindVéhicule_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindVéhicule(), true);
+        }
+
+        private void MenuFindTransport_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindTransport(), true);
         }
 
         private void MenuBadgeuseWifiSettings_Click(object sender, RoutedEventArgs e)
