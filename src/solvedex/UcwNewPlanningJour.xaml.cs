@@ -33,6 +33,7 @@ namespace SolveDex
             this.date = date;
             this.personnelIds = personnelIds.ToList();
             Tag = string.Join(",", this.personnelIds);
+            OneText = $"Planning du {date:dd/MM/yyyy}";
         }
 
         /// <summary>
@@ -47,6 +48,7 @@ namespace SolveDex
             if (Path.GetFileName(appelant).StartsWith("UcwFormGroupe", StringComparison.OrdinalIgnoreCase)) groupeId = groupeOrEquipeId;
             else equipeId = groupeOrEquipeId;
             Tag = groupeOrEquipeId;
+            OneText = $"Planning du {date:dd/MM/yyyy}";
         }
 
         private async void UserControl_Loaded(object sender, RoutedEventArgs e)

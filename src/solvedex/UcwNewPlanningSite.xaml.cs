@@ -27,6 +27,7 @@ namespace SolveDex
             InitializeComponent();
             this.siteId = siteId;
             Tag = siteId;
+            OneText = $"Planning du site {siteId}";
         }
 
         private async void UserControl_Loaded(object sender, RoutedEventArgs e)
