@@ -887,27 +887,12 @@ namespace SolveDex
             SelectInterventionsOfSelectedProgrammations(true);
         }
 
-        /// <summary>
-        /// La facture de l'intervention, en aperçu avant impression (le formulaire de la facture,
-        /// UcwFormFacture, n'est pas encore dans le programme).
-        /// </summary>
-        public async void ShowFactureSelectedIntervention()
+        public void ShowFactureSelectedIntervention()
         {
-            try
-            {
-                Intervention it = Sélectionnée();
-                if (it == null) return;
-                if (it.FactureId == null) { MessageBox.Show("Cette intervention n'est pas facturée."); return; }
-                System.Windows.Documents.FixedDocument document = await Editions.PrintFacture(it.FactureId.Value);
-                if (document == null) return;
-                UcwPrintPreview aperçu = new UcwPrintPreview();
-                Outils.OpenWindow(aperçu, $"Facture {it.FactureId}", 1024, 768);
-                aperçu.ShowDocument(document);
-            }
-            catch (Exception ex)
-            {
-                Fonctions.SendBug(GetType().Name, "ShowFactureSelectedIntervention", ex.Message, false, false);
-            }
+            Intervention it = Sélectionnée();
+            if (it == null) return;
+            if (it.FactureId == null) { MessageBox.Show("Cette intervention n'est pas facturée."); return; }
+            Ouvrir(typeof(UcwFormFacture), it.FactureId.Value, () => new UcwFormFacture(it.FactureId.Value));
         }
 
         /// <summary>Les interventions sélectionnées sur la carte, dans un onglet.</summary>

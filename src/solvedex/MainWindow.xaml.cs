@@ -60,6 +60,11 @@ namespace SolveDex
             Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
         }
 
+        private void MenuFindEquipe_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindEquipe(), true);
+        }
+
         private void MenuFindTypeContratPersonnel_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindTypeContratPersonnel(), true);
@@ -73,6 +78,11 @@ namespace SolveDex
         private void MenuReportRemiseEnBanque_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormReportRemiseEnBanque(), "Remise en banque", 500, 300);
+        }
+
+        private void MenuFindPrestation_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindPrestation(), true);
         }
 
         private void MenuFindVéhicule_Click(object sender, RoutedEventArgs e)
