@@ -37,6 +37,8 @@ namespace SolveDex.SolveDexService
         /// </summary>
         public string GroupeFacturation { get; set; }
         public int? Périodicité { get; set; }
+        public int? FamilleSiteId { get; set; }
+        public int? PrésentationFactureId { get; set; }
         public DateTime? DateProchaineFacture { get; set; }
         public DateTime? DateFinFacturation { get; set; }
         /// <summary>

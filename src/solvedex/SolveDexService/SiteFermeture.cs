@@ -7,6 +7,7 @@ namespace SolveDex.SolveDexService
     /// </summary>
     public class SiteFermeture
     {
+        public int SiteFermetureId { get; set; }
         public int? SiteId { get; set; }
         public DateTime DateDébut { get; set; }
         public DateTime DateFin { get; set; }
