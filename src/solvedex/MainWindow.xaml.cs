@@ -60,6 +60,26 @@ namespace SolveDex
             Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
         }
 
+        private void MenuFindSite_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindSite(), true);
+        }
+
+        private void MenuFindGroupe_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindGroupe(), true);
+        }
+
+        private void MenuFacturationAutomatique_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormFacturationAutomatique(), "Facturation automatique", 1000, 600);
+        }
+
+        private void MenuNews_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwNews(), true);
+        }
+
         private void MenuFindEquipe_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindEquipe(), true);
