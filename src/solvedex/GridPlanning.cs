@@ -1102,6 +1102,7 @@ namespace SolveDex
         // La date et l'heure d'une position du planning.
         private DateTime DateA(Point p)
         {
+            if (!Dessinable()) return Date1.Date;
             switch (TypePlanning)
             {
                 case TypePlanning.JourdumoisMois:
@@ -1118,7 +1119,7 @@ namespace SolveDex
         // L'id de la ligne d'une position, dans un planning par personnel ou par site.
         private int? LigneA(Point p)
         {
-            if (TypePlanning != TypePlanning.HeuredujourPersonnel && TypePlanning != TypePlanning.HeuredujourSite) return null;
+            if ((TypePlanning != TypePlanning.HeuredujourPersonnel && TypePlanning != TypePlanning.HeuredujourSite) || !Dessinable()) return null;
             int index = (int)Math.Floor(p.Y / RowHeight);
             return index >= 0 && index < Lignes.Count ? Lignes[index].Key : (int?)null;
         }
@@ -1150,9 +1151,16 @@ namespace SolveDex
             Dispatcher.BeginInvoke(new Action(Dessiner), DispatcherPriority.Background);
         }
 
+        // Tant que les réglages ne sont pas chargés (tailles nulles), il n'y a rien à dessiner.
+        private bool Dessinable()
+        {
+            return ColumnWidth > 0 && RowHeight > 0 && TotalScale > 0;
+        }
+
         private void Dessiner()
         {
             redessinPrévu = false;
+            if (!Dessinable()) return;
             if (HorizontalHeaderSource.Count != NombreJours()) CréerEnTêtesHorizontaux();
             échelle.ScaleX = échelle.ScaleY = TotalScale;
             DessinerFond();
@@ -1237,6 +1245,7 @@ namespace SolveDex
         {
             enTêtesColonnes.Children.Clear();
             enTêtesLignes.Children.Clear();
+            if (!Dessinable()) return;
             double s = TotalScale, w = ColumnWidth * s, h = RowHeight * s;
             Size taille = Taille();
             int colonnes = (int)Math.Round(taille.Width / ColumnWidth), lignesGrille = (int)Math.Round(taille.Height / RowHeight);
