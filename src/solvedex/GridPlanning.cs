@@ -62,6 +62,9 @@ namespace SolveDex
             contenu.RenderTransform = new TransformGroup { Children = { échelle, décalage } };
             zone.Children.Add(contenu);
 
+            // La grille prend le focus à chaque clic, pour que les commandes (menu contextuel,
+            // Ctrl+C...) aillent à l'écran qui l'héberge.
+            zone.PreviewMouseDown += (s, e) => zone.Focus();
             zone.MouseLeftButtonDown += Zone_MouseLeftButtonDown;
             zone.MouseMove += Zone_MouseMove;
             zone.MouseLeftButtonUp += Zone_MouseLeftButtonUp;
@@ -1320,7 +1323,6 @@ namespace SolveDex
 
         private void Zone_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            zone.Focus();
             Intervention it = InterventionSous(e);
             bool ctrl = (Keyboard.Modifiers & ModifierKeys.Control) != 0;
             if (it != null && e.ClickCount == 2)
