@@ -66,6 +66,7 @@ namespace SolveDex
             // Ctrl+C...) aillent à l'écran qui l'héberge.
             zone.PreviewMouseDown += (s, e) => zone.Focus();
             zone.MouseLeftButtonDown += Zone_MouseLeftButtonDown;
+            zone.MouseRightButtonDown += Zone_MouseRightButtonDown;
             zone.MouseMove += Zone_MouseMove;
             zone.MouseLeftButtonUp += Zone_MouseLeftButtonUp;
             zone.MouseWheel += Zone_MouseWheel;
@@ -1349,6 +1350,17 @@ namespace SolveDex
             déplacé = false;
             zone.CaptureMouse();
             RaiseEvent(new RoutedEventArgs(PlanningManipulationStartingEvent, this));
+            Redessiner();
+        }
+
+        // Le menu contextuel s'ouvre sur l'intervention cliquée: elle est sélectionnée seule si
+        // elle ne l'était pas.
+        private void Zone_MouseRightButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            Intervention it = InterventionSous(e);
+            if (it == null || it.IsSelected) return;
+            foreach (Intervention autre in Items()) autre.IsSelected = false;
+            it.IsSelected = true;
             Redessiner();
         }
 
