@@ -208,21 +208,9 @@ namespace SolveDex
             }
         }
 
-        /// <summary>Le personnel qui est intervenu sur le site, avec sa dernière intervention.</summary>
-        private async void ButtonWhoKnowsSite_Click(object sender, RoutedEventArgs e)
+        private void ButtonWhoKnowsSite_Click(object sender, RoutedEventArgs e)
         {
-            try
-            {
-                List<Intervention> dernières = await aDatabase.GetData<List<Intervention>>("select personnel_id, max(début_intervention) as début_intervention from intervention where site_id = @site and personnel_id is not null and début_intervention < @demain group by personnel_id order by 2 desc",
-                    aDatabase.P("site", currentSite.SiteId), aDatabase.P("demain", DateTime.Today.AddDays(1)));
-                Dictionary<int, string> personnels = Outils.LookupPersonnel();
-                MessageBox.Show(dernières.Count == 0 ? "Personne n'est encore intervenu sur ce site" :
-                    string.Join("\r\n", dernières.Select(it => $"{(personnels.TryGetValue(it.PersonnelId.Value, out string nom) ? nom : it.PersonnelId.ToString())}: {it.DébutIntervention:d}")), $"Qui connaît {currentSite.LibelléSite} ?");
-            }
-            catch (Exception ex)
-            {
-                Fonctions.SendBug(GetType().Name, nameof(ButtonWhoKnowsSite_Click), ex.Message + "\r\n" + ex.StackTrace, false, false);
-            }
+            new WinFormWhoKnowsSite(currentSite.SiteId, currentSite.LibelléSite) { Owner = Window.GetWindow(this) }.Show();
         }
 
         /// <summary>Le site devient son propre client: un client est créé de ses coordonnées et le site y est rattaché.</summary>
@@ -913,7 +901,7 @@ namespace SolveDex
         private void ButtonGotoPlanningPersonnel_Click(object sender, RoutedEventArgs e)
         {
             int? id = PersonnelDe(sender);
-            if (id != null) Outils.OpenTabItem(new UcwNewPlanningJour(DateTime.Today, new[] { id.Value }), true);
+            if (id != null) Outils.OpenTabItem(new UcwNewPlanningPersonnel(id.Value), true);
         }
 
         private void ButtonGotoPlanningJour_Click(object sender, RoutedEventArgs e)
