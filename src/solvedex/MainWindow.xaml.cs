@@ -55,6 +55,11 @@ namespace SolveDex
             Close();
         }
 
+        private void MenuFindClient_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindClient(), true);
+        }
+
         private void MenuFindTypeCourrierClient_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
@@ -73,6 +78,16 @@ namespace SolveDex
         private void MenuReportDispoParPersonnel_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormReportDispoParPersonnel(), "Disponibilités par personnel", 500, 300);
+        }
+
+        private void MenuSendChatMessage_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormSendChatMessage(), "Message", 500, 450);
+        }
+
+        private void MenuFindFacture_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindFacture(), true);
         }
 
         private void MenuReportRemiseEnBanque_Click(object sender, RoutedEventArgs e)

@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using SolveDex.SolveDexService;
+using Xunit;
+
+namespace SolveDex.Tests
+{
+    // Outils.MergeDocument and Outils.GénérerFichierPrélèvementsSepa against the data server's
+    // stand-in (SOLVEDEX_STUB_URL); one class, since both set aDatabase.Parameters.
+    public class CourrierEtSepaTests
+    {
+        private static readonly XNamespace ns = "urn:iso:std:iso:20022:tech:xsd:pain.008.001.02";
+
+        public CourrierEtSepaTests()
+        {
+            aDatabase.Url = Environment.GetEnvironmentVariable("SOLVEDEX_STUB_URL") + "/SolveDex";
+            aDatabase.Parameters = new Paramètre { VilleOrganisation = "Tours", NomOrganisation = "Aide & Services", IdentifiantCreancierSepa = "FR12ZZZ123456", YearAttestation = 2025 };
+        }
+
+        private static async Task<int> Id(string sql) => (await aDatabase.GetData<V_Règlement>(sql + " returning règlement_id")).RèglementId;
+
+        // Une banque de l'organisation et le mode prélèvement; le début de l'insertion d'un règlement.
+        private static async Task<string> Règlement()
+        {
+            short banqueId = (await aDatabase.GetData<V_Règlement>("insert into banque (iban, bic) values ('FR7630006000011234567890189', 'AGRIFRPP') returning banque_id")).BanqueId.Value;
+            string modeId = (await aDatabase.GetData<V_Règlement>("insert into mode_règlement (libellé_mode_règlement) values ('Prélèvement') returning mode_règlement_id")).ModeRèglementId;
+            return "insert into règlement (date_règlement, client_id, banque_id, mode_règlement_id, montant_ttc, référence_remise, reference_unique_mandat_sepa, iban, bic, libellé_règlement) "
+                + $"select cdate(v.d), v.c, {banqueId}, {modeId}, v.m, v.r, v.u, v.i, v.b, v.l from (values ";
+        }
+
+        [Fact]
+        public async Task ALetterGetsTheClientsFieldsAndItsBalance()
+        {
+            int clientId = (await aDatabase.GetData<Client>("insert into client (libellé_client, ville) values ('Dupont & Fils', 'Orléans') returning client_id")).ClientId;
+            int factureId = (await aDatabase.GetData<Facture>($"insert into facture (client_id, date_facture) values ({clientId}, '2025-03-01') returning facture_id")).FactureId.Value;
+            await aDatabase.ExecuteNonQuery($"insert into détail_facture (facture_id, quantité, montant_uttc) values ({factureId}, 2, 50)");
+            await aDatabase.ExecuteNonQuery($"insert into règlement (client_id, imputation_facture, date_règlement, libellé_règlement, montant_ttc) values ({clientId}, {factureId}, '2025-04-02', 'Acompte', 30)");
+
+            string texte = await Outils.MergeDocument("<Paragraph>¤ville_société, ¤libellé_client ¤ville: solde ¤solde, payé en ¤année_attestation ¤total_montant_attestation</Paragraph>", clientId);
+
+            Assert.Equal("<Paragraph>Tours, Dupont &amp; Fils Orléans: solde 70,00 €, payé en 2025 30,00 €</Paragraph>", texte);
+        }
+
+        [Fact]
+        public async Task TheDirectDebitFileHoldsTheRemittancesPaymentsAMandateIsFirstOnlyOnce()
+        {
+            string remise = "T" + DateTime.Now.Ticks;
+            string règlement = await Règlement();
+            await Id(règlement + $"('05/01/2026', 1, 40, 'ANCIENNE', 'M-{remise}-A', 'FR7612345000019876543210987', 'BNPAFRPP', 'Janvier')) as v(d, c, m, r, u, i, b, l)");
+            int a = await Id(règlement + $"('05/02/2026', 1, 40.5, '{remise}', 'M-{remise}-A', 'FR7612345000019876543210987', 'BNPAFRPP', 'Février')) as v(d, c, m, r, u, i, b, l)");
+            int b = await Id(règlement + $"('05/02/2026', 2, 12, '{remise}', 'M-{remise}-B', 'FR7698765000011234567890123', 'CCBPFRPP', 'Février')) as v(d, c, m, r, u, i, b, l)");
+
+            Assert.Equal(2, await Outils.GénérerFichierPrélèvementsSepa(remise));
+
+            XDocument fichier = XDocument.Load(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SolveDex", aDatabase.DatabaseName ?? "", "PrélèvementsSepa", remise + ".xml"));
+            Assert.Equal("52.50", fichier.Descendants(ns + "GrpHdr").Single().Element(ns + "CtrlSum").Value);
+            Assert.Equal("FR12ZZZ123456", fichier.Descendants(ns + "CdtrSchmeId").First().Descendants(ns + "Id").Last().Value);
+            string Séquence(int id) => fichier.Descendants(ns + "DrctDbtTxInf").Single(t => t.Descendants(ns + "EndToEndId").Single().Value == id.ToString())
+                .Parent.Descendants(ns + "SeqTp").Single().Value;
+            Assert.Equal("RCUR", Séquence(a));
+            Assert.Equal("FRST", Séquence(b));
+        }
+
+        [Fact]
+        public async Task APaymentWithoutBicWritesNoFile()
+        {
+            string remise = "T" + DateTime.Now.Ticks;
+            await Id(await Règlement() + $"('05/02/2026', 1, 10, '{remise}', 'M-{remise}', 'FR7612345000019876543210987', null, 'Février')) as v(d, c, m, r, u, i, b, l)");
+
+            Assert.Equal(-3, await Outils.GénérerFichierPrélèvementsSepa(remise));
+        }
+    }
+}
