@@ -55,9 +55,34 @@ namespace SolveDex
             Close();
         }
 
+        private void MenuFindClient_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindClient(), true);
+        }
+
         private void MenuFindTypeCourrierClient_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
+        }
+
+        private void MenuFindSite_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindSite(), true);
+        }
+
+        private void MenuFindGroupe_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindGroupe(), true);
+        }
+
+        private void MenuFacturationAutomatique_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormFacturationAutomatique(), "Facturation automatique", 1000, 600);
+        }
+
+        private void MenuNews_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwNews(), true);
         }
 
         private void MenuFindEquipe_Click(object sender, RoutedEventArgs e)
@@ -73,6 +98,16 @@ namespace SolveDex
         private void MenuReportDispoParPersonnel_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormReportDispoParPersonnel(), "Disponibilités par personnel", 500, 300);
+        }
+
+        private void MenuSendChatMessage_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormSendChatMessage(), "Message", 500, 450);
+        }
+
+        private void MenuFindFacture_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindFacture(), true);
         }
 
         private void MenuReportRemiseEnBanque_Click(object sender, RoutedEventArgs e)
