@@ -847,15 +847,11 @@ namespace SolveDex
             fiche.Show();
         }
 
-        /// <summary>
-        /// Le site, dans son planning (le formulaire du site, UcwFormSite, n'est pas encore dans
-        /// le programme).
-        /// </summary>
         public void ShowSiteSelectedIntervention()
         {
             Intervention it = Sélectionnée();
             if (it?.SiteId == null) return;
-            Ouvrir(typeof(UcwNewPlanningSite), it.SiteId.Value, () => new UcwNewPlanningSite(it.SiteId.Value));
+            Ouvrir(typeof(UcwFormSite), it.SiteId.Value, () => new UcwFormSite(it.SiteId.Value));
         }
 
         /// <summary>Le client du site de l'intervention.</summary>

@@ -60,6 +60,11 @@ namespace SolveDex
             Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
         }
 
+        private void MenuFindClient_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindClient(), true);
+        }
+
         private void MenuFindSite_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindSite(), true);
@@ -70,6 +75,11 @@ namespace SolveDex
             Outils.OpenTabItem(new UcwFindGroupe(), true);
         }
 
+        private void MenuFindFacture_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindFacture(), true);
+        }
+
         private void MenuFacturationAutomatique_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormFacturationAutomatique(), "Facturation automatique", 1000, 600);
@@ -78,6 +88,11 @@ namespace SolveDex
         private void MenuNews_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwNews(), true);
+        }
+
+        private void MenuFindPersonnel_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindPersonnel(), true);
         }
 
         private void MenuFindEquipe_Click(object sender, RoutedEventArgs e)
@@ -93,6 +108,11 @@ namespace SolveDex
         private void MenuReportDispoParPersonnel_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormReportDispoParPersonnel(), "Disponibilités par personnel", 500, 300);
+        }
+
+        private void MenuSendChatMessage_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormSendChatMessage(), "Message", 500, 450);
         }
 
         private void MenuReportRemiseEnBanque_Click(object sender, RoutedEventArgs e)
@@ -118,6 +138,11 @@ namespace SolveDex
         private void MenuBadgeuseWifiSettings_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormBadgeuseWifiSettings(), "Paramétrage de la badgeuse WIFI", 220, 400);
+        }
+
+        private void MenuSoftyScan_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormSoftyScan(), "Lecteur de pointages SoftyScan", 800, 600);
         }
     }
 }

@@ -168,6 +168,10 @@ namespace SolveDex
         {
             MyPlanning.ShowOnMapSelectedInterventions();
         }
+        private void MenuItemVoirLeSite_Click(object sender, RoutedEventArgs e)
+        {
+            MyPlanning.ShowSiteSelectedIntervention();
+        }
         private void MenuItemVoirLePersonnel_Click(object sender, RoutedEventArgs e)
         {
             MyPlanning.ShowPersonnelSelectedIntervention();
