@@ -40,6 +40,7 @@ namespace SolveDex
         public UcwFormFacture(int? factureId)
             : this()
         {
+            this.Tag = factureId;
             InitializeData(factureId);
         }
 

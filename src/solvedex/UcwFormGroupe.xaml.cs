@@ -27,6 +27,7 @@ namespace SolveDex
 		public UcwFormGroupe(int? Groupe_id)
 		{
 			this.InitializeComponent();
+			this.Tag = Groupe_id;
 			// A null id makes InitializeData create and insert a new group, so opening the form
 			// without an id already adds a record.
 			InitializeData(Groupe_id);

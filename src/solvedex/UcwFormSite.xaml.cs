@@ -82,6 +82,7 @@ namespace SolveDex
             {
                 Fonctions.SendBug("UcwFormSite", "UcwFormSite", ex.Message + "\r\n" + ex.StackTrace, false, false);
             }
+            this.Tag = siteId;
             InitializeData(siteId);
         }
         

@@ -33,6 +33,7 @@ namespace SolveDex
         public UcwFormTypeCourrierClient(int typeCourrierClientId)
         {
             InitializeComponent();
+            this.Tag = typeCourrierClientId;
             InitializeData(typeCourrierClientId);
         }
 

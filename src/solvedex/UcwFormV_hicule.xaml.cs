@@ -31,6 +31,7 @@ namespace SolveDex
         public UcwFormVéhicule(Int32 véhicule_id)
         {
             InitializeComponent();
+            this.Tag = véhicule_id;
             // Not awaited, so the constructor returns before the vehicle is loaded.
             InitializeData(véhicule_id);
         }

@@ -39,6 +39,7 @@ namespace SolveDex
         {
             InitializeComponent();
             currentPersonnelId = personnelId;
+            this.Tag = personnelId;
             if (Outils.MainWindow.spr != null) Outils.MainWindow.spr.SpeechRecognized += new EventHandler<System.Speech.Recognition.SpeechRecognizedEventArgs>(spr_SpeechRecognized);
         }
 

@@ -28,6 +28,7 @@ namespace SolveDex
         public UcwFormTypeContratPersonnel(int typeContratPersonnelId)
         {
             InitializeComponent();
+            this.Tag = typeContratPersonnelId;
             // InitializeData is not awaited, so the constructor returns before loading ends. The
             // control stays disabled, as set in the XAML, until the load succeeds.
             InitializeData(typeContratPersonnelId);
