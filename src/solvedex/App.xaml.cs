@@ -81,6 +81,7 @@ namespace SolveDex
             Application.Current.Properties["AppUrl"] = string.Format("{0}://{1}:{2}/SolveDex", Application.Current.Properties["AppProtocole"], Application.Current.Properties["AppDomain"], Application.Current.Properties["AppPort"]);
             Application.Current.Properties["ServerUrl"] = Environment.GetCommandLineArgs().Length > 7 ? Environment.GetCommandLineArgs()[7] : string.Format("https://{0}", "www.planning-server.example");
             if (Environment.GetCommandLineArgs().Length > 8) Outils.ApiAdresseUrl = Environment.GetCommandLineArgs()[8];
+            if (Environment.GetCommandLineArgs().Length > 9) Outils.GoogleAgendaUrl = Environment.GetCommandLineArgs()[9];
             Application.Current.Properties["XmppServer"] = "planning-server.example";
             Application.Current.Properties["PayPalAccount"] = "billing@planning-server.example";
             Application.Current.Properties["BitmapCreateOptions"] = BitmapCreateOptions.None;

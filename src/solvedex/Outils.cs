@@ -520,8 +520,8 @@ namespace SolveDex
         #region Agendas
         /// <summary>
         /// L'adresse de l'API Google Agenda (v3) et le jeton d'accès OAuth 2.0 (portée
-        /// calendar.events) sous lequel les agendas des personnels sont écrits; une exécution ici
-        /// pointe l'adresse sur son stand-in.
+        /// calendar.events) sous lequel les agendas des personnels sont écrits. App prend l'adresse du
+        /// 9e argument de la ligne de commande, si bien qu'une exécution ici pointe sur son stand-in.
         /// </summary>
         public static string GoogleAgendaUrl { get; set; } = "https://www.googleapis.com";
         public static string GoogleAgendaJeton { get; set; }
@@ -537,6 +537,7 @@ namespace SolveDex
         }
 
         private static string Objet(Intervention i) => string.Join(" - ", new[] { i.LibelléPrestation, i.LibelléSite }.Where(s => !string.IsNullOrEmpty(s)));
+        private static string Lieu(Intervention i) => string.Join(" ", new[] { i.LibelléSite, i.CodePostal, i.Ville }.Where(s => !string.IsNullOrEmpty(s)));
 
         /// <summary>
         /// Copie les interventions du personnel, d'aujourd'hui aux days jours suivants, dans son
@@ -558,7 +559,7 @@ namespace SolveDex
                         {
                             id = "interv" + i.InterventionId,
                             summary = Objet(i),
-                            location = $"{i.LibelléSite} {i.CodePostal} {i.Ville}".Trim(),
+                            location = Lieu(i),
                             description = i.ObservationsAvant ?? "",
                             start = new { dateTime = new DateTimeOffset(i.DébutIntervention).ToString("yyyy-MM-ddTHH:mm:sszzz") },
                             end = new { dateTime = new DateTimeOffset(i.FinIntervention).ToString("yyyy-MM-ddTHH:mm:sszzz") }
@@ -610,7 +611,7 @@ namespace SolveDex
                                 new XElement(t + "Body", new XAttribute("BodyType", "Text"), i.ObservationsAvant ?? ""),
                                 new XElement(t + "Start", DateEws(i.DébutIntervention)),
                                 new XElement(t + "End", DateEws(i.FinIntervention)),
-                                new XElement(t + "Location", $"{i.LibelléSite} {i.CodePostal} {i.Ville}".Trim())))))));
+                                new XElement(t + "Location", Lieu(i))))))));
                     var requête = new HttpRequestMessage(HttpMethod.Post, p.WebmailServiceUrl) { Content = new StringContent("<?xml version=\"1.0\" encoding=\"utf-8\"?>" + enveloppe, Encoding.UTF8, "text/xml") };
                     requête.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes($"{p.UserOwa}:{p.PasswordOwa}")));
                     HttpResponseMessage réponse = await agendaClient.SendAsync(requête);

@@ -7,4 +7,5 @@ OvhManager.Map(app);
 LicenceService.Map(app);
 DataServer.Map(app);
 ApiAdresse.Map(app);
+Agendas.Map(app);
 app.Run();

@@ -1,23 +1,26 @@
 using System;
 using System.IO;
+using System.Net.Http;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Linq;
+using Newtonsoft.Json.Linq;
 using SolveDex.SolveDexService;
 using Xunit;
 
 namespace SolveDex.Tests
 {
-    // Outils.MergeDocument and Outils.GénérerFichierPrélèvementsSepa against the data server's
-    // stand-in (SOLVEDEX_STUB_URL); one class, since both set aDatabase.Parameters.
-    public class CourrierEtSepaTests
+    // Outils.MergeDocument, GénérerFichierPrélèvementsSepa and the calendar bridges against the
+    // stand-ins (SOLVEDEX_STUB_URL); one class, since they set aDatabase.Parameters.
+    public class OutilsTests
     {
+        private static readonly string stub = Environment.GetEnvironmentVariable("SOLVEDEX_STUB_URL");
         private static readonly XNamespace ns = "urn:iso:std:iso:20022:tech:xsd:pain.008.001.02";
 
-        public CourrierEtSepaTests()
+        public OutilsTests()
         {
-            aDatabase.Url = Environment.GetEnvironmentVariable("SOLVEDEX_STUB_URL") + "/SolveDex";
-            aDatabase.Parameters = new Paramètre { VilleOrganisation = "Tours", NomOrganisation = "Aide & Services", IdentifiantCreancierSepa = "FR12ZZZ123456", YearAttestation = 2025 };
+            aDatabase.Url = stub + "/SolveDex";
+            aDatabase.Parameters = new Paramètre { VilleOrganisation = "Tours", NomOrganisation = "Aide & Services", IdentifiantCreancierSepa = "FR12ZZZ123456", YearAttestation = 2025, WebmailServiceUrl = stub + "/Ews/Exchange.asmx" };
         }
 
         private static async Task<int> Id(string sql) => (await aDatabase.GetData<V_Règlement>(sql + " returning règlement_id")).RèglementId;
@@ -71,6 +74,56 @@ namespace SolveDex.Tests
             await Id(await Règlement() + $"('05/02/2026', 1, 10, '{remise}', 'M-{remise}', 'FR7612345000019876543210987', null, 'Février')) as v(d, c, m, r, u, i, b, l)");
 
             Assert.Equal(-3, await Outils.GénérerFichierPrélèvementsSepa(remise));
+        }
+
+        // Un personnel avec une intervention demain et une autre dans 40 jours (hors des 30 jours copiés).
+        private static async Task<int> PersonnelAvecInterventions(string eMail)
+        {
+            int personnelId = await aDatabase.InsertPersonnel(new Personnel { Nom = "Agenda", EMail = eMail });
+            int siteId = await aDatabase.InsertSite(new Site { LibelléSite = "Résidence Les Tilleuls", Ville = "Orléans", SiteActif = true });
+            foreach (int jours in new[] { 1, 40 })
+                await aDatabase.ExecuteNonQuery($"insert into intervention (personnel_id, site_id, début_intervention, fin_intervention) values ({personnelId}, {siteId}, current_date + {jours} + time '09:00', current_date + {jours} + time '11:30')");
+            return personnelId;
+        }
+
+        // Les éléments que le stand-in a reçus, un moment après le premier (les ponts n'attendent pas).
+        private static async Task<JArray> Reçus(string url, Func<JToken, JArray> éléments)
+        {
+            using (var client = new HttpClient())
+                for (int i = 0; i < 50; i++)
+                {
+                    await Task.Delay(200);
+                    if (éléments(JToken.Parse(await client.GetStringAsync(url))).Count == 0) continue;
+                    await Task.Delay(1000);
+                    return éléments(JToken.Parse(await client.GetStringAsync(url)));
+                }
+            return new JArray();
+        }
+
+        [Fact]
+        public async Task TheGoogleBridgeCopiesTheNextDaysInterventionsAsEvents()
+        {
+            Outils.GoogleAgendaUrl = stub + "/GoogleAgenda";
+            string compte = $"agenda{DateTime.Now.Ticks}@example.org";
+            int personnelId = await PersonnelAvecInterventions(null);
+
+            Outils.GoogleAgendaBridge(personnelId, compte, 30);
+
+            JToken événement = (await Reçus($"{stub}/GoogleAgenda/calendar/v3/calendars/{Uri.EscapeDataString(compte)}/events", r => (JArray)r["items"])).Single();
+            Assert.Equal("Résidence Les Tilleuls", (string)événement["summary"]);
+            Assert.Equal(DateTime.Today.AddDays(1).AddHours(9), DateTimeOffset.Parse((string)événement["start"]["dateTime"]).LocalDateTime);
+        }
+
+        [Fact]
+        public async Task TheOutlookBridgeWritesToTheStaffMembersMailbox()
+        {
+            string eMail = $"agenda{DateTime.Now.Ticks}@example.org";
+            int personnelId = await PersonnelAvecInterventions(eMail);
+
+            Outils.OutlookWebAgendaBridge(personnelId, 30);
+
+            JToken élément = (await Reçus(stub + "/Ews/Exchange.asmx", r => new JArray(r.Where(e => (string)e["mailbox"] == eMail)))).Single();
+            Assert.Equal(DateTime.Today.AddDays(1).AddHours(11.5), DateTimeOffset.Parse((string)élément["end"]).LocalDateTime);
         }
     }
 }
