@@ -62,7 +62,11 @@ namespace SolveDex
             contenu.RenderTransform = new TransformGroup { Children = { échelle, décalage } };
             zone.Children.Add(contenu);
 
+            // La grille prend le focus à chaque clic, pour que les commandes (menu contextuel,
+            // Ctrl+C...) aillent à l'écran qui l'héberge.
+            zone.PreviewMouseDown += (s, e) => zone.Focus();
             zone.MouseLeftButtonDown += Zone_MouseLeftButtonDown;
+            zone.MouseRightButtonDown += Zone_MouseRightButtonDown;
             zone.MouseMove += Zone_MouseMove;
             zone.MouseLeftButtonUp += Zone_MouseLeftButtonUp;
             zone.MouseWheel += Zone_MouseWheel;
@@ -843,15 +847,11 @@ namespace SolveDex
             fiche.Show();
         }
 
-        /// <summary>
-        /// Le site, dans son planning (le formulaire du site, UcwFormSite, n'est pas encore dans
-        /// le programme).
-        /// </summary>
         public void ShowSiteSelectedIntervention()
         {
             Intervention it = Sélectionnée();
             if (it?.SiteId == null) return;
-            Ouvrir(typeof(UcwNewPlanningSite), it.SiteId.Value, () => new UcwNewPlanningSite(it.SiteId.Value));
+            Ouvrir(typeof(UcwFormSite), it.SiteId.Value, () => new UcwFormSite(it.SiteId.Value));
         }
 
         /// <summary>Le client du site de l'intervention.</summary>
@@ -1102,6 +1102,7 @@ namespace SolveDex
         // La date et l'heure d'une position du planning.
         private DateTime DateA(Point p)
         {
+            if (!Dessinable()) return Date1.Date;
             switch (TypePlanning)
             {
                 case TypePlanning.JourdumoisMois:
@@ -1118,7 +1119,7 @@ namespace SolveDex
         // L'id de la ligne d'une position, dans un planning par personnel ou par site.
         private int? LigneA(Point p)
         {
-            if (TypePlanning != TypePlanning.HeuredujourPersonnel && TypePlanning != TypePlanning.HeuredujourSite) return null;
+            if ((TypePlanning != TypePlanning.HeuredujourPersonnel && TypePlanning != TypePlanning.HeuredujourSite) || !Dessinable()) return null;
             int index = (int)Math.Floor(p.Y / RowHeight);
             return index >= 0 && index < Lignes.Count ? Lignes[index].Key : (int?)null;
         }
@@ -1150,9 +1151,16 @@ namespace SolveDex
             Dispatcher.BeginInvoke(new Action(Dessiner), DispatcherPriority.Background);
         }
 
+        // Tant que les réglages ne sont pas chargés (tailles nulles), il n'y a rien à dessiner.
+        private bool Dessinable()
+        {
+            return ColumnWidth > 0 && RowHeight > 0 && TotalScale > 0;
+        }
+
         private void Dessiner()
         {
             redessinPrévu = false;
+            if (!Dessinable()) return;
             if (HorizontalHeaderSource.Count != NombreJours()) CréerEnTêtesHorizontaux();
             échelle.ScaleX = échelle.ScaleY = TotalScale;
             DessinerFond();
@@ -1237,6 +1245,7 @@ namespace SolveDex
         {
             enTêtesColonnes.Children.Clear();
             enTêtesLignes.Children.Clear();
+            if (!Dessinable()) return;
             double s = TotalScale, w = ColumnWidth * s, h = RowHeight * s;
             Size taille = Taille();
             int colonnes = (int)Math.Round(taille.Width / ColumnWidth), lignesGrille = (int)Math.Round(taille.Height / RowHeight);
@@ -1311,7 +1320,6 @@ namespace SolveDex
 
         private void Zone_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            zone.Focus();
             Intervention it = InterventionSous(e);
             bool ctrl = (Keyboard.Modifiers & ModifierKeys.Control) != 0;
             if (it != null && e.ClickCount == 2)
@@ -1338,6 +1346,17 @@ namespace SolveDex
             déplacé = false;
             zone.CaptureMouse();
             RaiseEvent(new RoutedEventArgs(PlanningManipulationStartingEvent, this));
+            Redessiner();
+        }
+
+        // Le menu contextuel s'ouvre sur l'intervention cliquée: elle est sélectionnée seule si
+        // elle ne l'était pas.
+        private void Zone_MouseRightButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            Intervention it = InterventionSous(e);
+            if (it == null || it.IsSelected) return;
+            foreach (Intervention autre in Items()) autre.IsSelected = false;
+            it.IsSelected = true;
             Redessiner();
         }
 

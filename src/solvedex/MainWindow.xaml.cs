@@ -55,14 +55,44 @@ namespace SolveDex
             Close();
         }
 
+        private void MenuFindTypeCourrierClient_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
+        }
+
         private void MenuFindClient_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindClient(), true);
         }
 
-        private void MenuFindTypeCourrierClient_Click(object sender, RoutedEventArgs e)
+        private void MenuFindSite_Click(object sender, RoutedEventArgs e)
         {
-            Outils.OpenTabItem(new UcwFindTypeCourrierClient(), true);
+            Outils.OpenTabItem(new UcwFindSite(), true);
+        }
+
+        private void MenuFindGroupe_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindGroupe(), true);
+        }
+
+        private void MenuFindFacture_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindFacture(), true);
+        }
+
+        private void MenuFacturationAutomatique_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormFacturationAutomatique(), "Facturation automatique", 1000, 600);
+        }
+
+        private void MenuNews_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwNews(), true);
+        }
+
+        private void MenuFindPersonnel_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenTabItem(new UcwFindPersonnel(), true);
         }
 
         private void MenuFindEquipe_Click(object sender, RoutedEventArgs e)
@@ -83,11 +113,6 @@ namespace SolveDex
         private void MenuSendChatMessage_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormSendChatMessage(), "Message", 500, 450);
-        }
-
-        private void MenuFindFacture_Click(object sender, RoutedEventArgs e)
-        {
-            Outils.OpenTabItem(new UcwFindFacture(), true);
         }
 
         private void MenuReportRemiseEnBanque_Click(object sender, RoutedEventArgs e)
@@ -113,6 +138,11 @@ namespace SolveDex
         private void MenuBadgeuseWifiSettings_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenWindow(new WinFormBadgeuseWifiSettings(), "Paramétrage de la badgeuse WIFI", 220, 400);
+        }
+
+        private void MenuSoftyScan_Click(object sender, RoutedEventArgs e)
+        {
+            Outils.OpenWindow(new WinFormSoftyScan(), "Lecteur de pointages SoftyScan", 800, 600);
         }
     }
 }
