@@ -164,7 +164,7 @@ namespace SolveDex
         }
         private void Save_CanExecute(object sender, CanExecuteRoutedEventArgs e)
         {
-            e.CanExecute = Pending();
+            e.CanExecute = MyPlanning != null && Pending();
         }
         private void Paste_CanExecute(object sender, CanExecuteRoutedEventArgs e)
         {
