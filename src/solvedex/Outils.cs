@@ -202,6 +202,15 @@ namespace SolveDex
         private static readonly HttpClient apiAdresseClient = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
 
         /// <summary>
+        /// La réponse GeoJSON d'api-adresse à la recherche du texte (au plus limite résultats,
+        /// filtrés par type, "municipality" par exemple, s'il est donné).
+        /// </summary>
+        public static Task<string> RechercheAdresse(string texte, int limite, string type = null)
+        {
+            return apiAdresseClient.GetStringAsync($"{ApiAdresseUrl.TrimEnd('/')}/search/?q={Uri.EscapeDataString(texte)}&limit={limite}" + (type == null ? "" : $"&type={type}"));
+        }
+
+        /// <summary>
         /// Géocode l'adresse (adresse, code postal, ville) de chaque personnel par api-adresse et
         /// enregistre sa latitude et sa longitude; un personnel dont l'adresse n'est pas trouvée, ou
         /// que le service n'a pu géocoder, garde les siennes. Rend le nombre de personnels géolocalisés.
@@ -216,7 +225,7 @@ namespace SolveDex
                     Personnel personnel = await aDatabase.GetPersonnel(personnelId);
                     string adresse = personnel == null ? "" : string.Join(" ", new[] { personnel.Adresse1, personnel.CodePostal, personnel.Ville }.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => s.Trim()));
                     if (adresse == "") continue;
-                    string réponse = await apiAdresseClient.GetStringAsync($"{ApiAdresseUrl.TrimEnd('/')}/search/?q={Uri.EscapeDataString(adresse)}&limit=1");
+                    string réponse = await RechercheAdresse(adresse, 1);
                     // GeoJSON: la longitude puis la latitude.
                     List<double> coordonnées = JsonConvert.DeserializeObject<AdresseLocation>(réponse)?.features?.FirstOrDefault()?.geometry?.coordinates;
                     if (coordonnées == null || coordonnées.Count < 2) continue;

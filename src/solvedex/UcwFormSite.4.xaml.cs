@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Printing;
 using System.Threading.Tasks;
 using System.Windows;
@@ -30,7 +29,6 @@ namespace SolveDex
     /// </summary>
     public partial class UcwFormSite : UUserControl, ICloseable
     {
-        private static readonly HttpClient apiAdresse = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
         private List<Intervention> programmationsCopiées = new List<Intervention>();
         private bool communeEnCours = false;
         private Point softyScreenPoint;
@@ -361,8 +359,7 @@ namespace SolveDex
         /// <summary>Les résultats (GeoJSON) d'api-adresse pour le texte, filtrés par type ("municipality") s'il est donné.</summary>
         private async Task<List<JToken>> Adresses(string texte, string type, int limite)
         {
-            string url = $"{Outils.ApiAdresseUrl.TrimEnd('/')}/search/?q={Uri.EscapeDataString(texte)}&limit={limite}" + (type == null ? "" : $"&type={type}");
-            return JObject.Parse(await apiAdresse.GetStringAsync(url))["features"]?.ToList() ?? new List<JToken>();
+            return JObject.Parse(await Outils.RechercheAdresse(texte, limite, type))["features"]?.ToList() ?? new List<JToken>();
         }
 
         /// <summary>Les communes du code postal ou du nom, chacune "code postal ville" avec son code INSEE en Tag.</summary>
