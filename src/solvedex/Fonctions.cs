@@ -563,6 +563,27 @@ namespace SolveDex
                 SendBug("Fonctions", "RemoveFromMainRightGrid", ex.Message + "\r\n" + ex.StackTrace);
             }
         }
+        /// <summary>
+        /// Ferme l'hôte d'un formulaire: son onglet, sa fenêtre ou sa place dans MainRightGrid.
+        /// </summary>
+        public static void CloseHost(FrameworkElement form)
+        {
+            switch (form.Parent)
+            {
+                case CustomTabItem cti:
+                    Outils.MainWindow.tabControl1.Items.Remove(cti);
+                    cti.Content = null;
+                    break;
+                case CustomWindow cw:
+                    cw.Close();
+                    cw.Content = null;
+                    break;
+                case CustomContentControl cc:
+                    RemoveFromMainRightGrid(cc);
+                    cc.Content = null;
+                    break;
+            }
+        }
         public static BitmapImage GetBitmapImage(string imagePath)
         {
             try

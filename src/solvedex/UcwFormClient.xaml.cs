@@ -147,24 +147,7 @@ namespace SolveDex
                     return;
                 }
 
-                switch (Parent.GetType().Name)
-                {
-                    case "CustomTabItem":
-                        CustomTabItem cti = Parent as CustomTabItem;
-                        Outils.MainWindow.tabControl1.Items.Remove(cti);
-                        cti.Content = null;
-                        break;
-                    case "CustomWindow":
-                        CustomWindow cw = Parent as CustomWindow;
-                        cw.Close();
-                        cw.Content = null;
-                        break;
-                    case "CustomContentControl":
-                        CustomContentControl cc = Parent as CustomContentControl;
-                        Fonctions.RemoveFromMainRightGrid(cc);
-                        cc.Content = null;
-                        break;
-                }
+                Fonctions.CloseHost(this);
             }
             catch (TimeoutException)
             {

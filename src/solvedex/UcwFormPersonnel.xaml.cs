@@ -186,23 +186,7 @@ namespace SolveDex
                 personnelEnregistré = null;
                 currentPersonnel = null;
 
-                switch (this.Parent.GetType().Name)
-                {
-                    case "CustomTabItem":
-                        Outils.MainWindow.tabControl1.Items.Remove(this.Parent);
-                        (this.Parent as CustomTabItem).Content = null;
-                        break;
-                    case "CustomWindow":
-                        (this.Parent as CustomWindow).Close();
-                        (this.Parent as CustomWindow).Content = null;
-                        break;
-                    case "CustomContentControl":
-                        Fonctions.RemoveFromMainRightGrid((this.Parent as CustomContentControl));
-                        (this.Parent as CustomContentControl).Content = null;
-                        break;
-                    default:
-                        break;
-                }
+                Fonctions.CloseHost(this);
             }
             catch (TimeoutException)
             {
