@@ -53,9 +53,9 @@ namespace SolveDex.SolveDexService
 
         /// <summary>
         /// Hours of the 7 days from <paramref name="date"/> on during which the staff member is
-        /// available and has no intervention. Each day takes the availability in force that day
-        /// (the latest personnel_disponibilité starting on or before it; none means the whole day,
-        /// as the planning reads it); the time its interventions cover is taken off each range.
+        /// available and has no intervention. Each day takes the availability in force that day, as
+        /// the planning reads it (ToDisponibilitéDuJour); the time its interventions cover is taken
+        /// off each range.
         /// </summary>
         public async Task<double> TotalNonAffecté(DateTime date)
         {
@@ -74,8 +74,7 @@ namespace SolveDex.SolveDexService
             double total = 0;
             for (DateTime jour = début; jour < début.AddDays(7); jour = jour.AddDays(1))
             {
-                Disponibilité disponibilité = disponibilités.Where(d => d.Début <= jour).OrderByDescending(d => d.Début).FirstOrDefault();
-                string plages = disponibilité == null ? "00:00-23:59" : disponibilité.FromWeekDay(jour.DayOfWeek) ?? string.Empty;
+                string plages = disponibilités.ToDisponibilitéDuJour(jour);
                 foreach (string plage in plages.Split(';'))
                 {
                     string[] bornes = plage.Split('-');
