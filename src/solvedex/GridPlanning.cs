@@ -694,7 +694,7 @@ namespace SolveDex
 
         /// <summary>
         /// Entre deux interventions qui se suivent, la distance et la vitesse qu'elle demande,
-        /// sur un fond qui va de Vitesse1 (moins de 30 km/h) à Vitesse3 (50 km/h et plus).
+        /// sur le fond que SpeedToBrush donne à cette vitesse.
         /// </summary>
         public async void DrawDistanceBetweenSelectedInterventions()
         {
@@ -717,7 +717,7 @@ namespace SolveDex
                         TextBlock texte = new TextBlock
                         {
                             Text = double.IsInfinity(vitesse) ? $"{km:0.0} km" : $"{km:0.0} km - {vitesse:0} km/h",
-                            Background = vitesse < 30 ? SpecialBrushes.Vitesse1 : vitesse < 50 ? SpecialBrushes.Vitesse2 : SpecialBrushes.Vitesse3,
+                            Background = vitesse.SpeedToBrush(),
                             FontWeight = FontWeights.Bold,
                             Padding = new Thickness(3),
                             Tag = "distance"
