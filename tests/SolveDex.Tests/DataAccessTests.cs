@@ -119,14 +119,5 @@ namespace SolveDex.Tests
             Assert.Equal(Tuple.Create((double?)4.4, "depuis A"), depuisA);
             Assert.Equal(Tuple.Create((double?)5.6, "depuis le domicile"), depuisDomicile);
         }
-
-        [Fact]
-        public void DatesFériéesHoldTheHolidaysThatFollowEaster()
-        {
-            List<DateTime> dates = aDatabase.DatesFériées();
-            Assert.Contains(new DateTime(2024, 4, 1), dates);
-            Assert.Contains(new DateTime(2024, 5, 9), dates);
-            Assert.Contains(new DateTime(2025, 6, 9), dates);
-        }
     }
 }

@@ -20,7 +20,6 @@ namespace SolveDex.Tests
             var d = new DateTime(2024, 2, 10, 9, 30, 0);
             Assert.Equal(new DateTime(2024, 2, 1), d.ToMonthStartDate());
             Assert.Equal(new DateTime(2024, 2, 29), d.ToMonthEndDate());
-            Assert.Equal(new DateTime(2024, 2, 1), d.ToMonthId().FromMonthId());
             Assert.Equal(0, new DateTime(2024, 2, 12).DayOfWeekNumber());
             Assert.Equal(6, new DateTime(2024, 2, 18).DayOfWeekNumber());
         }

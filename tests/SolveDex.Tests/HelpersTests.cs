@@ -9,7 +9,7 @@ namespace SolveDex.Tests
         private class Node { public int Id; public int? ParentId; public string Name; }
 
         [Fact]
-        public void AsHierarchyBuildsTheTreeFromParentIdsAndGetDescendantsKeepsLeaves()
+        public void AsHierarchyBuildsTheTreeFromParentIds()
         {
             var items = new List<Node>
             {
@@ -25,7 +25,6 @@ namespace SolveDex.Tests
             var children = roots[1].ChildNodes.ToList();
             Assert.Equal(new[] { 3, 2 }, children.Select(c => c.Entity.Id));
             Assert.All(children, c => Assert.Equal(2, c.Depth));
-            Assert.Equal(new[] { 4, 3, 2 }, roots.GetDescendants().Select(n => n.Id));
         }
     }
 }

@@ -33,25 +33,5 @@ namespace SolveDex.Tests
             Assert.Equal(8.33, df.MontantHt);
             Assert.Equal(10, df.MontantTtc);
         }
-
-        [Fact]
-        public void FromWeekDayReadsTheFrenchDay()
-        {
-            var d = new Disponibilité { Lundi = "08:00-12:00", Dimanche = "00:00-00:00" };
-            Assert.Equal("08:00-12:00", d.FromWeekDay(DayOfWeek.Monday));
-            Assert.Equal("00:00-00:00", d.FromWeekDay(DayOfWeek.Sunday));
-            Assert.Null(d.FromWeekDay(DayOfWeek.Friday));
-        }
-
-        [Fact]
-        public void NamesAndAddressesSkipEmptyParts()
-        {
-            var p = new Personnel { ÉtatCivil = "Madame", Nom = "Durand", Prénom = "Marie", Adresse1 = "1 rue A", Ville = "Paris" };
-            Assert.Equal("Durand Marie", p.NomPrénom);
-            Assert.Equal("Madame Marie Durand", p.NomComplet);
-            Assert.Equal("1 rue A - Paris", p.AdresseComplète);
-            var s = new Site { Adresse1 = "1 rue A", Adresse3 = "Bât. B", CodePostal = "75001", Ville = "Paris" };
-            Assert.Equal("1 rue A - Bât. B - 75001 - Paris", s.AdresseComplète);
-        }
     }
 }

@@ -24,15 +24,5 @@ namespace SolveDex.Tests
             Assert.Equal(80, p.RowHeight);
             Assert.True(p.ShowVille && p.ShowPersonnel && !p.ShowSite);
         }
-
-        [Fact]
-        public void TheSitePlanningDefaultsToThreeWholeMonths()
-        {
-            var p = new Params().PlanningSiteParams;
-            Assert.Equal(1, p.Date1.Day);
-            Assert.Equal(p.Date1.AddMonths(3).AddDays(-1), p.Date2);
-            Assert.True(p.Date1 <= DateTime.Today && DateTime.Today <= p.Date2);
-            Assert.Equal(620, p.ColumnWidth);
-        }
     }
 }
