@@ -20,6 +20,15 @@ namespace SolveDex
         public PhoneControl()
         {
             InitializeComponent();
+
+            // Index 0 is the idle entry, index 1 the SMS and then one entry per softphone line,
+            // in the order ComboBoxPlaceCall_Click reads them.
+            ComboBoxPlaceCall.Items.Add("Appeler");
+            ComboBoxPlaceCall.Items.Add("SMS");
+            if (!string.IsNullOrEmpty(SolveDexService.aDatabase.Parameters?.Softphones))
+                foreach (string ligne in SolveDexService.aDatabase.Parameters.Softphones.Split("\r".ToCharArray()))
+                    ComboBoxPlaceCall.Items.Add(ligne.Contains("http:") ? "Téléphone SIP" : System.IO.Path.GetFileNameWithoutExtension(ligne.Split(";".ToCharArray())[0].Trim()));
+            ComboBoxPlaceCall.SelectedIndex = 0;
         }
 
         private async void ComboBoxPlaceCall_Click(object sender, SelectionChangedEventArgs e)
