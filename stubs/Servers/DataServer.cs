@@ -29,8 +29,7 @@ public static class DataServer
         create or replace function "date"() returns date language sql stable as 'select current_date';
         create or replace function year(timestamp) returns integer language sql immutable as 'select extract(year from $1)::integer';
         create or replace function month(timestamp) returns integer language sql immutable as 'select extract(month from $1)::integer';
-        create or replace function day(timestamp) returns integer language sql immutable as 'select extract(day from $1)::integer';
-        create or replace function dateadd(text, double precision, timestamp) returns timestamp language sql immutable as $f$select $3 + $2 * case lower($1) when 'yyyy' then interval '1 year' when 'q' then interval '3 months' when 'm' then interval '1 month' when 'ww' then interval '7 days' when 'h' then interval '1 hour' when 'n' then interval '1 minute' when 's' then interval '1 second' else interval '1 day' end$f$;
+        create or replace function dateadd(text, double precision, timestamp) returns timestamp language sql immutable as $f$select $3 + $2 * case lower($1) when 'm' then interval '1 month' when 'd' then interval '1 day' end$f$;
         create or replace function str(double precision) returns text language sql immutable as $f$select case when $1 >= 0 then ' ' else '' end || $1::text$f$;
         create or replace function round(double precision, integer) returns double precision language sql immutable as 'select round($1::numeric, $2)::double precision';
         create or replace function access_textcat(text, text) returns text language sql immutable as 'select $1 || $2';
@@ -90,11 +89,9 @@ public static class DataServer
             return Directory.Exists(dir) ? Directory.GetFiles(dir, q.GetProperty("Pattern").GetString()).Select(Path.GetFileName).OrderBy(f => f).ToList() : new List<string>();
         }));
         // The files as the program downloads them ({ServerUrl}/solvedex/app_files/{base}/images/{folder}/{file}: photos, signatures, images of the reports).
-        app.MapGet("/solvedex/app_files/{db}/images/{folder}/{file}", (string folder, string file) =>
-        {
-            string path = Path.Combine(FilesDir, folder, file);
-            return folder.Contains("..") || file.Contains("..") || !File.Exists(path) ? Results.NotFound() : Results.File(path);
-        });
+        app.MapGet("/solvedex/app_files/{db}/images/{folder}/{file}", (string folder, string file) => Serve(folder, file));
+        // The images of services that WinPickImage offers ({ServerUrl}/SolveDex/ImagesPrestations/{n}.png).
+        g.MapGet("/ImagesPrestations/{file}", (string file) => Serve("ImagesPrestations", file));
         g.MapPost("/FacturerClients", (HttpRequest r) => Handle(r, q => FacturerClients(q.GetProperty("Groupes").GetString())));
         g.MapPost("/DistancePersonnelTimeSite", (HttpRequest r) => Handle(r, q => DistancePersonnelTimeSite(q.GetProperty("PersonnelId").GetInt32(), q.GetProperty("Date").GetDateTime(), q.GetProperty("SiteId").GetInt32())));
         g.MapPost("/DistancePersonnelMonth", (HttpRequest r) => Handle(r, q => DistancePersonnelMonth(q.GetProperty("PersonnelId").GetInt32(), q.GetProperty("Year").GetInt32(), q.GetProperty("Month").GetInt32(), q.GetProperty("Règle").GetString())));
@@ -136,7 +133,17 @@ public static class DataServer
     {
         string folder = q.GetProperty("Folder").GetString();
         if (folder.Contains("..")) throw new ArgumentException("Dossier invalide: " + folder);
-        return Path.Combine(FilesDir, folder);
+        return Dir(folder);
+    }
+
+    // The folder under FilesDir matched without case, as the server's file system does.
+    static string Dir(string folder) =>
+        (Directory.Exists(FilesDir) ? Directory.EnumerateDirectories(FilesDir).FirstOrDefault(d => string.Equals(Path.GetFileName(d), folder, StringComparison.OrdinalIgnoreCase)) : null) ?? Path.Combine(FilesDir, folder);
+
+    static IResult Serve(string folder, string file)
+    {
+        string path = Path.Combine(Dir(folder), file);
+        return folder.Contains("..") || file.Contains("..") || !File.Exists(path) ? Results.NotFound() : Results.File(path);
     }
 
     static NpgsqlCommand Command(JsonElement q, NpgsqlConnection c)
@@ -338,8 +345,8 @@ public static class DataServer
     }
 
     // The month of a staff member, day by day: home to the first site and the last site back home,
-    // site to site in between (km), the time between interventions and in interventions (hours),
-    // the week-end apart.
+    // site to site in between (km), the time between interventions and in interventions (minutes),
+    // each total with the week-end and the week-end also apart.
     static object DistancePersonnelMonth(int personnelId, int year, int month, string règle)
     {
         if (règle != "Standard") throw new ArgumentException($"règle de calcul inconnue: {règle}");
@@ -359,12 +366,12 @@ public static class DataServer
             domicile += (Haversine(home.lat, home.lon, l[0].lat, l[0].lon) ?? 0) + (Haversine(l[^1].lat, l[^1].lon, home.lat, home.lon) ?? 0);
             for (int i = 0; i < l.Count; i++)
             {
-                double h = (l[i].fin - l[i].début).TotalHours;
-                if (we) tempsInterventionsWe += h; else tempsInterventions += h;
+                double m = (l[i].fin - l[i].début).TotalMinutes;
+                tempsInterventions += m; if (we) tempsInterventionsWe += m;
                 if (i == 0) continue;
                 inter += Haversine(l[i - 1].lat, l[i - 1].lon, l[i].lat, l[i].lon) ?? 0;
-                double gap = Math.Max(0, (l[i].début - l[i - 1].fin).TotalHours);
-                if (we) tempsInterWe += gap; else tempsInter += gap;
+                double gap = Math.Max(0, (l[i].début - l[i - 1].fin).TotalMinutes);
+                tempsInter += gap; if (we) tempsInterWe += gap;
             }
         }
         return new Dictionary<string, double>

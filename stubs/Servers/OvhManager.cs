@@ -2,9 +2,10 @@
 // remote server through which SolveDex sends SMS with its `managerService` proxy. It is a plain
 // stand-in: it sends no SMS and commands nothing, it only records what it receives.
 // POST /soapi takes SOAP 1.1 document/literal wrapped requests, as the proxy sends them:
-// `login` opens a session, `telephonySmsSend` records the SMS and returns its id, `logout` ends the
-// session; a call with a session that is not open gets a SOAP fault; any other operation gets the
-// empty response element of its name. GET /soapi/sent lists the recorded SMS (JSON).
+// `login` opens a session (a fault for an empty nic or password), `telephonySmsSend` records the SMS
+// and returns its id (a fault for a numberTo that is not + and digits), `logout` ends the session;
+// a call with a session that is not open gets a SOAP fault; any other operation gets the empty
+// response element of its name. GET /soapi/sent lists the recorded SMS (JSON).
 using System.Collections.Concurrent;
 using System.Xml.Linq;
 
@@ -52,6 +53,8 @@ public static class OvhManager
             switch (opération)
             {
                 case "login":
+                    if (string.IsNullOrEmpty(Valeur("nic")) || string.IsNullOrEmpty(Valeur("password")))
+                        return Faute("soap:Client", "Identifiant ou mot de passe vide");
                     var id = Guid.NewGuid().ToString("N");
                     Sessions[id] = Valeur("nic");
                     return Réponse(opération, id);
@@ -59,6 +62,8 @@ public static class OvhManager
                     Sessions.TryRemove(session, out _);
                     return Réponse(opération, null);
                 case "telephonySmsSend":
+                    if (!System.Text.RegularExpressions.Regex.IsMatch(Valeur("numberTo") ?? "", @"^\+\d+$"))
+                        return Faute("soap:Client", "Numéro invalide : " + Valeur("numberTo"));
                     var sms = new SmsEnvoyé(Interlocked.Increment(ref dernierId), Valeur("smsAccount"),
                         Valeur("numberFrom"), Valeur("numberTo"), Valeur("message"));
                     Envoyés.Enqueue(sms);

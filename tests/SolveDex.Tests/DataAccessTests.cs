@@ -121,6 +121,21 @@ namespace SolveDex.Tests
         }
 
         [Fact]
+        public async Task TheMonthTimesAreMinutesWhoseTotalsHoldTheWeekEnd()
+        {
+            int personnelId = await aDatabase.InsertPersonnel(new Personnel { Nom = "Petit", Latitude = 48.85, Longitude = 2.35 });
+            int siteId = await aDatabase.InsertSite(new Site { LibelléSite = "C", Latitude = 48.86, Longitude = 2.35 });
+            DateTime mardi = new DateTime(2025, 3, 4, 8, 0, 0), samedi = new DateTime(2025, 3, 8, 8, 0, 0);
+            await aDatabase.InsertIntervention(new Intervention { PersonnelId = personnelId, SiteId = siteId, DébutIntervention = mardi, FinIntervention = mardi.AddHours(2) });
+            await aDatabase.InsertIntervention(new Intervention { PersonnelId = personnelId, SiteId = siteId, DébutIntervention = mardi.AddHours(2.5), FinIntervention = mardi.AddHours(3.5) });
+            await aDatabase.InsertIntervention(new Intervention { PersonnelId = personnelId, SiteId = siteId, DébutIntervention = samedi, FinIntervention = samedi.AddHours(1) });
+
+            DistanceEtTempsPersonnelMonth mois = await aDatabase.GetDistancePersonnelMonth(personnelId, 2025, 3, RègleCalculKilomètres.Standard);
+
+            Assert.Equal(new[] { 240.0, 60, 30, 0 }, new[] { mois.TempsInterventions, mois.TempsInterventionsWeekEnd, mois.TempsInterSites, mois.TempsInterSitesWeekEnd });
+        }
+
+        [Fact]
         public void DatesFériéesHoldTheHolidaysThatFollowEaster()
         {
             List<DateTime> dates = aDatabase.DatesFériées();

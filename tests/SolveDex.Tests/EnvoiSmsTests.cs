@@ -32,5 +32,15 @@ namespace SolveDex.Tests
             Assert.All(reçus, s => Assert.Equal("SolveDex", (string)s["numberFrom"]));
             Assert.All(reçus, s => Assert.Equal("sms-ab12345-1", (string)s["smsAccount"]));
         }
+
+        [Fact]
+        public void ARefusedNumberIsListedAmongTheFailures()
+        {
+            var paramètres = new Paramètre { OvhNic = "ab12345-ovh", OvhPassword = "secret", OvhSoapiUrl = Environment.GetEnvironmentVariable("SOLVEDEX_STUB_URL") + "/soapi" };
+
+            var échecs = EnvoiSmsOvh.Envoyer(paramètres, new[] { "1234", "06 12 34 56 78" }, "Rappel");
+
+            Assert.Equal("1234: Numéro invalide : 1234", Assert.Single(échecs));
+        }
     }
 }

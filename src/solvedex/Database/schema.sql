@@ -255,6 +255,8 @@ insert into paramètre (taux_tva_courant, liste_taux_tva, tva_work_mode, mode_fo
     heures_jour_max_amplitude, max_heures_mois, planning_jour_nb_days_past, planning_jour_nb_days_future,
     planning_personnel_nb_days_past, planning_personnel_nb_days_future, planning_site_nb_months_past,
     planning_site_nb_months_future, heure_intervention_default, smtp_host, smtp_port, sort_member_path_prestation,
-    expand_treeview_prestation, personnel_id_default, prestation_id_default, site_id_default, ovh_soapi_url)
+    expand_treeview_prestation, personnel_id_default, prestation_id_default, site_id_default, ovh_soapi_url,
+    ovh_nic, ovh_password, ovh_compte_sms, ovh_expéditeur_sms)
 values (20, '20;10;5.5;0', 1, 0, 'EUR', 'France', 12, 200, 7, 14, 7, 14, 1, 3, '08:00', '127.0.0.1', 25,
-    'LibelléPrestation', false, 0, 0, 0, 'http://127.0.0.1:5055/soapi');
+    'LibelléPrestation', false, 0, 0, 0, 'http://127.0.0.1:5055/soapi',
+    'ab12345-ovh', 'solvedex', 'sms-ab12345-1', 'SolveDex');
