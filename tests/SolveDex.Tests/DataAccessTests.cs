@@ -134,6 +134,5 @@ namespace SolveDex.Tests
 
             Assert.Equal(new[] { 240.0, 60, 30, 0 }, new[] { mois.TempsInterventions, mois.TempsInterventionsWeekEnd, mois.TempsInterSites, mois.TempsInterSitesWeekEnd });
         }
-
     }
 }
