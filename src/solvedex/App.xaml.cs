@@ -79,7 +79,9 @@ namespace SolveDex
                 Application.Current.Properties["AppDomain"] = "203.0.113.18";
             if ((Environment.GetCommandLineArgs().Length > 6)) Application.Current.Properties["AppPort"] = Environment.GetCommandLineArgs()[6]; else Application.Current.Properties["AppPort"] = "5055";
             Application.Current.Properties["AppUrl"] = string.Format("{0}://{1}:{2}/SolveDex", Application.Current.Properties["AppProtocole"], Application.Current.Properties["AppDomain"], Application.Current.Properties["AppPort"]);
-            Application.Current.Properties["ServerUrl"] = Environment.GetCommandLineArgs().Length > 7 ? Environment.GetCommandLineArgs()[7] : string.Format("https://{0}", "www.planning-server.example");
+            // La licence est toujours vérifiée à l'adresse de l'éditeur; l'argument 7 ne sert qu'aux versions, rapports de bug et téléchargements.
+            Application.Current.Properties["LicenceUrl"] = string.Format("https://{0}", "www.planning-server.example");
+            Application.Current.Properties["ServerUrl"] = Environment.GetCommandLineArgs().Length > 7 ? Environment.GetCommandLineArgs()[7] : Application.Current.Properties["LicenceUrl"];
             if (Environment.GetCommandLineArgs().Length > 8) Outils.ApiAdresseUrl = Environment.GetCommandLineArgs()[8];
             if (Environment.GetCommandLineArgs().Length > 9) Outils.GoogleAgendaUrl = Environment.GetCommandLineArgs()[9];
             Application.Current.Properties["XmppServer"] = "planning-server.example";
@@ -169,7 +171,7 @@ namespace SolveDex
                 string cExe = Environment.GetCommandLineArgs()[0];
                 try
                 {
-                    Process.Start(string.Format("\"{0}\"", cExe), string.Format("{0} {1}", this.AppSolveDexClientId, this.AppSolveDexPassword));
+                    Process.Start(string.Format("\"{0}\"", cExe), string.Format("{0} {1} {2}", this.AppSolveDexClientId, this.AppSolveDexPassword, string.Join(" ", Environment.GetCommandLineArgs().Skip(3))));
                 }
                 catch (Exception errorRestart)
                 {

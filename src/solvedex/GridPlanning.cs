@@ -900,6 +900,11 @@ namespace SolveDex
         {
             List<Intervention> sélection = SelectedInterventions().Where(it => it.InterventionId > 0).ToList();
             if (sélection.Count == 0) return;
+            if (!Outils.GetAppParams().IsCartoActive)
+            {
+                MessageBox.Show(Translations.Translation.MsgLaVersionQueVousUtilisezNeVousPermetPasDeGéolocaliser);
+                return;
+            }
             UcwMaps carte = new UcwMaps();
             carte.Loaded += (s, e) => carte.DisplayInterventions(string.Join(",", sélection.Select(it => it.InterventionId)));
             Outils.OpenTabItem(carte, true);

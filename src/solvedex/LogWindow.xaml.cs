@@ -9,8 +9,9 @@ namespace SolveDex
 {
     /// <summary>
     /// Première fenêtre: lit la ligne de commande (client, clé de licence, langue, marque, hôte,
-    /// port, adresse du serveur des licences), fait vérifier la licence par le service web, puis
-    /// charge la session et ouvre la fenêtre principale. Une licence refusée arrête le programme.
+    /// port, adresse du serveur de l'éditeur), fait vérifier la licence par le service web de
+    /// l'éditeur (toujours son adresse intégrée, LicenceUrl), puis charge la session et ouvre la
+    /// fenêtre principale. Une licence refusée arrête le programme.
     /// </summary>
     public partial class LogWindow : Window
     {
@@ -49,7 +50,7 @@ namespace SolveDex
             WebServiceLicence.LicenceClient licence;
             try
             {
-                string url = string.Format("{0}/WebServiceLicence.asmx", Application.Current.Properties["ServerUrl"]);
+                string url = string.Format("{0}/WebServiceLicence.asmx", Application.Current.Properties["LicenceUrl"]);
                 licence = await Task.Run(() =>
                 {
                     using (WebServiceLicence.WebServiceLicence ws = new WebServiceLicence.WebServiceLicence { Url = url })
@@ -82,12 +83,13 @@ namespace SolveDex
                 foreach (string dossier in new[] { "Factures", "Clients", "Images" })
                     Directory.CreateDirectory(Path.Combine(app.AppFilesDirectory, dossier));
 
+                Application.Current.Properties["Params"] = LireParams(Path.Combine(app.AppFilesDirectory, "Params.xml"));
                 aDatabase.Url = Application.Current.Properties["AppUrl"].ToString();
+                aDatabase.ServeurInaccessible = () => { Outils.Toast(Translations.Translation.MsgServeurInaccessible, false, false, "#ffff0000", TypeToast.Fonctionnement); Outils.GetAppParams()?.StartTestServer(); };
                 aDatabase.DatabaseName = licence.DatabaseName;
                 aDatabase.Parameters = await aDatabase.GetData<Paramètre>("select * from paramètre");
                 app.AppParameters = aDatabase.Parameters;
                 Application.Current.Properties["GlobalParams"] = aDatabase.Parameters;
-                Application.Current.Properties["Params"] = LireParams(Path.Combine(app.AppFilesDirectory, "Params.xml"));
                 Application.Current.Properties["AppParams"] = new AppParams(licence.Options ?? string.Empty);
 
                 List<Utilisateur> utilisateurs = await aDatabase.GetUtilisateurs("select * from utilisateur order by nom, prénom");

@@ -13,8 +13,9 @@ namespace SolveDex
     public partial class MainWindow : Window
     {
         /// <summary>
-        /// Reconnaissance vocale des commandes des plannings; null si le poste n'a pas de
-        /// reconnaissance en français ou pas de micro.
+        /// Reconnaissance vocale des commandes des plannings; null si le paramètre
+        /// RunSpeechRecognizerAtStartup est faux, ou si le poste n'a pas de reconnaissance en
+        /// français ou pas de micro.
         /// </summary>
         public SpeechRecognitionEngine spr;
 
@@ -25,6 +26,7 @@ namespace SolveDex
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
+            if (!SolveDexService.aDatabase.Parameters.RunSpeechRecognizerAtStartup) return;
             try
             {
                 Choices commandes = new Choices("Zoom plus", "Zoom moins", "raffraichir");
@@ -42,6 +44,21 @@ namespace SolveDex
                 spr?.Dispose();
                 spr = null;
             }
+        }
+
+        /// <summary>
+        /// Chaque onglet ICloseable est consulté comme à sa fermeture (CustomTabItem); un refus
+        /// annule la fermeture de la fenêtre.
+        /// </summary>
+        private void Window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            foreach (CustomTabItem tab in tabControl1.Items.OfType<CustomTabItem>())
+                if (tab.Content is ICloseable closeable && !closeable.Close()
+                    && MessageBox.Show("Des modifications ne sont pas enregistrées. Fermer quand même ?", Translations.Translation.CntConfirmation, MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+                {
+                    e.Cancel = true;
+                    return;
+                }
         }
 
         private void Window_Closed(object sender, EventArgs e)
@@ -112,6 +129,11 @@ namespace SolveDex
 
         private void MenuSendChatMessage_Click(object sender, RoutedEventArgs e)
         {
+            if (!Outils.GetAppParams().IsChatActive)
+            {
+                MessageBox.Show("La version que vous utilisez ne vous permet pas d'utiliser le chat.");
+                return;
+            }
             Outils.OpenWindow(new WinFormSendChatMessage(), "Message", 500, 450);
         }
 

@@ -132,13 +132,13 @@ namespace SolveDex
         }
 
         /// <summary>
-        /// Un personnel de plus est permis tant que les personnels actifs (sans date de sortie)
-        /// sont moins nombreux que le maximum de la licence.
+        /// Un personnel de plus est permis tant que les personnels actifs (sans date de sortie, ou
+        /// sortis après aujourd'hui) sont moins nombreux que le maximum de la licence.
         /// </summary>
         public static async Task<bool> CheckLicence()
         {
             int maxPersonnels = Fonctions.GetApp().AppMaxPersonnels;
-            int nombre = (await aDatabase.GetPersonnels("select personnel_id from personnel where date_sortie is null")).Count;
+            int nombre = (await aDatabase.GetPersonnels("select personnel_id from personnel where date_sortie is null or date_sortie > Date()")).Count;
             if (nombre < maxPersonnels) return true;
             MessageBox.Show(string.Format("Votre licence est limitée à {0} personnels actifs; vous en avez {1}.", maxPersonnels, nombre), Translations.Translation.CntInformation);
             return false;

@@ -618,7 +618,7 @@ namespace SolveDex
 					return;
 				}
 
-                Process.Start(Assembly.GetExecutingAssembly().Location, string.Format("{0} {1} Fr |||~~|||", clientId, licence.LicenceKey));
+                Process.Start(Assembly.GetExecutingAssembly().Location, string.Format("{0} {1} Fr |||~~||| {2}", clientId, licence.LicenceKey, string.Join(" ", Environment.GetCommandLineArgs().Skip(5))));
 			}
 			catch (Exception ex) { Fonctions.SendBug(this.GetType().Name, "ButtonRunSolveDex_Click", ex.Message + "\r\n" + ex.StackTrace); }
 		}

@@ -137,13 +137,23 @@ namespace SolveDex
         }
 
         /// <summary>
-        /// return true si ok; false sinon
+        /// return true si ok; false sinon. Un personnel sorti qui ne l'est plus (date de sortie
+        /// effacée ou reportée après aujourd'hui) n'est repris que si la licence le permet; sinon
+        /// il garde son ancienne date de sortie.
         /// </summary>
         private async Task<bool> Save()
         {
             try
             {
                 if (currentPersonnel == null || !Controles()) return false;
+                DateTime? ancienneSortie = JsonConvert.DeserializeObject<Personnel>(personnelEnregistré).DateSortie;
+                if (ancienneSortie <= DateTime.Today && !(currentPersonnel.DateSortie <= DateTime.Today) && !await Outils.CheckLicence())
+                {
+                    currentPersonnel.DateSortie = ancienneSortie;
+                    DataContext = null;
+                    DataContext = currentPersonnel;
+                    return false;
+                }
                 await aDatabase.SavePersonnel(currentPersonnel);
                 personnelEnregistré = JsonConvert.SerializeObject(currentPersonnel);
                 Outils.LoadPersonnels();

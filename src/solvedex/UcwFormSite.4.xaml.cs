@@ -904,6 +904,11 @@ namespace SolveDex
         private void ButtonGotoPlanningJour_Click(object sender, RoutedEventArgs e)
         {
             if (!((sender as FrameworkElement)?.DataContext is Intervention it)) return;
+            if (!Outils.GetAppParams().IsProgrammationActive)
+            {
+                MessageBox.Show(Translation.MsgLaVersionQueVousUtilisezNeVousPermetDaccéderAuPlanningDuJour);
+                return;
+            }
             var personnels = (DataGridIntervention.ItemsSource as IEnumerable<Intervention>).Where(i => i.DébutIntervention.Date == it.DébutIntervention.Date && i.PersonnelId.HasValue).Select(i => i.PersonnelId.Value).Distinct().ToList();
             Outils.OpenTabItem(new UcwNewPlanningJour(it.DébutIntervention.Date, personnels), true);
         }
@@ -1067,6 +1072,11 @@ namespace SolveDex
         {
             string ids = string.Join(",", Sélection(DataGridIntervention).Select(it => it.InterventionId));
             if (ids == "") return;
+            if (!Outils.GetAppParams().IsCartoActive)
+            {
+                MessageBox.Show(Translation.MsgLaVersionQueVousUtilisezNeVousPermetPasDeGéolocaliser);
+                return;
+            }
             UcwMaps carte = new UcwMaps();
             carte.Loaded += (s, a) => carte.DisplayInterventions(ids);
             Outils.OpenTabItem(carte, true);

@@ -76,6 +76,19 @@ namespace SolveDex.Tests
             Assert.Equal(-3, await Outils.GénérerFichierPrélèvementsSepa(remise));
         }
 
+        [Fact]
+        public async Task TheLicenceCountsTheStaffWhoHaveNotLeft()
+        {
+            int sorti = await aDatabase.InsertPersonnel(new Personnel { Nom = "Sorti", DateSortie = DateTime.Today });
+            int sortant = await aDatabase.InsertPersonnel(new Personnel { Nom = "Sortant", DateSortie = DateTime.Today.AddDays(1) });
+            int actif = await aDatabase.InsertPersonnel(new Personnel { Nom = "Actif" });
+            // Outils.CheckLicence's count (it needs the WPF application for the licence's maximum).
+            var comptés = (await aDatabase.GetPersonnels("select personnel_id from personnel where date_sortie is null or date_sortie > Date()")).Select(p => p.PersonnelId).ToList();
+            Assert.DoesNotContain(sorti, comptés);
+            Assert.Contains(sortant, comptés);
+            Assert.Contains(actif, comptés);
+        }
+
         // Un personnel avec une intervention demain et une autre dans 40 jours (hors des 30 jours copiés).
         private static async Task<int> PersonnelAvecInterventions(string eMail)
         {

@@ -23,6 +23,8 @@ namespace SolveDex.SolveDexService
         public static string Url { get; set; }
         public static string DatabaseName { get; set; }
         public static Paramètre Parameters { get; set; }
+        /// <summary>Called when the data server does not answer; login sets it to show the notice and restart the server watchdog (AppParams.StartTestServer).</summary>
+        public static Action ServeurInaccessible { get; set; }
 
         private static readonly HttpClient httpClient = new HttpClient { Timeout = TimeSpan.FromMinutes(10) };
         private static readonly JsonSerializer rowSerializer = JsonSerializer.Create(new JsonSerializerSettings
@@ -40,7 +42,10 @@ namespace SolveDex.SolveDexService
         {
             HttpResponseMessage response = await httpClient.EncryptAndPostAsync($"{Url}/{operation}", JsonConvert.SerializeObject(request, requestSettings));
             if (response == null)
+            {
+                ServeurInaccessible?.Invoke();
                 throw new DataAccessException($"Le serveur de données {Url} ne répond pas");
+            }
             string text = await response.Content.ReadAsStringAsync();
             if (!response.IsSuccessStatusCode)
                 throw new DataAccessException(string.IsNullOrEmpty(text) ? response.ReasonPhrase : text);
