@@ -131,6 +131,8 @@ namespace SolveDex
             return Application.Current.Properties["CurrentUser"] as Utilisateur;
         }
 
+        public const string SqlPersonnelsActifs = "select personnel_id from personnel where date_sortie is null or date_sortie > Date()";
+
         /// <summary>
         /// Un personnel de plus est permis tant que les personnels actifs (sans date de sortie, ou
         /// sortis après aujourd'hui) sont moins nombreux que le maximum de la licence.
@@ -138,7 +140,7 @@ namespace SolveDex
         public static async Task<bool> CheckLicence()
         {
             int maxPersonnels = Fonctions.GetApp().AppMaxPersonnels;
-            int nombre = (await aDatabase.GetPersonnels("select personnel_id from personnel where date_sortie is null or date_sortie > Date()")).Count;
+            int nombre = (await aDatabase.GetPersonnels(SqlPersonnelsActifs)).Count;
             if (nombre < maxPersonnels) return true;
             MessageBox.Show(string.Format("Votre licence est limitée à {0} personnels actifs; vous en avez {1}.", maxPersonnels, nombre), Translations.Translation.CntInformation);
             return false;

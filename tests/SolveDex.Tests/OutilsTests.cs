@@ -82,8 +82,8 @@ namespace SolveDex.Tests
             int sorti = await aDatabase.InsertPersonnel(new Personnel { Nom = "Sorti", DateSortie = DateTime.Today });
             int sortant = await aDatabase.InsertPersonnel(new Personnel { Nom = "Sortant", DateSortie = DateTime.Today.AddDays(1) });
             int actif = await aDatabase.InsertPersonnel(new Personnel { Nom = "Actif" });
-            // Outils.CheckLicence's count (it needs the WPF application for the licence's maximum).
-            var comptés = (await aDatabase.GetPersonnels("select personnel_id from personnel where date_sortie is null or date_sortie > Date()")).Select(p => p.PersonnelId).ToList();
+            // Outils.CheckLicence's count (CheckLicence itself needs the WPF application for the licence's maximum).
+            var comptés = (await aDatabase.GetPersonnels(Outils.SqlPersonnelsActifs)).Select(p => p.PersonnelId).ToList();
             Assert.DoesNotContain(sorti, comptés);
             Assert.Contains(sortant, comptés);
             Assert.Contains(actif, comptés);
