@@ -814,8 +814,7 @@ namespace SolveDex
                 // il faut mettre à jour la facture
                 await SolveDexService.aDatabase.SaveFacture(fac);
 
-                // An emptied e-mail is saved on the invoice but is not copied to the recipient
-                // record.
+                // The e-mail belongs to the recipient record; an emptied one is not copied there.
                 if (!string.IsNullOrEmpty(fac.EMail))
                 {
                     // One recipient exists per client and billing group, so the lookup uses both

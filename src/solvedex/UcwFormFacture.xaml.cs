@@ -486,11 +486,9 @@ namespace SolveDex
                             df.Observations = prestation.ObservationsStandard;
                     }
                 }
-                // SortMemberPath tells UpdateMontants which value changed. The combo columns set
-                // it explicitly, and the text columns take it from their binding path, for example
-                // MontantUht.
-                df.UpdateMontants(e.Column.SortMemberPath);
-                Totalise();
+                // The typed value reaches the line, whose setters bring the prices in line, only
+                // after this handler: the totals are summed once the edit is committed.
+                await Dispatcher.InvokeAsync(Totalise);
             }
             catch (Exception exc)
             {

@@ -32,7 +32,7 @@ public static class DataServer
         create or replace function day(timestamp) returns integer language sql immutable as 'select extract(day from $1)::integer';
         create or replace function dateadd(text, double precision, timestamp) returns timestamp language sql immutable as $f$select $3 + $2 * case lower($1) when 'yyyy' then interval '1 year' when 'q' then interval '3 months' when 'm' then interval '1 month' when 'ww' then interval '7 days' when 'h' then interval '1 hour' when 'n' then interval '1 minute' when 's' then interval '1 second' else interval '1 day' end$f$;
         create or replace function str(double precision) returns text language sql immutable as $f$select case when $1 >= 0 then ' ' else '' end || $1::text$f$;
-        create or replace function round(double precision, integer) returns double precision language sql immutable as 'select round($1::numeric, $2)::double precision';
+        create or replace function round(double precision, integer) returns double precision language sql immutable as 'select round($1 * power(10::double precision, $2)) / power(10::double precision, $2)';
         create or replace function access_textcat(text, text) returns text language sql immutable as 'select $1 || $2';
         create or replace function access_ts_minus(timestamp, double precision) returns timestamp language sql immutable as $f$select $1 - $2 * interval '1 day'$f$;
         create or replace function access_ts_plus(timestamp, double precision) returns timestamp language sql immutable as $f$select $1 + $2 * interval '1 day'$f$;
@@ -257,7 +257,7 @@ public static class DataServer
                 }
                 if (sites.Count == 0) throw new InvalidOperationException($"aucun site à facturer pour {groupe}");
                 int factureId = Scalar<int>(c, tx, "insert into facture (client_id, groupe_facturation, mode_règlement_id, date_facture, date_échéance, période) select client_id, @g, mode_règlement_id, current_date, current_date, @p from client where client_id = @c returning facture_id",
-                    ("c", clientId), ("g", groupeFacturation == "" ? DBNull.Value : groupeFacturation), ("p", sites.Max(s => s.next).ToString("MM/yyyy")));
+                    ("c", clientId), ("g", groupeFacturation), ("p", sites.Max(s => s.next).ToString("MM/yyyy")));
                 int lignes = 0;
                 foreach (var (siteId, next) in sites)
                 {

@@ -80,7 +80,26 @@ namespace SolveDex.Tests
             List<Facture> factures = await aDatabase.GetFactures($"select * from facture where client_id = {clientId}");
             DétailFacture ligne = (await aDatabase.GetDétailFactures($"select * from détail_facture where facture_id = {factures.Single().FactureId}")).Single();
             Assert.Equal(60.0, ligne.MontantUttc.Value);
+            Assert.Equal("", factures.Single().GroupeFacturation);
             Assert.Equal(prochaine.AddMonths(3), (await aDatabase.GetSite(siteId)).DateProchaineFacture);
+        }
+
+        [Fact]
+        public async Task AnEditedRowOfTheInvoiceSearchKeepsTheInvoicesBankAndUrssafResult()
+        {
+            int clientId = await NewClient("Recherche");
+            int factureId = (await aDatabase.GetData<Facture>($"insert into facture (client_id, banque_id, urssaf_id_demande_paiement) values ({clientId}, 2, 'DP1') returning facture_id")).FactureId.Value;
+            // The search reads neither the bank nor the Urssaf columns.
+            W_Facture row = (await aDatabase.GetData<List<W_Facture>>($"select facture.facture_id, facture.client_id, facture.observations, facture.réglée, facture.acompte from facture where facture_id = {factureId}")).Single();
+            row.Réglée = true;
+            row.Acompte = 15;
+            await aDatabase.SaveFacture(row);
+
+            Facture facture = await aDatabase.GetFacture(factureId);
+            Assert.Equal((short?)2, facture.BanqueId);
+            Assert.Equal("DP1", facture.UrssafIdDemandePaiement);
+            Assert.True(facture.Réglée);
+            Assert.Equal(15, facture.Acompte);
         }
 
         [Fact]

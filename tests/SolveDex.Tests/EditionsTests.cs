@@ -18,11 +18,12 @@ namespace SolveDex.Tests
         [Fact]
         public void InvoiceTotalsInTtcPricesTakeHtOutOfEachRateTotalAndACreditNoteIsNegative()
         {
+            // The rate is set first: a price set before it is brought in line at a rate of 0.
             var lignes = new List<DétailFacture>
             {
-                new DétailFacture { Quantité = 2, MontantUttc = 6.002, TauxTva = 20 },
-                new DétailFacture { Quantité = 1, MontantUttc = 12, TauxTva = 20 },
-                new DétailFacture { Quantité = 1, MontantUttc = 10.55, TauxTva = 5.5 },
+                new DétailFacture { TauxTva = 20, Quantité = 2, MontantUttc = 6.002 },
+                new DétailFacture { TauxTva = 20, Quantité = 1, MontantUttc = 12 },
+                new DétailFacture { TauxTva = 5.5, Quantité = 1, MontantUttc = 10.55 },
                 new DétailFacture { Quantité = 3, TauxTva = 20 },
             };
 

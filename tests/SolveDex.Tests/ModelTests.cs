@@ -7,20 +7,21 @@ namespace SolveDex.Tests
     public class ModelTests
     {
         [Fact]
-        public void UpdateMontantsDerivesTheOtherUnitPriceAndTheLineAmounts()
+        public void AnEditedUnitPriceOrRateGivesTheOtherUnitPriceAndTheLineAmounts()
         {
-            var df = new DétailFacture { Quantité = 3, TauxTva = 20, MontantUht = 10 };
-            df.UpdateMontants("MontantUht");
-            Assert.Equal(12, df.MontantUttc.Value, 6);
-            Assert.Equal(30, df.MontantHt);
-            Assert.Equal(36, df.MontantTtc);
+            // As the grid commits an edit: the typed value is set on the line, nothing else runs.
+            var df = new DétailFacture { Quantité = 3, TauxTva = 20 };
+            df.MontantUht = 50;
+            Assert.Equal(60, df.MontantUttc.Value, 6);
+            df.MontantUht = 80;
+            Assert.Equal(96, df.MontantUttc.Value, 6);
+            Assert.Equal(240, df.MontantHt);
+            Assert.Equal(288, df.MontantTtc);
 
             // A new TTC price gives the HT price; a rate change then keeps HT.
             df.MontantUttc = 24;
-            df.UpdateMontants("MontantUttc");
             Assert.Equal(20, df.MontantUht.Value, 6);
             df.TauxTva = 10;
-            df.UpdateMontants("TauxTva");
             Assert.Equal(22, df.MontantUttc.Value, 6);
             Assert.Equal(66, df.MontantTtc);
         }

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
 using Newtonsoft.Json;
 
 namespace SolveDex.SolveDexService
@@ -6,21 +8,84 @@ namespace SolveDex.SolveDexService
     /// <summary>
     /// Objet métier représentant la classe <see cref="DétailFacture"/>
     /// </summary>
-    public class DétailFacture
+    public class DétailFacture : INotifyPropertyChanged
     {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        private void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if (propertyChanged != null)
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        private float? _Quantité;
+        private double? _TauxTva;
+        private double? _MontantUht;
+        private double? _MontantUttc;
+        private string _Observations;
+        // While a row is read from the server its stored prices are kept as they are.
+        private bool lecture;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context) { lecture = true; }
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context) { lecture = false; }
+
+        // A changed quantity, rate or unit price brings the prices back in line (UpdateMontants).
+        private void SetMontant<T>(ref T field, T value, string propertyName)
+        {
+            if (!Equals(field, value))
+            {
+                field = value;
+                this.RaisePropertyChanged(propertyName);
+                if (!lecture)
+                    UpdateMontants(propertyName);
+            }
+        }
+
         public int DétailFactureId { get; set; }
         public int? FactureId { get; set; }
         public int? NuméroOrdre { get; set; }
         public int? SiteId { get; set; }
         public int? PrestationId { get; set; }
-        public float? Quantité { get; set; }
+        public float? Quantité
+        {
+            get { return this._Quantité; }
+            set { SetMontant(ref this._Quantité, value, nameof(Quantité)); }
+        }
         /// <summary>
         /// A percentage: 20 means 20 %.
         /// </summary>
-        public double? TauxTva { get; set; }
-        public double? MontantUht { get; set; }
-        public double? MontantUttc { get; set; }
-        public string Observations { get; set; }
+        public double? TauxTva
+        {
+            get { return this._TauxTva; }
+            set { SetMontant(ref this._TauxTva, value, nameof(TauxTva)); }
+        }
+        public double? MontantUht
+        {
+            get { return this._MontantUht; }
+            set { SetMontant(ref this._MontantUht, value, nameof(MontantUht)); }
+        }
+        public double? MontantUttc
+        {
+            get { return this._MontantUttc; }
+            set { SetMontant(ref this._MontantUttc, value, nameof(MontantUttc)); }
+        }
+        public string Observations
+        {
+            get { return this._Observations; }
+            set
+            {
+                if (this._Observations != value)
+                {
+                    this._Observations = value;
+                    this.RaisePropertyChanged(nameof(Observations));
+                }
+            }
+        }
 
         /// <summary>
         /// Line amounts, quantity times unit price rounded to the cent as the invoice queries do;
@@ -35,15 +100,20 @@ namespace SolveDex.SolveDexService
         /// Brings the unit prices back in line after the user changed <paramref name="propertyName"/>:
         /// a new TTC price gives the HT price; any other change (HT price, rate, quantity,
         /// service) keeps the HT price and gives the TTC one, or the reverse when only the TTC
-        /// price is known. The line amounts follow from the prices.
+        /// price is known. The line amounts follow from the prices. The setters run it as each
+        /// edit is committed.
         /// </summary>
         public void UpdateMontants(string propertyName)
         {
             double coefficient = 1 + (TauxTva ?? 0) / 100;
             if (propertyName == nameof(MontantUttc) || !MontantUht.HasValue)
-                MontantUht = MontantUttc / coefficient;
+                this._MontantUht = MontantUttc / coefficient;
             else
-                MontantUttc = MontantUht * coefficient;
+                this._MontantUttc = MontantUht * coefficient;
+            this.RaisePropertyChanged(nameof(MontantUht));
+            this.RaisePropertyChanged(nameof(MontantUttc));
+            this.RaisePropertyChanged(nameof(MontantHt));
+            this.RaisePropertyChanged(nameof(MontantTtc));
         }
     }
 }

@@ -244,6 +244,10 @@ namespace SolveDex.SolveDexService
         public static Task SaveDétailFacture(DétailFacture d) => Save("détail_facture", d);
         public static Task SaveEquipe(Equipe e) => Save("equipe", e);
         public static Task SaveFacture(Facture f) => Save("facture", f);
+        // A row of the invoice search holds neither the bank nor the Urssaf request's result: only
+        // what its grid edits is saved (the e-mail goes to the recipient).
+        public static Task SaveFacture(W_Facture f) => Execute("update facture set observations = @observations, acompte = @acompte, réglée = @réglée where facture_id = @facture_id",
+            P("observations", f.Observations), P("acompte", f.Acompte), P("réglée", f.Réglée), P("facture_id", f.FactureId));
         public static Task SaveFournisseur(Fournisseur f) => Save("fournisseur", f);
         public static Task SaveGroupe(Groupe g) => Save("groupe", g);
         public static Task SaveIntervention(Intervention it) => Save("intervention", it);
