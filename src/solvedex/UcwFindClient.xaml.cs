@@ -386,6 +386,24 @@ namespace SolveDex
 			catch (Exception ex) { Fonctions.SendBug(this.GetType().Name, "ButtonGotoClient_Click", ex.Message + "\r\n" + ex.StackTrace); }
 		}
 		
+		/// <summary>
+		/// Inserts a client as the client form's New does, adds it to the list and opens it: the
+		/// way to the first one.
+		/// </summary>
+		private async void ButtonNewClient_Click(object sender, RoutedEventArgs e)
+		{
+			try
+			{
+				var client = new W_Client { LibelléClient = "(nouveau client)", ClientActif = true };
+				client.ClientId = await aDatabase.InsertClient(client);
+				if (DataGridClient.ItemsSource == null)
+					DataGridClient.ItemsSource = new System.Collections.ObjectModel.ObservableCollection<W_Client>();
+				(DataGridClient.ItemsSource as System.Collections.ObjectModel.ObservableCollection<W_Client>).Add(client);
+				Outils.OpenTabItem(new UcwFormClient(client.ClientId), true);
+			}
+			catch (Exception ex) { Fonctions.SendBug(this.GetType().Name, "ButtonNewClient_Click", ex.Message + "\r\n" + ex.StackTrace); }
+		}
+
 		private async void ButtonPrint_Click(object sender, RoutedEventArgs e)
 		{
 			try

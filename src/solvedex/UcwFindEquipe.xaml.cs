@@ -100,6 +100,26 @@ namespace SolveDex
             }
         }
 
+        /// <summary>
+        /// Inserts a team as the form's New does, adds it to the list and opens it: the way to the
+        /// first one.
+        /// </summary>
+        private async void ButtonNewEquipe_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                Equipe equipe = new Equipe { LibelléEquipe = "(nouvelle équipe)" };
+                equipe.EquipeId = await aDatabase.InsertEquipe(equipe);
+                Equipes = (Equipes ?? new List<Equipe>()).Append(equipe).ToList();
+                DataGridEquipe.ItemsSource = Equipes;
+                Outils.OpenTabItem(new UcwFormEquipe(equipe.EquipeId), true);
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(GetType().Name, "ButtonNewEquipe_Click", ex.Message + Constantes.vbCrLf + ex.StackTrace);
+            }
+        }
+
         private void ButtonGotoEquipe_Click(object sender, RoutedEventArgs e)
         {
             try

@@ -94,6 +94,17 @@ namespace SolveDex {
 		}
 
 		/// <summary>
+		/// Opened without an id, the group form inserts a new group: the way to the first one.
+		/// </summary>
+		private void ButtonNewGroupe_Click(object sender, RoutedEventArgs e) {
+			try {
+				Outils.OpenTabItem(new UcwFormGroupe(null), true);
+			} catch(System.Exception exc) {
+				Fonctions.SendBug(this.GetType().Name, "ButtonNewGroupe_Click", exc.Message + "\r\n" + exc.StackTrace);
+			}
+		}
+
+		/// <summary>
 		/// Sélection des lignes du tableau en fonction du critère choisi.
 		/// </summary>
 		private async void SelectGroupe() {

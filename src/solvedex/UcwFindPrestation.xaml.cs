@@ -284,7 +284,7 @@ namespace SolveDex
 				if (await aDatabase.DeletePrestation(prestation.PrestationId) != 0)
 				{
 					(this.ListBoxPrestations.ItemsSource as ObservableCollection<Prestation>).Remove(prestation);
-					Outils.Prestations().Remove(prestation);
+					Outils.Prestations().RemoveAll(p => p.PrestationId == prestation.PrestationId);
 					Outils.LookupPrestation().Remove(prestation.PrestationId);
 					ObservableCollection<Prestation> presentations = this.ListBoxPrestations.ItemsSource as ObservableCollection<Prestation>;
 					IEnumerable<HierarchyNode<Prestation>> hierarchy = presentations.AsHierarchy(p => p.PrestationId, p => p.ParentId,

@@ -96,6 +96,45 @@ namespace SolveDex
 
         private string sql;
 
+        /// <summary>
+        /// Inserts a shipment as the form's New does, adds it to the list and opens it: the way to
+        /// the first one.
+        /// </summary>
+        private async void ButtonNewTransport_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                Transport transport = new Transport { shipment_date = DateTime.Today };
+                transport.transport_id = await aDatabase.InsertTransport(transport);
+                if (DataGridTransport.ItemsSource == null)
+                    DataGridTransport.ItemsSource = new System.Collections.ObjectModel.ObservableCollection<Transport>();
+                (DataGridTransport.ItemsSource as System.Collections.ObjectModel.ObservableCollection<Transport>).Add(transport);
+                Outils.OpenTabItem(new UcwFormTransport(transport.transport_id), true);
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(this.GetType().Name, "ButtonNewTransport_Click", ex.Message + "\r\n" + ex.StackTrace, false, false);
+            }
+        }
+
+        /// <summary>
+        /// Suppliers are reached from their shipments only: this inserts one as the supplier
+        /// form's New does and opens it, the way to the first one.
+        /// </summary>
+        private async void ButtonNewFournisseur_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                Fournisseur fournisseur = new Fournisseur { LibelléFournisseur = "(nouveau fournisseur)" };
+                fournisseur.FournisseurId = await aDatabase.InsertFournisseur(fournisseur);
+                Outils.OpenTabItem(new UcwFormFournisseur(fournisseur.FournisseurId), true);
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(this.GetType().Name, "ButtonNewFournisseur_Click", ex.Message + "\r\n" + ex.StackTrace, false, false);
+            }
+        }
+
         private void AutresCritères()
         {
             try

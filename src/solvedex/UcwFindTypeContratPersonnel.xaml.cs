@@ -89,6 +89,30 @@ namespace SolveDex
             }
         }
 
+        /// <summary>
+        /// Inserts a contract type as the form's New does (the next key, a placeholder label),
+        /// adds it to the list and opens it: the way to the first one.
+        /// </summary>
+        private async void ButtonNewTypeContratPersonnel_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                var typeContratPersonnel = new SolveDexService.TypeContratPersonnel
+                {
+                    TypeContratPersonnelId = (short)(await SolveDexService.aDatabase.GetMaxKeyInTable("type_contrat_personnel") + 1),
+                    LibelléTypeContratPersonnel = "(nouveau type contrat personnel)"
+                };
+                await SolveDexService.aDatabase.InsertTypeContratPersonnel(typeContratPersonnel);
+                TypeContratPersonnels = (TypeContratPersonnels ?? new List<SolveDexService.TypeContratPersonnel>()).Append(typeContratPersonnel).ToList();
+                DataGridTypeContratPersonnel.ItemsSource = TypeContratPersonnels.OrderBy(tcp => tcp.LibelléTypeContratPersonnel);
+                Outils.OpenTabItem(new UcwFormTypeContratPersonnel(typeContratPersonnel.TypeContratPersonnelId.Value), true);
+            }
+            catch (Exception exp)
+            {
+                Fonctions.SendBug(GetType().Name, "ButtonNewTypeContratPersonnel_Click", exp.Message + "\r\n" + exp.StackTrace);
+            }
+        }
+
         private async void SelectTypeContratPersonnel()
         {
             try

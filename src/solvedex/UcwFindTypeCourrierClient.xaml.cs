@@ -52,7 +52,7 @@ namespace SolveDex
         {
             try
             {
-                // Only the criteria are cleared; the grid keeps its rows until Sélection.
+                // Clearing the criteria shows every row loaded by the last Sélection again.
                 TextBoxTypeCourrierClientId.Text = null;
                 TextBoxLibelléTypeCourrierClient.Text = null;
             }
@@ -89,27 +89,61 @@ namespace SolveDex
             }
         }
 
+        /// <summary>
+        /// Inserts a letter type as the form's New does (the next key, a placeholder label), adds
+        /// it to the list and opens it: the way to the first one.
+        /// </summary>
+        private async void ButtonNewTypeCourrierClient_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                var typeCourrierClient = new SolveDexService.TypeCourrierClient
+                {
+                    TypeCourrierClientId = (short)(await SolveDexService.aDatabase.GetMaxKeyInTable("type_courrier_client") + 1),
+                    LibelléTypeCourrierClient = "(nouveau type courrier client)"
+                };
+                await SolveDexService.aDatabase.InsertTypeCourrierClient(typeCourrierClient);
+                TypeCourrierClients = (TypeCourrierClients ?? new List<SolveDexService.TypeCourrierClient>()).Append(typeCourrierClient).ToList();
+                FilterTypeCourrierClient();
+                Outils.OpenTabItem(new UcwFormTypeCourrierClient(typeCourrierClient.TypeCourrierClientId), true);
+            }
+            catch (Exception exp)
+            {
+                Fonctions.SendBug(GetType().Name, "ButtonNewTypeCourrierClient_Click", exp.Message + "\r\n" + exp.StackTrace);
+            }
+        }
+
         private async void SelectTypeCourrierClient()
         {
             try
             {
                 TypeCourrierClients = await(SolveDexService.aDatabase.GetTypeCourrierClients("select * from type_courrier_client order by libellé_type_courrier_client"));
-                // The grid shows this culture-aware order, not the query's order by.
-                DataGridTypeCourrierClient.ItemsSource = TypeCourrierClients.OrderBy(tcp => tcp.LibelléTypeCourrierClient);
+                // The grid shows the rows that match the criteria, in the culture-aware order of
+                // the filter, not the query's order by.
+                FilterTypeCourrierClient();
             }
             catch (Exception exp)
             {
                 Fonctions.SendBug(GetType().Name, "SelectTypeCourrierClient", exp.Message + "\r\n" + exp.StackTrace);
             }
         }
+        private void Critère_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            FilterTypeCourrierClient();
+        }
+
         private void FilterTypeCourrierClient()
         {
             try
             {
-                // Case-insensitive prefix match: "re" keeps "Relance" but not "Lettre de relance".
-                // Both the query and the sort are deferred and run when the grid enumerates.
+                // Nothing to filter until the first load has finished.
+                if (TypeCourrierClients == null) return;
+                // The N° box keeps the row of that number; the label is a case-insensitive prefix
+                // match: "re" keeps "Relance" but not "Lettre de relance". Both the query and the
+                // sort are deferred and run when the grid enumerates.
                 IEnumerable<SolveDexService.TypeCourrierClient> TypeCourrierClientsFiltrés = from tcp in TypeCourrierClients
-                                                                                        where tcp.LibelléTypeCourrierClient.ToLower().StartsWith(TextBoxLibelléTypeCourrierClient.Text.ToLower())
+                                                                                        where (string.IsNullOrWhiteSpace(TextBoxTypeCourrierClientId.Text) || tcp.TypeCourrierClientId.ToString() == TextBoxTypeCourrierClientId.Text.Trim())
+                                                                                        && tcp.LibelléTypeCourrierClient.ToLower().StartsWith(TextBoxLibelléTypeCourrierClient.Text.ToLower())
                                                                                         select tcp;
 
                 DataGridTypeCourrierClient.ItemsSource = TypeCourrierClientsFiltrés.OrderBy(tcp => tcp.LibelléTypeCourrierClient);

@@ -74,6 +74,26 @@ namespace SolveDex
             AutresCritères();
         }
 
+        /// <summary>
+        /// Inserts a vehicle as the form's New does, adds it to the list and opens it: the way to
+        /// the first one.
+        /// </summary>
+        private async void ButtonNewVéhicule_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                Véhicule véhicule = new Véhicule { LibelléVéhicule = "(nouveau véhicule)" };
+                véhicule.VéhiculeId = await aDatabase.InsertVéhicule(véhicule);
+                Véhicules = (Véhicules ?? new List<Véhicule>()).Append(véhicule).ToList();
+                ListBoxVéhicules.ItemsSource = Véhicules;
+                Outils.OpenTabItem(new UcwFormVéhicule(véhicule.VéhiculeId), true);
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(GetType().Name, "ButtonNewVéhicule_Click", ex.Message + Environment.NewLine + ex.StackTrace, false, false);
+            }
+        }
+
         private void AutresCritères()
         {
             try

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ServiceModel;
 using System.Windows;
 using Newtonsoft.Json;
@@ -36,6 +37,8 @@ namespace SolveDex
                 ComboBoxFamilleClient.ItemsSource = await aDatabase.GetFamilleClients("select * from famille_client order by libellé_famille_client");
                 ComboBoxModeRèglement.ItemsSource = await aDatabase.GetModeRèglements("select * from mode_règlement order by libellé_mode_règlement");
                 ComboBoxCommercial.ItemsSource = await aDatabase.GetUtilisateurs("select utilisateur_id, nom, prénom from utilisateur order by nom, prénom");
+
+                ListBoxSites.ItemsSource = (await aDatabase.GetData<List<Site>>("select * from site where client_id = @clientId order by libellé_site", aDatabase.P("clientId", clientId))).ToObservableCollection();
 
                 Afficher(await aDatabase.GetClient(clientId));
             }
@@ -106,6 +109,7 @@ namespace SolveDex
                 // before any Save.
                 client.ClientId = await aDatabase.InsertClient(client);
                 this.Tag = client.ClientId;
+                ListBoxSites.ItemsSource = new System.Collections.ObjectModel.ObservableCollection<Site>();
                 Afficher(client);
             }
             catch (Exception ex)
@@ -164,6 +168,55 @@ namespace SolveDex
             catch (Exception ex)
             {
                 Fonctions.SendBug(GetType().Name, "Delete", ex.Message + "\r\n" + ex.StackTrace);
+            }
+        }
+
+        /// <summary>
+        /// Inserts a site for this client from the client's address, as UcwFormSite.New fills one,
+        /// adds it to the client's sites and opens it: the way to a client's first site.
+        /// </summary>
+        private async void ButtonNewSite_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                Site site = new Site
+                {
+                    ClientId = currentClient.ClientId,
+                    LibelléSite = $"{currentClient.LibelléClient} (nouveau site)",
+                    Adresse1 = currentClient.Adresse1,
+                    Adresse2 = currentClient.Adresse2,
+                    Adresse3 = currentClient.Adresse3,
+                    CodePostal = currentClient.CodePostal,
+                    Ville = currentClient.Ville,
+                    Pays = currentClient.Pays,
+                    Portable = currentClient.Portable,
+                    EMail = currentClient.EMail,
+                    DateProchaineFacture = DateTime.Today.ToMonthEndDate(),
+                    Périodicité = 1,
+                    SiteActif = true,
+                    GroupeFacturation = "A"
+                };
+                site.SiteId = await aDatabase.InsertSite(site);
+                (ListBoxSites.ItemsSource as System.Collections.ObjectModel.ObservableCollection<Site>).Add(site);
+                Outils.OpenTabItem(new UcwFormSite(site.SiteId), true);
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(GetType().Name, "ButtonNewSite_Click", ex.Message + "\r\n" + ex.StackTrace);
+            }
+        }
+
+        private void ButtonGotoSite_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                int siteId = int.Parse((e.Source as FrameworkElement).Tag.ToString());
+                if (!Fonctions.IsOpen(typeof(UcwFormSite), siteId.ToString()))
+                    Outils.OpenTabItem(new UcwFormSite(siteId), true);
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(GetType().Name, "ButtonGotoSite_Click", ex.Message + "\r\n" + ex.StackTrace);
             }
         }
 

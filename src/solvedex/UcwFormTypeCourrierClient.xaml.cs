@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Markup;
 using SolveDex.SolveDexService;
 using SolveDex.Translations;
 using Outils = SolveDex.Outils;
@@ -157,9 +158,9 @@ namespace SolveDex
         {
             try
             {
-                // Copies the editor's document into its bound property first, so the text just
-                // typed is part of what is saved.
-                TextBoxTexte.UpdateDocumentBindings();
+                // The editor's document is written back as XAML, so the text just typed is part of
+                // what is saved.
+                currentTypeCourrierClient.Texte = XamlWriter.Save(TextBoxTexte.TextBox.Document);
                 await aDatabase.SaveTypeCourrierClient(currentTypeCourrierClient);
             }
             catch (Exception ex)

@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
+using System.Windows.Markup;
 
 namespace SolveDex
 {
@@ -140,9 +141,9 @@ namespace SolveDex
         {
             try
             {
-                // The editor's document bindings are updated before the object is sent to the
+                // The editor's document is written back as XAML before the object is sent to the
                 // server.
-                TextBoxTexte.UpdateDocumentBindings();
+                this.currentTypeContratPersonnel.Texte = XamlWriter.Save(TextBoxTexte.TextBox.Document);
                 return await aDatabase.SaveTypeContratPersonnel(this.currentTypeContratPersonnel);
             }
             catch (Exception ex) { Fonctions.SendBug(this.GetType().Name, "Save", ex.Message + "\r\n" + ex.StackTrace); }

@@ -46,6 +46,18 @@ namespace SolveDex.Tests
         }
 
         [Fact]
+        public async Task ALetterTypeTakesTheNextKeyAndItsTextReadsBack()
+        {
+            // As the finder creates one (the table's maximum key plus one) and the form saves the
+            // editor's document as XAML, which "Produire un courrier" reads back.
+            var type = new TypeCourrierClient { TypeCourrierClientId = (short)(await aDatabase.GetMaxKeyInTable("type_courrier_client") + 1), LibelléTypeCourrierClient = "Relance" };
+            await aDatabase.InsertTypeCourrierClient(type);
+            type.Texte = "<FlowDocument xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\"><Paragraph>Madame ¤nom</Paragraph></FlowDocument>";
+            await aDatabase.SaveTypeCourrierClient(type);
+            Assert.Equal(type.Texte, (await aDatabase.GetTypeCourrierClient(type.TypeCourrierClientId)).Texte);
+        }
+
+        [Fact]
         public async Task TheAccessSqlOfPaymentGenerationComputesItsColumns()
         {
             int clientId = await NewClient("Règlements");
