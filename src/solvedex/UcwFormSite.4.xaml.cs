@@ -984,7 +984,7 @@ namespace SolveDex
             int créées = 0;
             foreach (Intervention modèle in modèles)
             {
-                DateTime dernière = await aDatabase.GetData<Intervention>("select début_intervention from intervention where site_id = @site and début_intervention >= @debut and extract(dow from début_intervention) = extract(dow from @debut) and prestation_id is not distinct from @prestation and personnel_id is not distinct from @personnel order by début_intervention desc limit 1",
+                DateTime dernière = await aDatabase.GetData<Intervention>("select début_intervention from intervention where site_id = @site and début_intervention >= @debut and extract(dow from début_intervention) = extract(dow from @debut) and début_intervention::time = @debut::time and prestation_id is not distinct from @prestation and personnel_id is not distinct from @personnel order by début_intervention desc limit 1",
                     aDatabase.P("site", currentSite.SiteId), aDatabase.P("debut", modèle.DébutIntervention), aDatabase.P("prestation", modèle.PrestationId), aDatabase.P("personnel", modèle.PersonnelId)) is Intervention i && i.DébutIntervention > modèle.DébutIntervention ? i.DébutIntervention : modèle.DébutIntervention;
                 for (int jours = (dernière - modèle.DébutIntervention).Days + 7; modèle.DébutIntervention.AddDays(jours).Date <= jusquau.Date; jours += 7)
                 {
@@ -1053,7 +1053,7 @@ namespace SolveDex
             DateTime? fin = DatePickerRaccourcirNewDateFin.SelectedDate;
             if (fin == null) { MessageBox.Show("Choisissez la nouvelle date de fin"); return; }
             foreach (Intervention it in Sélection(DataGridProgrammation))
-                SupprimerInterventions("début_intervention >= @apres and prestation_id is not distinct from @prestation and personnel_id is not distinct from @personnel and extract(dow from début_intervention) = extract(dow from @jour)",
+                SupprimerInterventions("début_intervention >= @apres and prestation_id is not distinct from @prestation and personnel_id is not distinct from @personnel and extract(dow from début_intervention) = extract(dow from @jour) and début_intervention::time = @jour::time",
                     aDatabase.P("apres", fin.Value.Date.AddDays(1)), aDatabase.P("prestation", it.PrestationId), aDatabase.P("personnel", it.PersonnelId), aDatabase.P("jour", it.DébutIntervention));
         }
 
