@@ -262,12 +262,18 @@ namespace SolveDex.SolveDexService
         public static Task DeleteEquipePersonnel(int id) => Delete("equipe_personnel", id);
         public static Task DeleteFacture(int id) => Delete("facture", id);
         public static Task<int> DeleteFournisseur(int id) => Delete("fournisseur", id, "personnel.fournisseur_id", "transport.fournisseur_id");
-        public static Task DeleteGroupe(int id) => Delete("groupe", id, "groupe_site.groupe");
+        public static async Task DeleteGroupe(int id)
+        {
+            if (await Delete("groupe", id, "groupe_site.groupe") == 0) throw new DataAccessException("Ce groupe ne peut être supprimé : des sites y sont rattachés.");
+        }
         public static Task DeleteGroupeSite(int id) => Delete("groupe_site", id);
         public static Task<int> DeleteIntervention(int id) => Delete("intervention", id);
         public static Task<int> DeletePersonnel(int id) => Delete("personnel", id, "intervention.personnel_id");
         public static Task<int> DeletePrestation(int id) => Delete("prestation", id, "intervention.prestation_id", "détail_facture.prestation_id", "site_prestation.prestation_id", "prestation.parent_id");
-        public static Task DeleteSite(int id) => Delete("site", id, "intervention.site_id", "détail_facture.site_id");
+        public static async Task DeleteSite(int id)
+        {
+            if (await Delete("site", id, "intervention.site_id", "détail_facture.site_id") == 0) throw new DataAccessException("Ce site ne peut être supprimé : des interventions ou des factures s'y rapportent.");
+        }
         public static Task DeleteTypeContratPersonnel(short id) => Delete("type_contrat_personnel", id);
         public static Task DeleteTypeCourrierClient(short id) => Delete("type_courrier_client", id);
         public static Task DeleteTransport(int id) => Delete("transport", id);
