@@ -841,7 +841,11 @@ namespace SolveDex
                 var p = new[] { aDatabase.P("date", r.DateRèglement ?? DateTime.Today), aDatabase.P("libelle", r.LibelléRèglement), aDatabase.P("client", currentSite.ClientId ?? 0), aDatabase.P("banque", r.BanqueId),
                                 aDatabase.P("mode", int.TryParse(r.ModeRèglementId, out int mode) ? (int?)mode : null), aDatabase.P("montant", r.MontantTtc), aDatabase.P("id", r.RèglementId) };
                 if (r.RèglementId == 0)
-                    r.RèglementId = (await aDatabase.GetData<V_Règlement>("insert into règlement (date_règlement, libellé_règlement, client_id, banque_id, mode_règlement_id, montant_ttc) values (@date, @libelle, @client, @banque, @mode, @montant) returning règlement_id", p)).RèglementId;
+                {
+                    if (!(DataGridFacture.SelectedItem is Facture facture)) throw new InvalidOperationException("Sélectionnez la facture que ce règlement acquitte.");
+                    r.RèglementId = (await aDatabase.GetData<V_Règlement>("insert into règlement (date_règlement, imputation_facture, libellé_règlement, client_id, banque_id, mode_règlement_id, montant_ttc) values (@date, @facture, @libelle, @client, @banque, @mode, @montant) returning règlement_id",
+                        p.Concat(new[] { aDatabase.P("facture", facture.FactureId.Value) }).ToArray())).RèglementId;
+                }
                 else
                     await Exécuter("update règlement set date_règlement = @date, libellé_règlement = @libelle, banque_id = @banque, mode_règlement_id = @mode, montant_ttc = @montant where règlement_id = @id returning règlement_id", p);
             });
