@@ -113,7 +113,7 @@ namespace SolveDex
 
         public void UpdateDocumentBindings()
         {
-            if (m_TextHasChanged == false) return;
+            if (m_TextHasChanged == false || Document == TextBox.Document) return;
             m_InternalUpdatePending = 2;
             SetValue(DocumentProperty, TextBox.Document);
         }

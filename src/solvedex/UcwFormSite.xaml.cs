@@ -104,6 +104,7 @@ namespace SolveDex
                 // soon as the site arrives.
                 currentSite = await aDatabase.GetSite(siteId);
                 DataContext = currentSite;
+                AfficherObservations();
                 IsEnabled = true;
                 // ClientId.Value throws when the site has no client. That throw goes to the outer
                 // catch and closes the form.
@@ -337,12 +338,19 @@ namespace SolveDex
                 SaveSoftyScreenModeImage();
                 currentSite.SiteId = await aDatabase.InsertSite(currentSite);
                 this.DataContext = currentSite;
+                AfficherObservations();
                 IsEnabled = true;
             }
             catch (Exception ex)
             {
                 Fonctions.SendBug(this.GetType().Name, "New", ex.Message + "\r\n" + ex.StackTrace, false, false);
             }
+        }
+
+        // The site's observations (a FlowDocument written as XAML) in the editor.
+        private void AfficherObservations()
+        {
+            ObservationsTextBox.Document = string.IsNullOrEmpty(currentSite.Observations) ? new FlowDocument() : (FlowDocument)System.Windows.Markup.XamlReader.Parse(currentSite.Observations);
         }
 
         private async Task<Boolean> Save()
@@ -355,6 +363,7 @@ namespace SolveDex
                 // The observations document bindings are pushed to the site object before it is
                 // saved.
                 ObservationsTextBox.UpdateDocumentBindings();
+                currentSite.Observations = System.Windows.Markup.XamlWriter.Save(ObservationsTextBox.Document);
                 SaveSoftyScreenModeImage();
                 await aDatabase.SaveSite(currentSite);
                 DataGridSitePrestation.Items.Refresh();

@@ -26,6 +26,7 @@ namespace SolveDex.SolveDexService
         public string EMail { get; set; }
         public string Responsable { get; set; }
         public string ObservationsTechnique { get; set; }
+        public string Observations { get; set; }
         public double? Latitude { get; set; }
         public double? Longitude { get; set; }
         public string Barcode { get; set; }
@@ -41,6 +42,8 @@ namespace SolveDex.SolveDexService
         public int? PrésentationFactureId { get; set; }
         public DateTime? DateProchaineFacture { get; set; }
         public DateTime? DateFinFacturation { get; set; }
+        public string ObservationsFacture { get; set; }
+        public DateTime? DateRévision { get; set; }
         /// <summary>
         /// The private client's identity and bank details for the URSSAF immediate advance;
         /// IdClient is the id URSSAF gave to the client.
