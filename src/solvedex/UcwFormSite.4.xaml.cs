@@ -467,11 +467,22 @@ namespace SolveDex
             if (fichiers != null) AjouterPhotos(fichiers.Split('|'));
         }
 
-        /// <summary>Retire les photos sélectionnées de la liste; le serveur n'offre pas la suppression d'un fichier.</summary>
-        private void SupImage_Click(object sender, RoutedEventArgs e)
+        /// <summary>Supprime du serveur puis de la liste les photos sélectionnées.</summary>
+        private async void SupImage_Click(object sender, RoutedEventArgs e)
         {
             if (!(PanelPhotos.ItemsSource is ObservableCollection<string> photos) || PanelPhotos.SelectedItems.Count == 0) return;
-            foreach (string nom in PanelPhotos.SelectedItems.Cast<string>().ToList()) photos.Remove(nom);
+            try
+            {
+                foreach (string nom in PanelPhotos.SelectedItems.Cast<string>().ToList())
+                {
+                    await aDatabase.DeleteFile("Sites", nom);
+                    photos.Remove(nom);
+                }
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(GetType().Name, nameof(SupImage_Click), ex.Message + "\r\n" + ex.StackTrace, false, false);
+            }
         }
 
         #endregion
@@ -1149,11 +1160,12 @@ namespace SolveDex
             return JsonConvert.DeserializeObject<List<W_Personnel>>(e.Data.GetData(typeof(List<W_Personnel>)).ToString());
         }
 
-        /// <summary>Le personnel déposé devient le personnel favori affiché (le site n'a pas de colonne pour le garder).</summary>
+        /// <summary>Le personnel déposé devient le personnel favori du site (enregistré avec le site).</summary>
         private void BorderPersonnelFavori_Drop(object sender, DragEventArgs e)
         {
             W_Personnel p = PersonnelsDéposés(e).FirstOrDefault();
             if (p == null) return;
+            currentSite.PersonnelFavoriId = p.PersonnelId;
             ButtonGotoPersonnel.Tag = p.PersonnelId;
             ButtonGotoPersonnel.Content = p.NomPrénom;
         }

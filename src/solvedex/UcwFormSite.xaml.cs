@@ -105,6 +105,7 @@ namespace SolveDex
                 currentSite = await aDatabase.GetSite(siteId);
                 DataContext = currentSite;
                 AfficherObservations();
+                await AfficherPersonnelFavori();
                 IsEnabled = true;
                 // ClientId.Value throws when the site has no client. That throw goes to the outer
                 // catch and closes the form.
@@ -339,6 +340,7 @@ namespace SolveDex
                 currentSite.SiteId = await aDatabase.InsertSite(currentSite);
                 this.DataContext = currentSite;
                 AfficherObservations();
+                await AfficherPersonnelFavori();
                 IsEnabled = true;
             }
             catch (Exception ex)
@@ -351,6 +353,12 @@ namespace SolveDex
         private void AfficherObservations()
         {
             ObservationsTextBox.Document = string.IsNullOrEmpty(currentSite.Observations) ? new FlowDocument() : (FlowDocument)System.Windows.Markup.XamlReader.Parse(currentSite.Observations);
+        }
+
+        private async Task AfficherPersonnelFavori()
+        {
+            ButtonGotoPersonnel.Tag = currentSite.PersonnelFavoriId;
+            ButtonGotoPersonnel.Content = currentSite.PersonnelFavoriId is int id ? (await aDatabase.GetPersonnel(id))?.NomPrénom : "(aucun)";
         }
 
         private async Task<Boolean> Save()

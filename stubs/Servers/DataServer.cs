@@ -89,6 +89,11 @@ public static class DataServer
             string dir = Folder(q);
             return Directory.Exists(dir) ? Directory.GetFiles(dir, q.GetProperty("Pattern").GetString()).Select(Path.GetFileName).OrderBy(f => f).ToList() : new List<string>();
         }));
+        g.MapPost("/DeleteFile", (HttpRequest r) => Handle(r, q =>
+        {
+            File.Delete(Path.Combine(Folder(q), Path.GetFileName(q.GetProperty("Name").GetString())));
+            return true;
+        }));
         // The files as the program downloads them ({ServerUrl}/solvedex/app_files/{base}/images/{folder}/{file}: photos, signatures, images of the reports).
         app.MapGet("/solvedex/app_files/{db}/images/{folder}/{file}", (string folder, string file) =>
         {

@@ -29,7 +29,7 @@ create table destinataire_facture (destinataire_facture_id serial primary key, c
 
 create table site (site_id serial primary key, client_id integer, parent_id integer, libellé_site text,
     adresse1 text, adresse2 text, adresse3 text, code_postal text, ville text, pays text, téléphone text,
-    portable text, e_mail text, responsable text, observations_technique text, observations text, latitude double precision,
+    portable text, e_mail text, responsable text, observations_technique text, observations text, personnel_favori_id integer, latitude double precision,
     longitude double precision, barcode text, boitier_softyshot text, niveau_arborescence integer,
     site_actif boolean not null default true, périodicité integer, groupe_facturation text,
     date_prochaine_facture timestamp, date_fin_facturation timestamp, observations_facture text, date_révision timestamp,

@@ -27,6 +27,7 @@ namespace SolveDex.SolveDexService
         public string Responsable { get; set; }
         public string ObservationsTechnique { get; set; }
         public string Observations { get; set; }
+        public int? PersonnelFavoriId { get; set; }
         public double? Latitude { get; set; }
         public double? Longitude { get; set; }
         public string Barcode { get; set; }

@@ -306,6 +306,12 @@ namespace SolveDex.SolveDexService
             return (await Post("GetFiles", new { Database = DatabaseName, Folder = folder, Pattern = pattern })).ToObject<List<string>>();
         }
 
+        /// <summary>Deletes the server's file of the folder.</summary>
+        public static async Task DeleteFile(string folder, string name)
+        {
+            await Post("DeleteFile", new { Database = DatabaseName, Folder = folder, Name = name });
+        }
+
         public static void UploadFileStam(string localFile, string folder, string remoteName)
         {
             UploadFileStam(System.IO.File.ReadAllBytes(localFile), folder, remoteName);
