@@ -121,6 +121,21 @@ namespace SolveDex.Tests
         }
 
         [Fact]
+        public async Task AnAbsencePayLineIsReadBackAsDétailPaye()
+        {
+            int personnelId = await aDatabase.InsertPersonnel(new Personnel { Nom = "Absent" });
+            await aDatabase.ExecuteNonQuery($"insert into détail_paye (personnel_id, date_début, date_fin, rubrique_paye_id, observations) values ({personnelId}, '2025-03-03', '2025-03-07', 'MLD', 'Arrêt')");
+            // UcwNewPlanningPersonnel.LoadContraintes's statement of the absences, as it is.
+            string sql = string.Format(CultureInfo.GetCultureInfo("fr-FR"), "select personnel_id, date_début, date_fin, rubrique_paye_id, observations from détail_paye where personnel_id = {0} and date_début <= cdate('{1}') and date_fin >= cdate('{2}') and rubrique_paye_id in ({3})",
+                personnelId, new DateTime(2025, 3, 9), new DateTime(2025, 3, 3), "'ABD','ABI','ABM','ABN','ABP','ACT','CHT','CGP','CGS','MLD','MAP'");
+
+            DétailPaye absence = (await aDatabase.GetDétailPayes(sql)).Single();
+
+            Assert.Equal("MLD", absence.RubriquePayeId);
+            Assert.Equal(new DateTime(2025, 3, 7), absence.DateFin);
+        }
+
+        [Fact]
         public void DatesFériéesHoldTheHolidaysThatFollowEaster()
         {
             List<DateTime> dates = aDatabase.DatesFériées();

@@ -67,7 +67,7 @@ create table personnel_disponibilité (personnel_disponibilité_id serial primar
 create table personnel_paye (personnel_paye_id serial primary key, personnel_id integer, année integer, mois integer,
     heures_contrat double precision, heures_mensualisées double precision, heures_non_mensualisées double precision);
 create table détail_paye (détail_paye_id serial primary key, personnel_id integer, date_début timestamp,
-    date_fin timestamp, rubrique_paye_id integer, observations text);
+    date_fin timestamp, rubrique_paye_id text, observations text);
 create table incompatibilité_site_personnel (incompatibilité_site_personnel_id serial primary key, site_id integer,
     personnel_id integer);
 create table equipe (equipe_id serial primary key, libellé_equipe text);

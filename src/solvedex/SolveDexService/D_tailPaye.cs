@@ -11,7 +11,7 @@ namespace SolveDex.SolveDexService
         public int? PersonnelId { get; set; }
         public DateTime? DateDébut { get; set; }
         public DateTime? DateFin { get; set; }
-        public int? RubriquePayeId { get; set; }
+        public string RubriquePayeId { get; set; }
         public string Observations { get; set; }
     }
 }
