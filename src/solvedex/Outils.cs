@@ -33,7 +33,7 @@ namespace SolveDex
     {
         private static ObservableCollection<Personnel> personnels;
         private static Dictionary<int, string> lookupPersonnel;
-        private static List<Site> sites;
+        private static ObservableCollection<Site> sites;
         private static List<Prestation> prestations;
         private static Dictionary<int, string> lookupPrestation;
 
@@ -173,7 +173,17 @@ namespace SolveDex
 
         public static void LoadSites()
         {
-            sites = Task.Run(() => aDatabase.GetSites("select * from site order by libellé_site")).Result;
+            List<Site> liste = Task.Run(() => aDatabase.GetSites("select * from site order by libellé_site")).Result;
+            if (sites == null) sites = new ObservableCollection<Site>();
+            sites.Clear();
+            foreach (Site s in liste) sites.Add(s);
+        }
+
+        /// <summary>Les sites, chargés au premier appel; LoadSites recharge la même collection.</summary>
+        public static ObservableCollection<Site> Sites()
+        {
+            if (sites == null) LoadSites();
+            return sites;
         }
 
         public static List<Prestation> Prestations()
