@@ -125,7 +125,6 @@ namespace SolveDex
             }
             try
             {
-                int equipe_id = Int32.Parse((e.Source as FrameworkElement).Tag.ToString());
                 IEnumerable<int> personnels = (await aDatabase.GetEquipePersonnels(string.Format("select * from equipe_personnel where equipe_id = {0}", Int32.Parse((e.Source as FrameworkElement).Tag.ToString())))).Select(ep => ep.PersonnelId.Value);
                 // Teams with no staff get a message instead of a planning tab.
                 if (personnels.Count() == 0)
@@ -133,7 +132,7 @@ namespace SolveDex
                     MessageBox.Show(Translation.MsgLéquipeNeContientAucunPersonnelVousNePouvezVisualiserLePlanningDuneÉquipeVide); 
                     return;
                 }
-                Outils.OpenTabItem(new UcwNewPlanningJour(DateTime.Today, equipe_id), true);
+                Outils.OpenTabItem(new UcwNewPlanningJour(DateTime.Today, personnels), true);
             }
             catch (Exception ex)
             {

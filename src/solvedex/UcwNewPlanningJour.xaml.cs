@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
@@ -15,7 +13,7 @@ namespace SolveDex
 {
     /// <summary>
     /// Planning du jour: les heures des jours autour d'une date, une ligne par personnel (des
-    /// personnels choisis ou d'une équipe) ou par site (d'un groupe de sites).
+    /// personnels choisis, ceux d'une équipe par exemple) ou par site (d'un groupe de sites).
     /// </summary>
     public partial class UcwNewPlanningJour : UUserControl, ICloseable
     {
@@ -24,7 +22,6 @@ namespace SolveDex
         private bool IsPlanningDrawn = false;
         private readonly DateTime date;
         private readonly List<int> personnelIds;
-        private readonly int? equipeId;
         private readonly int? groupeId;
 
         public UcwNewPlanningJour(DateTime date, IEnumerable<int> personnelIds)
@@ -36,18 +33,13 @@ namespace SolveDex
             OneText = $"Planning du {date:dd/MM/yyyy}";
         }
 
-        /// <summary>
-        /// Les deux appelants passent un int: UcwFindEquipe l'id d'une équipe (une ligne par
-        /// personnel de l'équipe), UcwFormGroupe l'id d'un groupe de sites (une ligne par site du
-        /// groupe). Le compilateur donne le fichier de l'appelant, qui tranche.
-        /// </summary>
-        public UcwNewPlanningJour(DateTime date, int groupeOrEquipeId, [CallerFilePath] string appelant = "")
+        /// <summary>Le planning d'un groupe de sites: une ligne par site du groupe.</summary>
+        public UcwNewPlanningJour(DateTime date, int groupeId)
         {
             InitializeComponent();
             this.date = date;
-            if (Path.GetFileName(appelant).StartsWith("UcwFormGroupe", StringComparison.OrdinalIgnoreCase)) groupeId = groupeOrEquipeId;
-            else equipeId = groupeOrEquipeId;
-            Tag = groupeOrEquipeId;
+            this.groupeId = groupeId;
+            Tag = groupeId;
             OneText = $"Planning du {date:dd/MM/yyyy}";
         }
 
@@ -76,17 +68,9 @@ namespace SolveDex
                 }
                 else
                 {
-                    List<int> ids = personnelIds;
-                    if (equipeId != null)
-                    {
-                        List<Equipe> equipes = await aDatabase.GetData<List<Equipe>>("select * from equipe where equipe_id = @equipe", aDatabase.P("equipe", equipeId.Value));
-                        TextBlockTitre.Text = $"Equipe {equipes.FirstOrDefault()?.LibelléEquipe}";
-                        ids = (await aDatabase.GetData<List<EquipePersonnel>>("select * from equipe_personnel where equipe_id = @equipe", aDatabase.P("equipe", equipeId.Value)))
-                            .Where(ep => ep.PersonnelId != null).Select(ep => ep.PersonnelId.Value).Distinct().ToList();
-                    }
                     Dictionary<int, string> lookup = Outils.LookupPersonnel();
                     MyPlanning.TypePlanning = TypePlanning.HeuredujourPersonnel;
-                    MyPlanning.Lignes = ids.Select(id => new KeyValuePair<int, string>(id, lookup.TryGetValue(id, out string nom) ? nom : $"Personnel {id}")).OrderBy(l => l.Value).ToList();
+                    MyPlanning.Lignes = personnelIds.Select(id => new KeyValuePair<int, string>(id, lookup.TryGetValue(id, out string nom) ? nom : $"Personnel {id}")).OrderBy(l => l.Value).ToList();
                 }
                 MyPlanning.ShowPersonnel = groupeId != null;
                 MyPlanning.ShowSite = groupeId == null;
