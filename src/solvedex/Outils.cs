@@ -604,9 +604,12 @@ namespace SolveDex
 
         /// <summary>
         /// Copie les interventions du personnel, d'aujourd'hui aux days jours suivants, dans le
-        /// calendrier de sa boîte Exchange (son e-mail; celle de UserOwa s'il n'en a pas) par un
-        /// CreateItem EWS à WebmailServiceUrl, sous le compte UserOwa/PasswordOwa, sans attendre. Le
-        /// résultat est dit dans la barre d'état, un échec par un message.
+        /// calendrier de sa boîte Exchange (son e-mail; celle de UserOwa s'il n'en a pas) par EWS à
+        /// WebmailServiceUrl, sous le compte UserOwa/PasswordOwa, sans attendre. Chaque élément porte
+        /// l'identifiant interv{id} (propriété SolveDexIntervention); ceux d'une copie précédente sur
+        /// la même période sont supprimés (FindItem, DeleteItem) avant d'être recréés (CreateItem),
+        /// si bien qu'une nouvelle copie remplace la précédente. Le résultat est dit dans la barre
+        /// d'état, un échec par un message.
         /// </summary>
         public static void OutlookWebAgendaBridge(int personnelId, int days)
         {
@@ -617,26 +620,43 @@ namespace SolveDex
                 {
                     Personnel personnel = await aDatabase.GetPersonnel(personnelId);
                     List<Intervention> interventions = await InterventionsÀVenir(personnelId, days);
-                    if (interventions.Count == 0) { Toast("Aucune intervention à copier dans l'agenda Outlook", false, false, "Black", TypeToast.Fonctionnement); return; }
                     XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/", t = "http://schemas.microsoft.com/exchange/services/2006/types", m = "http://schemas.microsoft.com/exchange/services/2006/messages";
                     string DateEws(DateTime d) => new DateTimeOffset(d).ToString("yyyy-MM-ddTHH:mm:sszzz");
-                    var enveloppe = new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soap), new XAttribute(XNamespace.Xmlns + "t", t), new XAttribute(XNamespace.Xmlns + "m", m),
-                        new XElement(soap + "Header", new XElement(t + "RequestServerVersion", new XAttribute("Version", "Exchange2010_SP2"))),
-                        new XElement(soap + "Body", new XElement(m + "CreateItem", new XAttribute("SendMeetingInvitations", "SendToNone"),
-                            new XElement(m + "SavedItemFolderId", new XElement(t + "DistinguishedFolderId", new XAttribute("Id", "calendar"),
-                                string.IsNullOrEmpty(personnel?.EMail) ? null : new XElement(t + "Mailbox", new XElement(t + "EmailAddress", personnel.EMail)))),
-                            new XElement(m + "Items", interventions.Select(i => new XElement(t + "CalendarItem",
-                                new XElement(t + "Subject", Objet(i)),
-                                new XElement(t + "Body", new XAttribute("BodyType", "Text"), i.ObservationsAvant ?? ""),
-                                new XElement(t + "Start", DateEws(i.DébutIntervention)),
-                                new XElement(t + "End", DateEws(i.FinIntervention)),
-                                new XElement(t + "Location", Lieu(i))))))));
-                    var requête = new HttpRequestMessage(HttpMethod.Post, p.WebmailServiceUrl) { Content = new StringContent("<?xml version=\"1.0\" encoding=\"utf-8\"?>" + enveloppe, Encoding.UTF8, "text/xml") };
-                    requête.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes($"{p.UserOwa}:{p.PasswordOwa}")));
-                    HttpResponseMessage réponse = await agendaClient.SendAsync(requête);
-                    string texte = await réponse.Content.ReadAsStringAsync();
-                    if (!réponse.IsSuccessStatusCode || texte.Contains("ResponseClass=\"Error\""))
-                        throw new HttpRequestException($"{(int)réponse.StatusCode} {texte}");
+                    XElement Calendrier() => new XElement(t + "DistinguishedFolderId", new XAttribute("Id", "calendar"),
+                        string.IsNullOrEmpty(personnel?.EMail) ? null : new XElement(t + "Mailbox", new XElement(t + "EmailAddress", personnel.EMail)));
+                    XElement Identifiant() => new XElement(t + "ExtendedFieldURI", new XAttribute("DistinguishedPropertySetId", "PublicStrings"), new XAttribute("PropertyName", "SolveDexIntervention"), new XAttribute("PropertyType", "String"));
+                    async Task<XDocument> Ews(XElement opération)
+                    {
+                        var enveloppe = new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soap), new XAttribute(XNamespace.Xmlns + "t", t), new XAttribute(XNamespace.Xmlns + "m", m),
+                            new XElement(soap + "Header", new XElement(t + "RequestServerVersion", new XAttribute("Version", "Exchange2010_SP2"))),
+                            new XElement(soap + "Body", opération));
+                        var requête = new HttpRequestMessage(HttpMethod.Post, p.WebmailServiceUrl) { Content = new StringContent("<?xml version=\"1.0\" encoding=\"utf-8\"?>" + enveloppe, Encoding.UTF8, "text/xml") };
+                        requête.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes($"{p.UserOwa}:{p.PasswordOwa}")));
+                        HttpResponseMessage réponse = await agendaClient.SendAsync(requête);
+                        string texte = await réponse.Content.ReadAsStringAsync();
+                        if (!réponse.IsSuccessStatusCode || texte.Contains("ResponseClass=\"Error\""))
+                            throw new HttpRequestException($"{(int)réponse.StatusCode} {texte}");
+                        return XDocument.Parse(texte);
+                    }
+                    // Les éléments d'une copie précédente sur la période (ceux qui portent l'identifiant) sont remplacés.
+                    XDocument trouvés = await Ews(new XElement(m + "FindItem", new XAttribute("Traversal", "Shallow"),
+                        new XElement(m + "ItemShape", new XElement(t + "BaseShape", "IdOnly"), new XElement(t + "AdditionalProperties", Identifiant())),
+                        new XElement(m + "CalendarView", new XAttribute("StartDate", DateEws(DateTime.Today)), new XAttribute("EndDate", DateEws(DateTime.Today.AddDays(days + 1)))),
+                        new XElement(m + "ParentFolderIds", Calendrier())));
+                    List<XElement> anciens = trouvés.Descendants(t + "CalendarItem").Where(i => i.Element(t + "ExtendedProperty") != null)
+                        .Select(i => new XElement(t + "ItemId", new XAttribute("Id", (string)i.Element(t + "ItemId").Attribute("Id")))).ToList();
+                    if (anciens.Count > 0)
+                        await Ews(new XElement(m + "DeleteItem", new XAttribute("DeleteType", "HardDelete"), new XAttribute("SendMeetingCancellations", "SendToNone"), new XElement(m + "ItemIds", anciens)));
+                    if (interventions.Count == 0) { Toast("Aucune intervention à copier dans l'agenda Outlook", false, false, "Black", TypeToast.Fonctionnement); return; }
+                    await Ews(new XElement(m + "CreateItem", new XAttribute("SendMeetingInvitations", "SendToNone"),
+                        new XElement(m + "SavedItemFolderId", Calendrier()),
+                        new XElement(m + "Items", interventions.Select(i => new XElement(t + "CalendarItem",
+                            new XElement(t + "Subject", Objet(i)),
+                            new XElement(t + "Body", new XAttribute("BodyType", "Text"), i.ObservationsAvant ?? ""),
+                            new XElement(t + "ExtendedProperty", Identifiant(), new XElement(t + "Value", "interv" + i.InterventionId)),
+                            new XElement(t + "Start", DateEws(i.DébutIntervention)),
+                            new XElement(t + "End", DateEws(i.FinIntervention)),
+                            new XElement(t + "Location", Lieu(i)))))));
                     Toast($"{interventions.Count} interventions copiées dans l'agenda Outlook", false, false, "Black", TypeToast.Fonctionnement);
                 }
                 catch (Exception ex) { MessageBoxFromOtherThread($"L'agenda Outlook n'a pas été mis à jour: {ex.Message}"); }
