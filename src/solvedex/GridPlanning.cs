@@ -506,12 +506,15 @@ namespace SolveDex
         /// <summary>
         /// Ecrit les interventions modifiées: insertion (l'id rendu est gardé), mise à jour ou
         /// suppression; une intervention écrite redevient inchangée, une supprimée est retirée.
+        /// Vrai quand tout est écrit.
         /// </summary>
-        public async void Save()
+        public async Task<bool> Save()
         {
+            bool enregistré = false;
             try
             {
                 await Enregistrer();
+                enregistré = true;
             }
             catch (Exception ex)
             {
@@ -519,6 +522,7 @@ namespace SolveDex
                 MessageBox.Show(ex.Message);
             }
             Redessiner();
+            return enregistré;
         }
 
         private async Task Enregistrer()

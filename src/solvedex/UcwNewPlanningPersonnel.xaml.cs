@@ -586,11 +586,11 @@ namespace SolveDex
                 Fonctions.SendBug("UcwPlanningPersonnel.xaml", "Save_CanExecute", ex.Message, false, false);
             }
         }
-        private void Save_Executed(object sender, ExecutedRoutedEventArgs e)
+        private async void Save_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            // The grid is saved before the chat notice is attempted, so a failed notice never
-            // blocks the save.
-            MyPlanning.Save();
+            // The chat notice goes out once the grid is saved, and not when the save failed; a
+            // failed notice never blocks the save.
+            if (!await MyPlanning.Save()) return;
             try
             {
                 SolveDexService.Personnel p = (ComboBoxPersonnel.SelectedItem as SolveDexService.Personnel);
