@@ -467,11 +467,22 @@ namespace SolveDex
             if (fichiers != null) AjouterPhotos(fichiers.Split('|'));
         }
 
-        /// <summary>Retire les photos sélectionnées de la liste; le serveur n'offre pas la suppression d'un fichier.</summary>
-        private void SupImage_Click(object sender, RoutedEventArgs e)
+        /// <summary>Supprime du serveur puis de la liste les photos sélectionnées.</summary>
+        private async void SupImage_Click(object sender, RoutedEventArgs e)
         {
             if (!(PanelPhotos.ItemsSource is ObservableCollection<string> photos) || PanelPhotos.SelectedItems.Count == 0) return;
-            foreach (string nom in PanelPhotos.SelectedItems.Cast<string>().ToList()) photos.Remove(nom);
+            try
+            {
+                foreach (string nom in PanelPhotos.SelectedItems.Cast<string>().ToList())
+                {
+                    await aDatabase.DeleteFile("Sites", nom);
+                    photos.Remove(nom);
+                }
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(GetType().Name, nameof(SupImage_Click), ex.Message + "\r\n" + ex.StackTrace, false, false);
+            }
         }
 
         #endregion
@@ -841,7 +852,11 @@ namespace SolveDex
                 var p = new[] { aDatabase.P("date", r.DateRèglement ?? DateTime.Today), aDatabase.P("libelle", r.LibelléRèglement), aDatabase.P("client", currentSite.ClientId ?? 0), aDatabase.P("banque", r.BanqueId),
                                 aDatabase.P("mode", int.TryParse(r.ModeRèglementId, out int mode) ? (int?)mode : null), aDatabase.P("montant", r.MontantTtc), aDatabase.P("id", r.RèglementId) };
                 if (r.RèglementId == 0)
-                    r.RèglementId = (await aDatabase.GetData<V_Règlement>("insert into règlement (date_règlement, libellé_règlement, client_id, banque_id, mode_règlement_id, montant_ttc) values (@date, @libelle, @client, @banque, @mode, @montant) returning règlement_id", p)).RèglementId;
+                {
+                    if (!(DataGridFacture.SelectedItem is Facture facture)) throw new InvalidOperationException("Sélectionnez la facture que ce règlement acquitte.");
+                    r.RèglementId = (await aDatabase.GetData<V_Règlement>("insert into règlement (date_règlement, imputation_facture, libellé_règlement, client_id, banque_id, mode_règlement_id, montant_ttc) values (@date, @facture, @libelle, @client, @banque, @mode, @montant) returning règlement_id",
+                        p.Concat(new[] { aDatabase.P("facture", facture.FactureId.Value) }).ToArray())).RèglementId;
+                }
                 else
                     await Exécuter("update règlement set date_règlement = @date, libellé_règlement = @libelle, banque_id = @banque, mode_règlement_id = @mode, montant_ttc = @montant where règlement_id = @id returning règlement_id", p);
             });
@@ -989,7 +1004,7 @@ namespace SolveDex
             int créées = 0;
             foreach (Intervention modèle in modèles)
             {
-                DateTime dernière = await aDatabase.GetData<Intervention>("select début_intervention from intervention where site_id = @site and début_intervention >= @debut and extract(dow from début_intervention) = extract(dow from @debut) and prestation_id is not distinct from @prestation and personnel_id is not distinct from @personnel order by début_intervention desc limit 1",
+                DateTime dernière = await aDatabase.GetData<Intervention>("select début_intervention from intervention where site_id = @site and début_intervention >= @debut and extract(dow from début_intervention) = extract(dow from @debut) and début_intervention::time = @debut::time and prestation_id is not distinct from @prestation and personnel_id is not distinct from @personnel order by début_intervention desc limit 1",
                     aDatabase.P("site", currentSite.SiteId), aDatabase.P("debut", modèle.DébutIntervention), aDatabase.P("prestation", modèle.PrestationId), aDatabase.P("personnel", modèle.PersonnelId)) is Intervention i && i.DébutIntervention > modèle.DébutIntervention ? i.DébutIntervention : modèle.DébutIntervention;
                 for (int jours = (dernière - modèle.DébutIntervention).Days + 7; modèle.DébutIntervention.AddDays(jours).Date <= jusquau.Date; jours += 7)
                 {
@@ -1058,7 +1073,7 @@ namespace SolveDex
             DateTime? fin = DatePickerRaccourcirNewDateFin.SelectedDate;
             if (fin == null) { MessageBox.Show("Choisissez la nouvelle date de fin"); return; }
             foreach (Intervention it in Sélection(DataGridProgrammation))
-                SupprimerInterventions("début_intervention >= @apres and prestation_id is not distinct from @prestation and personnel_id is not distinct from @personnel and extract(dow from début_intervention) = extract(dow from @jour)",
+                SupprimerInterventions("début_intervention >= @apres and prestation_id is not distinct from @prestation and personnel_id is not distinct from @personnel and extract(dow from début_intervention) = extract(dow from @jour) and début_intervention::time = @jour::time",
                     aDatabase.P("apres", fin.Value.Date.AddDays(1)), aDatabase.P("prestation", it.PrestationId), aDatabase.P("personnel", it.PersonnelId), aDatabase.P("jour", it.DébutIntervention));
         }
 
@@ -1155,11 +1170,12 @@ namespace SolveDex
             return JsonConvert.DeserializeObject<List<W_Personnel>>(e.Data.GetData(typeof(List<W_Personnel>)).ToString());
         }
 
-        /// <summary>Le personnel déposé devient le personnel favori affiché (le site n'a pas de colonne pour le garder).</summary>
+        /// <summary>Le personnel déposé devient le personnel favori du site (enregistré avec le site).</summary>
         private void BorderPersonnelFavori_Drop(object sender, DragEventArgs e)
         {
             W_Personnel p = PersonnelsDéposés(e).FirstOrDefault();
             if (p == null) return;
+            currentSite.PersonnelFavoriId = p.PersonnelId;
             ButtonGotoPersonnel.Tag = p.PersonnelId;
             ButtonGotoPersonnel.Content = p.NomPrénom;
         }

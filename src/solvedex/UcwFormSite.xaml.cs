@@ -104,6 +104,8 @@ namespace SolveDex
                 // soon as the site arrives.
                 currentSite = await aDatabase.GetSite(siteId);
                 DataContext = currentSite;
+                AfficherObservations();
+                await AfficherPersonnelFavori();
                 IsEnabled = true;
                 // ClientId.Value throws when the site has no client. That throw goes to the outer
                 // catch and closes the form.
@@ -337,12 +339,26 @@ namespace SolveDex
                 SaveSoftyScreenModeImage();
                 currentSite.SiteId = await aDatabase.InsertSite(currentSite);
                 this.DataContext = currentSite;
+                AfficherObservations();
+                await AfficherPersonnelFavori();
                 IsEnabled = true;
             }
             catch (Exception ex)
             {
                 Fonctions.SendBug(this.GetType().Name, "New", ex.Message + "\r\n" + ex.StackTrace, false, false);
             }
+        }
+
+        // The site's observations (a FlowDocument written as XAML) in the editor.
+        private void AfficherObservations()
+        {
+            ObservationsTextBox.Document = string.IsNullOrEmpty(currentSite.Observations) ? new FlowDocument() : (FlowDocument)System.Windows.Markup.XamlReader.Parse(currentSite.Observations);
+        }
+
+        private async Task AfficherPersonnelFavori()
+        {
+            ButtonGotoPersonnel.Tag = currentSite.PersonnelFavoriId;
+            ButtonGotoPersonnel.Content = currentSite.PersonnelFavoriId is int id ? (await aDatabase.GetPersonnel(id))?.NomPrénom : "(aucun)";
         }
 
         private async Task<Boolean> Save()
@@ -355,6 +371,7 @@ namespace SolveDex
                 // The observations document bindings are pushed to the site object before it is
                 // saved.
                 ObservationsTextBox.UpdateDocumentBindings();
+                currentSite.Observations = System.Windows.Markup.XamlWriter.Save(ObservationsTextBox.Document);
                 SaveSoftyScreenModeImage();
                 await aDatabase.SaveSite(currentSite);
                 DataGridSitePrestation.Items.Refresh();

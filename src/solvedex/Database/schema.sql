@@ -29,10 +29,11 @@ create table destinataire_facture (destinataire_facture_id serial primary key, c
 
 create table site (site_id serial primary key, client_id integer, parent_id integer, libellé_site text,
     adresse1 text, adresse2 text, adresse3 text, code_postal text, ville text, pays text, téléphone text,
-    portable text, e_mail text, responsable text, observations_technique text, latitude double precision,
+    portable text, e_mail text, responsable text, observations_technique text, observations text, personnel_favori_id integer, latitude double precision,
     longitude double precision, barcode text, boitier_softyshot text, niveau_arborescence integer,
     site_actif boolean not null default true, périodicité integer, groupe_facturation text,
-    date_prochaine_facture timestamp, date_fin_facturation timestamp, famille_site_id integer, financeur_id integer,
+    date_prochaine_facture timestamp, date_fin_facturation timestamp, observations_facture text, date_révision timestamp,
+    famille_site_id integer, financeur_id integer,
     mode_règlement_id integer, banque_id integer, présentation_facture_id integer,
     id_client text, état_civil text, nom_naissance text, nom_usage text, prenoms text, date_naissance timestamp,
     code_commune text, code_postal_naissance text, code_commune_naissance text, libelle_commune_naissance text,
@@ -66,7 +67,7 @@ create table personnel_disponibilité (personnel_disponibilité_id serial primar
 create table personnel_paye (personnel_paye_id serial primary key, personnel_id integer, année integer, mois integer,
     heures_contrat double precision, heures_mensualisées double precision, heures_non_mensualisées double precision);
 create table détail_paye (détail_paye_id serial primary key, personnel_id integer, date_début timestamp,
-    date_fin timestamp, rubrique_paye_id integer, observations text);
+    date_fin timestamp, rubrique_paye_id text, observations text);
 create table incompatibilité_site_personnel (incompatibilité_site_personnel_id serial primary key, site_id integer,
     personnel_id integer);
 create table equipe (equipe_id serial primary key, libellé_equipe text);
@@ -133,7 +134,7 @@ create table paramètre (
     banque_par_défaut smallint not null default 0,
     body_mail_client text,
     body_mail_devis text,
-    body_mail_facture text,
+    body_mail_facture text default E'Bonjour,\r\n\r\nVeuillez trouver ci-joint votre facture.\r\n\r\nCordialement.',
     capital text,
     carto_source integer not null default 0,
     cgv_avec_devis boolean not null default false,
@@ -149,7 +150,7 @@ create table paramètre (
     customer_path text,
     devise text,
     diplomes text,
-    durée_default text,
+    durée_default text default '01:00',
     enpied_fiche_intervention boolean not null default false,
     entete_fiche_intervention boolean not null default false,
     expand_treeview_prestation boolean not null default false,
@@ -162,7 +163,7 @@ create table paramètre (
     gps4net_key text,
     heure_intervention_default text,
     heures_jour_max_amplitude double precision not null default 0,
-    heures_jour_max_durée double precision not null default 0,
+    heures_jour_max_durée double precision not null default 10,
     identifiant_creancier_sepa text,
     intervention_sms_site text,
     is_help_spoken boolean not null default false,
@@ -170,7 +171,7 @@ create table paramètre (
     lieu_urssaf text,
     liste_taux_tva text,
     logo text,
-    mail_organisation text,
+    mail_organisation text default 'planning@localhost',
     max_heures_mois double precision not null default 0,
     mention_facture_conforme_original boolean not null default false,
     mode_fonctionnement_soft smallint not null default 0,
