@@ -121,6 +121,21 @@ namespace SolveDex.Tests
         }
 
         [Fact]
+        public async Task TheInterventionSheetsCriterionIsReadBackWithItsValues()
+        {
+            int prestationId = (await aDatabase.GetData<Prestation>("insert into prestation (libellé_prestation) values ('Ménage') returning prestation_id")).PrestationId;
+            await aDatabase.ExecuteNonQuery($"insert into critere (prestation_id, nom_critère, libellé_critère) values ({prestationId}, 'vitres', 'Vitres faites')");
+            int interventionId = await aDatabase.InsertIntervention(new Intervention { PrestationId = prestationId, DébutIntervention = new DateTime(2025, 3, 4, 8, 0, 0), FinIntervention = new DateTime(2025, 3, 4, 10, 0, 0) });
+            await aDatabase.ExecuteNonQuery($"insert into détail_intervention (intervention_id, nom_critère, valeur) values ({interventionId}, 'vitres', 'oui')");
+
+            // Editions.PrintIntervention's criteria query, as it is.
+            var critères = await aDatabase.GetData<List<W_DétailIntervention>>($"SELECT détail_intervention.nom_critère, critere.libellé_critère, détail_intervention.valeur FROM (détail_intervention INNER JOIN critere ON détail_intervention.nom_critère = critere.nom_critère) INNER JOIN intervention ON (intervention.prestation_id = critere.prestation_id) AND (détail_intervention.intervention_id = intervention.intervention_id) WHERE détail_intervention.intervention_id = {interventionId}");
+
+            W_DétailIntervention critère = Assert.Single(critères);
+            Assert.Equal(new[] { "vitres", "Vitres faites", "oui" }, new[] { critère.NomCritère, critère.LibelléCritère, critère.Valeur });
+        }
+
+        [Fact]
         public void DatesFériéesHoldTheHolidaysThatFollowEaster()
         {
             List<DateTime> dates = aDatabase.DatesFériées();

@@ -27,9 +27,16 @@ namespace SolveDex.SolveDexService
         private static readonly HttpClient httpClient = new HttpClient { Timeout = TimeSpan.FromMinutes(10) };
         private static readonly JsonSerializer rowSerializer = JsonSerializer.Create(new JsonSerializerSettings
         {
-            ContractResolver = new DefaultContractResolver { NamingStrategy = new SnakeCaseNamingStrategy() },
+            ContractResolver = new RowContractResolver { NamingStrategy = new SnakeCaseNamingStrategy() },
             NullValueHandling = NullValueHandling.Ignore
         });
+        // Rows are read by property names whatever the class's attributes: [DataContract] alone
+        // would keep only its [DataMember]s.
+        private class RowContractResolver : DefaultContractResolver
+        {
+            protected override IList<JsonProperty> CreateProperties(Type type, MemberSerialization memberSerialization) =>
+                base.CreateProperties(type, MemberSerialization.OptOut);
+        }
         // Dates go as they are written (no time zone), as the SQL's dates do.
         private static readonly JsonSerializerSettings requestSettings = new JsonSerializerSettings { DateTimeZoneHandling = DateTimeZoneHandling.Unspecified };
         private static readonly JsonSerializer plainSerializer = JsonSerializer.Create(new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
