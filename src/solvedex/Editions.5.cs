@@ -199,7 +199,7 @@ namespace SolveDex
         /// returned.
         /// </summary>
         public static void ListeInterventionsParSite(
-            DateTime d1, DateTime d2, List<(int siteId, string libelléSite, int nombreInterventions, double totalHeures, double totalMontantHt)> informations, List<Task<V_Intervention>> interventions, string nom)
+            DateTime d1, DateTime d2, List<LigneInterventionsParSite> informations, List<Task<V_Intervention>> interventions, string nom)
         {
             if (informations.Count > 0)
             {
@@ -285,7 +285,7 @@ namespace SolveDex
                             remplissages.Add(Task.Run(async () =>
                             {
                                 var itv = await Task.WhenAll(interventions);
-                                itv = (from it in itv where it.SiteId == info.siteId orderby it.DébutIntervention ascending select it).ToArray();
+                                itv = (from it in itv where it.SiteId == info.SiteId orderby it.DébutIntervention ascending select it).ToArray();
                                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                                 {
                                     foreach (var it in itv)
@@ -309,7 +309,7 @@ namespace SolveDex
         }
 
         public static void ListeInterventionsParPersonnel(TriInterventionsPersonnel tri,
-            DateTime d1, DateTime d2, List<(int personnelId, string nom, string prénom, int nombreInterventions, double totalHeures, double totalMontantHt)> informations, List<Task<V_Intervention>> interventions, string nom)
+            DateTime d1, DateTime d2, List<LigneInterventionsParPersonnel> informations, List<Task<V_Intervention>> interventions, string nom)
         {
             if (informations.Count > 0)
             {
@@ -432,7 +432,7 @@ namespace SolveDex
                                 // order match numeric order up to five digits: "7" becomes
                                 // "00007", which sorts below "00012". The order is descending, and
                                 // OrdreIntervention must not be null.
-                                itv = (from it in itv where it.PersonnelId == info.personnelId orderby tri == TriInterventionsPersonnel.ParClient ? it.Raison : "" + it.OrdreIntervention.PadLeft(5, '0') + it.DébutIntervention descending select it).ToArray();
+                                itv = (from it in itv where it.PersonnelId == info.PersonnelId orderby tri == TriInterventionsPersonnel.ParClient ? it.Raison : "" + it.OrdreIntervention.PadLeft(5, '0') + it.DébutIntervention descending select it).ToArray();
                                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                                 {
                                     foreach (var it in itv)

@@ -67,7 +67,7 @@ namespace SolveDex
                 if (parSite)
                 {
                     var informations = interventions.Where(it => it.SiteId.HasValue).GroupBy(it => it.SiteId.Value)
-                        .Select(g => (g.Key, g.First().LibelléSite, g.Count(), Heures(g), g.Sum(it => it.MontantHt))).ToList();
+                        .Select(g => new LigneInterventionsParSite { SiteId = g.Key, LibelléSite = g.First().LibelléSite, NombreInterventions = g.Count(), TotalHeures = Heures(g), TotalMontantHt = g.Sum(it => it.MontantHt) }).ToList();
                     Editions.ListeInterventionsParSite(d1, d2, informations, lignes, Title);
                 }
                 else
@@ -78,7 +78,7 @@ namespace SolveDex
                     var informations = personnels.Select(p =>
                     {
                         var siennes = interventions.Where(it => it.PersonnelId == p.PersonnelId).ToList();
-                        return (p.PersonnelId, p.Nom, p.Prénom, siennes.Count, Heures(siennes), siennes.Sum(it => it.MontantHt));
+                        return new LigneInterventionsParPersonnel { PersonnelId = p.PersonnelId, Nom = p.Nom, Prénom = p.Prénom, NombreInterventions = siennes.Count, TotalHeures = Heures(siennes), TotalMontantHt = siennes.Sum(it => it.MontantHt) };
                     }).ToList();
                     Editions.ListeInterventionsParPersonnel((TriInterventionsPersonnel)ComboBoxTri.SelectedItem, d1, d2, informations, lignes, Title);
                 }
