@@ -398,6 +398,15 @@ namespace SolveDex
             }
         }
 
+        /// <summary>
+        /// Draws the text as a barcode of the format (ZXing.Net), without its text under the bars;
+        /// Code 39 adds its own start and stop asterisks.
+        /// </summary>
+        private static ImageSource Code( ZXing.BarcodeFormat format, string texte, int largeur, int hauteur )
+        {
+            return new ZXing.Presentation.BarcodeWriter { Format = format, Options = new ZXing.Common.EncodingOptions { Width = largeur, Height = hauteur, Margin = 0, PureBarcode = true } }.Write( texte );
+        }
+
         public static FixedDocument PrintPersonnelBarcode( int personnelId, string barcode )
         {
             try
@@ -410,6 +419,7 @@ namespace SolveDex
                 Personnel personnel = new Personnel() { PersonnelId = personnelId, Barcode = barcode };
                 
                 reportPersonnelBarcode.DataContext = personnel;
+                reportPersonnelBarcode.ImageBarcode.Source = Code( ZXing.BarcodeFormat.CODE_39, barcode, 260, 50 );
                 page.Children.Add( reportPersonnelBarcode );
 
                 PageContent pageContent = new PageContent();
@@ -436,6 +446,7 @@ namespace SolveDex
                 Site site = new Site() { SiteId = siteId, Barcode = barcode };
 
                 reportSiteBarcode.DataContext = site;
+                reportSiteBarcode.ImageBarcode.Source = Code( ZXing.BarcodeFormat.CODE_39, barcode, 260, 50 );
                 page.Children.Add( reportSiteBarcode );
 
                 PageContent pageContent = new PageContent();
@@ -462,6 +473,7 @@ namespace SolveDex
                 // The sticker binds to an anonymous object, so its bindings must use exactly the
                 // names Id, Barcode and InfoBarcode.
                 printQrcodeSticker.DataContext = new { Id = id, Barcode = barcode, InfoBarcode = infoBarcode };
+                printQrcodeSticker.ImageQrcode.Source = Code( ZXing.BarcodeFormat.QR_CODE, barcode, 150, 150 );
                 page.Children.Add( printQrcodeSticker );
 
                 PageContent pageContent = new PageContent();
