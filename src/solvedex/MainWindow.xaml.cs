@@ -120,6 +120,24 @@ namespace SolveDex
             Outils.OpenWindow(new WinFormReportRemiseEnBanque(), "Remise en banque", 500, 300);
         }
 
+        private async void MenuReportClientsDébiteurs_Click(object sender, RoutedEventArgs e)
+        {
+            var fd = await Editions.PrintReportClientsDébiteurs();
+            if (fd == null) return;
+            var ucwPrintPreview = new UcwPrintPreview();
+            Outils.OpenWindow(ucwPrintPreview, "Clients débiteurs", 1024, 768);
+            ucwPrintPreview.ShowDocument(fd, System.Printing.PageOrientation.Portrait);
+        }
+
+        private void MenuPrintWindow_Click(object sender, RoutedEventArgs e)
+        {
+            var fd = Editions.PrintWindow();
+            if (fd == null) return;
+            var ucwPrintPreview = new UcwPrintPreview();
+            Outils.OpenWindow(ucwPrintPreview, "Impression de la fenêtre", 1024, 768);
+            ucwPrintPreview.ShowDocument(fd, System.Printing.PageOrientation.Landscape);
+        }
+
         private void MenuFindPrestation_Click(object sender, RoutedEventArgs e)
         {
             Outils.OpenTabItem(new UcwFindPrestation(), true);

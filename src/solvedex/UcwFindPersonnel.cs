@@ -724,6 +724,34 @@ namespace SolveDex
             }
         }
 
+        // The month of MonthYearPicker1 ("m,yyyy") and the selected staff (none: all of them).
+        private (int année, int mois, string personnelIds) DistancesChoisies()
+        {
+            string[] moisAnnée = this.MonthYearPicker1.SelectedMonthYear.Split(',');
+            var selectedItems = this.ListBoxPersonnels.Visibility == Visibility.Visible
+                ? this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>()
+                : this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
+            return (int.Parse(moisAnnée[1]), int.Parse(moisAnnée[0]), string.Join(",", selectedItems.Select(p => p.PersonnelId)));
+        }
+
+        private async void ButtonPrintDistances_Click(object sender, RoutedEventArgs e)
+        {
+            var (année, mois, personnelIds) = DistancesChoisies();
+            FixedDocument fd = await Editions.PrintReportDistancesPersonnelsMonth(année, mois, personnelIds);
+            if (fd != null)
+            {
+                var w = new UcwPrintPreview();
+                Outils.OpenWindow(w, $"Distances des personnels {mois}-{année}", 1024, 768);
+                w.ShowDocument(fd, PageOrientation.Portrait);
+            }
+        }
+
+        private void ButtonExcelDistances_Click(object sender, RoutedEventArgs e)
+        {
+            var (année, mois, personnelIds) = DistancesChoisies();
+            Editions.ExcelDistancesPersonnelsMonth(année, mois, personnelIds);
+        }
+
         private void ButtonSendMail_Click(object sender, RoutedEventArgs e)
         {
             if ((sender as System.Windows.Controls.Button).Tag == null)

@@ -55,6 +55,22 @@ namespace SolveDex {
 			SelectSite();
 		}
 
+		/// <summary>
+		/// Imprime la liste des sites du tableau (Editions.ListeSites), avec leur client.
+		/// </summary>
+		private async void ButtonPrint_Click(object sender, RoutedEventArgs e) {
+			try {
+				var parameters = DataGridSite.Items.OfType<W_Site>().Select((s, i) => aDatabase.P("site" + i, s.SiteId)).ToArray();
+				if(parameters.Length == 0) return;
+				List<LigneSite> lignes = await aDatabase.GetData<List<LigneSite>>("select site.site_id, site.libellé_site, client.libellé_client, site.responsable, site.date_prochaine_facture, " +
+					"site.adresse1, site.adresse2, site.adresse3, site.code_postal, site.ville, site.téléphone, site.portable, site.e_mail, site.observations_technique, site.périodicité, site.groupe_facturation " +
+					$"from site left join client on site.client_id = client.client_id where site.site_id in ({string.Join(", ", parameters.Select(p => "@" + p.Key))}) order by site.libellé_site", parameters);
+				Editions.ListeSites(lignes, "Liste des sites");
+			} catch(System.Exception exc) {
+				Fonctions.SendBug(this.GetType().Name, "ButtonPrint_Click", exc.Message + "\r\n" + exc.StackTrace);
+			}
+		}
+
 		private void ButtonGotoSite_Click(object sender, RoutedEventArgs e) {
 			try {
 				int id = int.Parse((e.Source as FrameworkElement).Tag.ToString());

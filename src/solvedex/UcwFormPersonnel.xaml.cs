@@ -97,6 +97,15 @@ namespace SolveDex
             }
         }
 
+        private void ButtonBarcode_Click(object sender, RoutedEventArgs e)
+        {
+            var document = Editions.PrintPersonnelBarcode(currentPersonnel.PersonnelId, currentPersonnel.Barcode ?? currentPersonnel.PersonnelId.ToString());
+            if (document == null) return;
+            UcwPrintPreview ucwPrintPreview = new UcwPrintPreview();
+            Outils.OpenWindow(ucwPrintPreview, $"Code-barres {currentPersonnel.NomPrénom}", 800, 600);
+            ucwPrintPreview.ShowDocument(document);
+        }
+
         /// <summary>
         /// Un personnel de plus n'est créé que si la licence le permet (Outils.CheckLicence); il
         /// entre aussitôt dans les caches des personnels.

@@ -729,6 +729,16 @@ namespace SolveDex
             ButtonPrintFacture_Click(sender, e);
         }
 
+        /// <summary>Les règlements de la grille, avec leur client et leur banque.</summary>
+        private async void MenuPrintRèglements_Click(object sender, RoutedEventArgs e)
+        {
+            List<int> ids = DataGridRèglement.Items.OfType<V_Règlement>().Select(r => r.RèglementId).ToList();
+            if (ids.Count == 0) return;
+            Aperçu(await Editions.PrintReportRèglements("select règlement.*, round(règlement.montant_ttc, 2) as montant_ttc_rounded, client.libellé_client, banque.libellé_banque " +
+                "from (règlement left join client on règlement.client_id = client.client_id) left join banque on règlement.banque_id = banque.banque_id " +
+                $"where règlement.règlement_id in ({string.Join(",", ids)})", ids), $"Règlements {currentSite.LibelléSite}");
+        }
+
         /// <summary>Écrit le .xps (et le .pdf) de chaque facture dans le dossier Factures.</summary>
         private async void ButtonExportToFile_Click(object sender, RoutedEventArgs e)
         {
@@ -1094,6 +1104,21 @@ namespace SolveDex
         private void MenuMarquerEncours_Click(object sender, RoutedEventArgs e) => Marquer(EtatIntervention.EnCours);
 
         private void MenuMarquerPrévue_Click(object sender, RoutedEventArgs e) => Marquer(EtatIntervention.Prévue);
+
+        private async void MenuPrintIntervention_Click(object sender, RoutedEventArgs e)
+        {
+            List<int> ids = Sélection(DataGridIntervention).Select(it => it.InterventionId).ToList();
+            if (ids.Count > 0)
+                Aperçu(await Editions.PrintIntervention(ids), $"Interventions {string.Join(", ", ids)}");
+        }
+
+        private void MenuPrintListeInterventions_Click(object sender, RoutedEventArgs e)
+        {
+            WinFormReportListeInterventions w = new WinFormReportListeInterventions(null, currentSite.SiteId);
+            w.Owner = Outils.MainWindow;
+            w.WindowStartupLocation = WindowStartupLocation.CenterOwner;
+            w.Show();
+        }
 
         #endregion
 
