@@ -120,7 +120,7 @@ create table paramètre (
     taxe1_taux double precision,
     taxe2_taux double precision,
     type_compte_email integer,
-    type_fiche_intervention integer,
+    type_fiche_intervention integer default 1,
     year_attestation integer,
     adresse_organisation text,
     affichage_crédit_impot_sur_facture boolean not null default false,
