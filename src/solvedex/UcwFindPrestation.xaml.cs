@@ -255,6 +255,8 @@ namespace SolveDex
 				prestation.ObservationsStandard = string.Empty;
 				prestation.ParentId = parentId;
 				prestation.PrestationId = await aDatabase.InsertPrestation(prestation);
+				Outils.Prestations().Add(prestation);
+				Outils.LookupPrestation()[prestation.PrestationId] = prestation.LibelléPrestation;
 				prestation.IsSelected = false;
 
 				(this.ListBoxPrestations.ItemsSource as ObservableCollection<Prestation>).Add(prestation);

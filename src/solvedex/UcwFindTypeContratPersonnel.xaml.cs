@@ -118,18 +118,26 @@ namespace SolveDex
             try
             {
                 TypeContratPersonnels = await(SolveDexService.aDatabase.GetTypeContratPersonnels("select * from type_contrat_personnel order by libellé_type_contrat_personnel"));
-                // The displayed order comes from this client-side sort under the thread culture.
-                DataGridTypeContratPersonnel.ItemsSource = TypeContratPersonnels.OrderBy(tcp => tcp.LibelléTypeContratPersonnel);
+                // The grid shows the rows that match the criterion, in the culture-aware order of
+                // the filter.
+                FilterTypeContratPersonnel();
             }
             catch (Exception exp)
             {
                 Fonctions.SendBug(GetType().Name, "SelectTypeContratPersonnel", exp.Message + "\r\n" + exp.StackTrace);
             }
         }
+        private void Critère_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            FilterTypeContratPersonnel();
+        }
+
         private void FilterTypeContratPersonnel()
         {
             try
             {
+                // Nothing to filter until the first load has finished.
+                if (TypeContratPersonnels == null) return;
                 // Prefix match, ignoring case: "int" keeps "Intérim" but not "Contrat intérim". An
                 // empty box keeps every row. Evaluation is deferred until the grid enumerates,
                 // outside this try block.
