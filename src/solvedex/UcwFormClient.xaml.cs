@@ -179,23 +179,7 @@ namespace SolveDex
         {
             try
             {
-                Site site = new Site
-                {
-                    ClientId = currentClient.ClientId,
-                    LibelléSite = $"{currentClient.LibelléClient} (nouveau site)",
-                    Adresse1 = currentClient.Adresse1,
-                    Adresse2 = currentClient.Adresse2,
-                    Adresse3 = currentClient.Adresse3,
-                    CodePostal = currentClient.CodePostal,
-                    Ville = currentClient.Ville,
-                    Pays = currentClient.Pays,
-                    Portable = currentClient.Portable,
-                    EMail = currentClient.EMail,
-                    DateProchaineFacture = DateTime.Today.ToMonthEndDate(),
-                    Périodicité = 1,
-                    SiteActif = true,
-                    GroupeFacturation = "A"
-                };
+                Site site = UcwFormSite.NouveauSite(currentClient);
                 site.SiteId = await aDatabase.InsertSite(site);
                 (ListBoxSites.ItemsSource as System.Collections.ObjectModel.ObservableCollection<Site>).Add(site);
                 Outils.OpenTabItem(new UcwFormSite(site.SiteId), true);

@@ -310,6 +310,27 @@ namespace SolveDex
             }
         }
 
+        /// <summary>
+        /// A new site of the client, with the client's address and contact details.
+        /// </summary>
+        internal static Site NouveauSite(Client client) => new Site()
+        {
+            ClientId = client.ClientId,
+            LibelléSite = $"{client.LibelléClient} (nouveau site)",
+            Adresse1 = client.Adresse1,
+            Adresse2 = client.Adresse2,
+            Adresse3 = client.Adresse3,
+            CodePostal = client.CodePostal,
+            Ville = client.Ville,
+            Pays = client.Pays,
+            Portable = client.Portable,
+            EMail = client.EMail,
+            DateProchaineFacture = DateTime.Today.ToMonthEndDate(),
+            Périodicité = 1,
+            SiteActif = true,
+            GroupeFacturation = "A"
+        };
+
         private async void New()
         {
             try
@@ -319,23 +340,7 @@ namespace SolveDex
                 // form rebinds.
                 int clientId = currentSite.ClientId.Value;
                 Client clientOfSite = await aDatabase.GetClient(clientId);
-                currentSite = new Site()
-                {
-                    ClientId = clientId,
-                    LibelléSite = $"{clientOfCurrentSite.LibelléClient} (nouveau site)",
-                    Adresse1 = clientOfSite.Adresse1,
-                    Adresse2 = clientOfSite.Adresse2,
-                    Adresse3 = clientOfSite.Adresse3,
-                    CodePostal = clientOfSite.CodePostal,
-                    Ville = clientOfSite.Ville,
-                    Pays = clientOfSite.Pays,
-                    Portable = clientOfSite.Portable,
-                    EMail = clientOfSite.EMail,
-                    DateProchaineFacture = DateTime.Today.ToMonthEndDate(),
-                    Périodicité = 1,
-                    SiteActif = true,
-                    GroupeFacturation = "A"
-                };
+                currentSite = NouveauSite(clientOfSite);
                 SaveSoftyScreenModeImage();
                 currentSite.SiteId = await aDatabase.InsertSite(currentSite);
                 this.DataContext = currentSite;
