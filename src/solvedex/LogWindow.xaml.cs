@@ -85,7 +85,8 @@ namespace SolveDex
 
                 Application.Current.Properties["Params"] = LireParams(Path.Combine(app.AppFilesDirectory, "Params.xml"));
                 aDatabase.Url = Application.Current.Properties["AppUrl"].ToString();
-                aDatabase.ServeurInaccessible = () => { Outils.Toast(Translations.Translation.MsgServeurInaccessible, false, false, "#ffff0000", TypeToast.Fonctionnement); Outils.GetAppParams()?.StartTestServer(); };
+                // aDatabase may be called off the UI thread (Task.Run): the watchdog's DispatcherTimer is restarted on it.
+                aDatabase.ServeurInaccessible = () => Application.Current.Dispatcher.BeginInvoke(new Action(() => { Outils.Toast(Translations.Translation.MsgServeurInaccessible, false, false, "#ffff0000", TypeToast.Fonctionnement); Outils.GetAppParams()?.StartTestServer(); }));
                 aDatabase.DatabaseName = licence.DatabaseName;
                 aDatabase.Parameters = await aDatabase.GetData<Paramètre>("select * from paramètre");
                 app.AppParameters = aDatabase.Parameters;
