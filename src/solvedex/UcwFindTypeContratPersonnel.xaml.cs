@@ -138,11 +138,12 @@ namespace SolveDex
             {
                 // Nothing to filter until the first load has finished.
                 if (TypeContratPersonnels == null) return;
-                // Prefix match, ignoring case: "int" keeps "Intérim" but not "Contrat intérim". An
-                // empty box keeps every row. Evaluation is deferred until the grid enumerates,
-                // outside this try block.
+                // The N° box keeps the row of that number; the label is a prefix match, ignoring
+                // case: "int" keeps "Intérim" but not "Contrat intérim". An empty box keeps every
+                // row. Evaluation is deferred until the grid enumerates, outside this try block.
                 IEnumerable<SolveDexService.TypeContratPersonnel> TypeContratPersonnelsFiltrés = from tcp in TypeContratPersonnels
-                                                                                        where tcp.LibelléTypeContratPersonnel.ToLower().StartsWith(TextBoxLibelléTypeContratPersonnel.Text.ToLower())
+                                                                                        where (string.IsNullOrWhiteSpace(TextBoxTypeContratPersonnelId.Text) || tcp.TypeContratPersonnelId.ToString() == TextBoxTypeContratPersonnelId.Text.Trim())
+                                                                                        && tcp.LibelléTypeContratPersonnel.ToLower().StartsWith(TextBoxLibelléTypeContratPersonnel.Text.ToLower())
                                                                                         select tcp;
 
                 DataGridTypeContratPersonnel.ItemsSource = TypeContratPersonnelsFiltrés.OrderBy(tcp => tcp.LibelléTypeContratPersonnel);
