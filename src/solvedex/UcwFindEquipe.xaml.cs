@@ -108,8 +108,7 @@ namespace SolveDex
         {
             try
             {
-                Equipe equipe = new Equipe { LibelléEquipe = "(nouvelle équipe)" };
-                equipe.EquipeId = await aDatabase.InsertEquipe(equipe);
+                Equipe equipe = await UcwFormEquipe.NouvelleEquipe();
                 Equipes = (Equipes ?? new List<Equipe>()).Append(equipe).ToList();
                 DataGridEquipe.ItemsSource = Equipes;
                 Outils.OpenTabItem(new UcwFormEquipe(equipe.EquipeId), true);

@@ -104,8 +104,7 @@ namespace SolveDex
         {
             try
             {
-                Transport transport = new Transport { shipment_date = DateTime.Today };
-                transport.transport_id = await aDatabase.InsertTransport(transport);
+                Transport transport = await UcwFormTransport.NouveauTransport();
                 if (DataGridTransport.ItemsSource == null)
                     DataGridTransport.ItemsSource = new System.Collections.ObjectModel.ObservableCollection<Transport>();
                 (DataGridTransport.ItemsSource as System.Collections.ObjectModel.ObservableCollection<Transport>).Add(transport);
@@ -125,8 +124,7 @@ namespace SolveDex
         {
             try
             {
-                Fournisseur fournisseur = new Fournisseur { LibelléFournisseur = "(nouveau fournisseur)" };
-                fournisseur.FournisseurId = await aDatabase.InsertFournisseur(fournisseur);
+                Fournisseur fournisseur = await UcwFormFournisseur.NouveauFournisseur();
                 Outils.OpenTabItem(new UcwFormFournisseur(fournisseur.FournisseurId), true);
             }
             catch (Exception ex)

@@ -97,12 +97,7 @@ namespace SolveDex
         {
             try
             {
-                var typeContratPersonnel = new SolveDexService.TypeContratPersonnel
-                {
-                    TypeContratPersonnelId = (short)(await SolveDexService.aDatabase.GetMaxKeyInTable("type_contrat_personnel") + 1),
-                    LibelléTypeContratPersonnel = "(nouveau type contrat personnel)"
-                };
-                await SolveDexService.aDatabase.InsertTypeContratPersonnel(typeContratPersonnel);
+                var typeContratPersonnel = await UcwFormTypeContratPersonnel.NouveauTypeContratPersonnel();
                 TypeContratPersonnels = (TypeContratPersonnels ?? new List<SolveDexService.TypeContratPersonnel>()).Append(typeContratPersonnel).ToList();
                 DataGridTypeContratPersonnel.ItemsSource = TypeContratPersonnels.OrderBy(tcp => tcp.LibelléTypeContratPersonnel);
                 Outils.OpenTabItem(new UcwFormTypeContratPersonnel(typeContratPersonnel.TypeContratPersonnelId.Value), true);

@@ -97,12 +97,7 @@ namespace SolveDex
         {
             try
             {
-                var typeCourrierClient = new SolveDexService.TypeCourrierClient
-                {
-                    TypeCourrierClientId = (short)(await SolveDexService.aDatabase.GetMaxKeyInTable("type_courrier_client") + 1),
-                    LibelléTypeCourrierClient = "(nouveau type courrier client)"
-                };
-                await SolveDexService.aDatabase.InsertTypeCourrierClient(typeCourrierClient);
+                var typeCourrierClient = await UcwFormTypeCourrierClient.NouveauTypeCourrierClient();
                 TypeCourrierClients = (TypeCourrierClients ?? new List<SolveDexService.TypeCourrierClient>()).Append(typeCourrierClient).ToList();
                 FilterTypeCourrierClient();
                 Outils.OpenTabItem(new UcwFormTypeCourrierClient(typeCourrierClient.TypeCourrierClientId), true);

@@ -82,8 +82,7 @@ namespace SolveDex
         {
             try
             {
-                Véhicule véhicule = new Véhicule { LibelléVéhicule = "(nouveau véhicule)" };
-                véhicule.VéhiculeId = await aDatabase.InsertVéhicule(véhicule);
+                Véhicule véhicule = await UcwFormVéhicule.NouveauVéhicule();
                 Véhicules = (Véhicules ?? new List<Véhicule>()).Append(véhicule).ToList();
                 ListBoxVéhicules.ItemsSource = Véhicules;
                 Outils.OpenTabItem(new UcwFormVéhicule(véhicule.VéhiculeId), true);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using System.Windows;
 using Newtonsoft.Json;
 using SolveDex.SolveDexService;
@@ -102,16 +103,25 @@ namespace SolveDex
             }
         }
 
+        /// <summary>
+        /// A new team, inserted at once so it has an EquipeId before any staff is dropped; the
+        /// form's New and the teams finder make it so.
+        /// </summary>
+        internal static async Task<Equipe> NouvelleEquipe()
+        {
+            Equipe equipe = new Equipe
+            {
+                LibelléEquipe = "(nouvelle équipe)"
+            };
+            equipe.EquipeId = await aDatabase.InsertEquipe(equipe);
+            return equipe;
+        }
+
         private async void New()
         {
             try
             {
-                Equipe equipe = new Equipe
-                {
-                    LibelléEquipe = "(nouvelle équipe)"
-                };
-                // The team is inserted at once so it has an EquipeId before any staff is dropped.
-                equipe.EquipeId = await aDatabase.InsertEquipe(equipe);
+                Equipe equipe = await NouvelleEquipe();
                 this.Tag = equipe.EquipeId;
                 // Clears the previous team's members. ListBoxPersonnels_Drop builds a fresh
                 // collection when ItemsSource is null.

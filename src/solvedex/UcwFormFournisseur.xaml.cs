@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using System.Windows;
 using Newtonsoft.Json;
 using SolveDex.SolveDexService;
@@ -89,17 +90,25 @@ namespace SolveDex
             }
         }
 
+        /// <summary>
+        /// A new supplier, inserted at once, so it has its FournisseurId (and the tab its Tag)
+        /// before any Save; the form's New and the shipments finder make it so.
+        /// </summary>
+        internal static async Task<Fournisseur> NouveauFournisseur()
+        {
+            Fournisseur fournisseur = new Fournisseur
+            {
+                LibelléFournisseur = "(nouveau fournisseur)"
+            };
+            fournisseur.FournisseurId = await aDatabase.InsertFournisseur(fournisseur);
+            return fournisseur;
+        }
+
         private async void New()
         {
             try
             {
-                Fournisseur fournisseur = new Fournisseur
-                {
-                    LibelléFournisseur = "(nouveau fournisseur)"
-                };
-                // The supplier is inserted at once, so it has its FournisseurId (and the tab its Tag)
-                // before any Save.
-                fournisseur.FournisseurId = await aDatabase.InsertFournisseur(fournisseur);
+                Fournisseur fournisseur = await NouveauFournisseur();
                 this.Tag = fournisseur.FournisseurId;
                 Afficher(fournisseur);
             }

@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using System.Windows;
 using Newtonsoft.Json;
 using SolveDex.SolveDexService;
@@ -92,17 +93,25 @@ namespace SolveDex
             }
         }
 
+        /// <summary>
+        /// A new shipment, inserted at once, so it has its transport_id (and the tab its Tag)
+        /// before any Save; the form's New and the shipments finder make it so.
+        /// </summary>
+        internal static async Task<Transport> NouveauTransport()
+        {
+            Transport transport = new Transport
+            {
+                shipment_date = DateTime.Today
+            };
+            transport.transport_id = await aDatabase.InsertTransport(transport);
+            return transport;
+        }
+
         private async void New()
         {
             try
             {
-                Transport transport = new Transport
-                {
-                    shipment_date = DateTime.Today
-                };
-                // The shipment is inserted at once, so it has its transport_id (and the tab its Tag)
-                // before any Save.
-                transport.transport_id = await aDatabase.InsertTransport(transport);
+                Transport transport = await NouveauTransport();
                 this.Tag = transport.transport_id;
                 Afficher(transport);
             }

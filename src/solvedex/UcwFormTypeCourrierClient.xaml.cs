@@ -128,23 +128,30 @@ namespace SolveDex
             }
         }
 
+        /// <summary>A new letter type, inserted at once; the form's New and the letter-types finder make it so.</summary>
+        internal static async System.Threading.Tasks.Task<TypeCourrierClient> NouveauTypeCourrierClient()
+        {
+            // The next key is the table maximum plus one, held in an Int16. In C#'s default
+            // unchecked context, 32767 + 1 becomes -32768.
+            Int16 typeCourrierClientId = (Int16)await aDatabase.GetMaxKeyInTable("type_courrier_client");
+            typeCourrierClientId++;
+
+            TypeCourrierClient typeCourrierClient = new TypeCourrierClient
+            {
+                TypeCourrierClientId = typeCourrierClientId,
+                LibelléTypeCourrierClient = "(nouveau type courrier client)"
+            };
+            // The new record is inserted straight away with a placeholder label, so it exists
+            // in the database before any Save.
+            await aDatabase.InsertTypeCourrierClient(typeCourrierClient);
+            return typeCourrierClient;
+        }
+
         private async void New()
         {
             try
             {
-                // The next key is the table maximum plus one, held in an Int16. In C#'s default
-                // unchecked context, 32767 + 1 becomes -32768.
-                Int16 typeCourrierClientId = (Int16)await aDatabase.GetMaxKeyInTable("type_courrier_client");
-                typeCourrierClientId++;
-
-                currentTypeCourrierClient = new TypeCourrierClient
-                {
-                    TypeCourrierClientId = typeCourrierClientId,
-                    LibelléTypeCourrierClient = "(nouveau type courrier client)"
-                };
-                // The new record is inserted straight away with a placeholder label, so it exists
-                // in the database before any Save.
-                await aDatabase.InsertTypeCourrierClient(currentTypeCourrierClient);
+                currentTypeCourrierClient = await NouveauTypeCourrierClient();
                 this.DataContext = currentTypeCourrierClient;
                 this.IsEnabled = true;
             }

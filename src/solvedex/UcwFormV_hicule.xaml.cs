@@ -94,17 +94,24 @@ namespace SolveDex
             }
         }
 
+        /// <summary>A new vehicle, inserted at once; the form's New and the vehicles finder make it so.</summary>
+        internal static async System.Threading.Tasks.Task<Véhicule> NouveauVéhicule()
+        {
+            Véhicule véhicule = new Véhicule
+            {
+                LibelléVéhicule = "(nouveau véhicule)"
+            };
+            // The Id is taken from InsertVéhicule's return value and set before binding, so
+            // the read-only Id box shows the new key.
+            véhicule.VéhiculeId = await aDatabase.InsertVéhicule(véhicule);
+            return véhicule;
+        }
+
         private async void New()
         {
             try
             {
-                currentVéhicule = new Véhicule
-                {
-                    LibelléVéhicule = "(nouveau véhicule)"
-                };
-                // The Id is taken from InsertVéhicule's return value and set before binding, so
-                // the read-only Id box shows the new key.
-                currentVéhicule.VéhiculeId = await aDatabase.InsertVéhicule(currentVéhicule);
+                currentVéhicule = await NouveauVéhicule();
                 this.DataContext = currentVéhicule;
                 this.IsEnabled = true;
             }

@@ -111,24 +111,31 @@ namespace SolveDex
         /// This is async void, so its exceptions are caught here and never reach the caller's try
         /// block.
         /// </summary>
+        /// <summary>A new contract type, inserted at once; the form's New and the contract-types finder make it so.</summary>
+        internal static async Task<TypeContratPersonnel> NouveauTypeContratPersonnel()
+        {
+            // The new key is the table's current maximum plus one, so it must fit in a short.
+            // The row is inserted at once with a placeholder label, so a later Save updates an
+            // existing row.
+            short typeContratPersonnelId = (short)await aDatabase.GetMaxKeyInTable("type_contrat_personnel");
+            typeContratPersonnelId++;
+
+            TypeContratPersonnel typeContratPersonnel = new TypeContratPersonnel
+            {
+                TypeContratPersonnelId = typeContratPersonnelId,
+                LibelléTypeContratPersonnel = "(nouveau type contrat personnel)",
+
+            };
+
+            await aDatabase.InsertTypeContratPersonnel(typeContratPersonnel);
+            return typeContratPersonnel;
+        }
+
         private async void New()
         {
             try
             {
-                // The new key is the table's current maximum plus one, so it must fit in a short.
-                // The row is inserted at once with a placeholder label, so a later Save updates an
-                // existing row.
-                short typeContratPersonnelId = (short)await aDatabase.GetMaxKeyInTable("type_contrat_personnel");
-                typeContratPersonnelId++;
-
-                this.currentTypeContratPersonnel = new TypeContratPersonnel
-                {
-                    TypeContratPersonnelId = typeContratPersonnelId,
-                    LibelléTypeContratPersonnel = "(nouveau type contrat personnel)",
-
-                };
-
-                await aDatabase.InsertTypeContratPersonnel(this.currentTypeContratPersonnel);
+                this.currentTypeContratPersonnel = await NouveauTypeContratPersonnel();
                 // DataContext is bound only after the insert has succeeded.
                 this.DataContext = this.currentTypeContratPersonnel;
 
