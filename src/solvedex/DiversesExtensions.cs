@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -24,7 +24,9 @@ namespace SolveDex
             try
             {
                 string crypted = Fonctions.Encrypt(content, "ENCRYPTION_KEY_PLACEHOLDER", false);
-                HttpResponseMessage xxx = await httpClient.PostAsync(requestUri, new StringContent(Uri.EscapeDataString(crypted)));
+                // Uri.EscapeDataString refuses 65,520 characters or more: the text (base64) is escaped in pieces.
+                string escaped = string.Concat(Enumerable.Range(0, (crypted.Length + 32767) / 32768).Select(i => Uri.EscapeDataString(crypted.Substring(i * 32768, Math.Min(32768, crypted.Length - i * 32768)))));
+                HttpResponseMessage xxx = await httpClient.PostAsync(requestUri, new StringContent(escaped));
                 return xxx;
             }
             catch (Exception ex)

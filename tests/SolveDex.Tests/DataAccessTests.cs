@@ -118,14 +118,8 @@ namespace SolveDex.Tests
         public async Task AnUploadedFileIsListed()
         {
             string name = $"{Guid.NewGuid():N}_1.png";
-            aDatabase.UploadFileStam(new byte[] { 1, 2, 3 }, "Sites", name);
-            IEnumerable<string> files = null;
-            for (int i = 0; i < 50 && !(files?.Any() ?? false); i++)
-            {
-                await Task.Delay(100);
-                files = await aDatabase.GetFiles("Sites", name.Replace("_1", "_*"));
-            }
-            Assert.Equal(new[] { name }, files);
+            aDatabase.UploadFileStam(new byte[300000], "Sites", name);
+            Assert.Equal(new[] { name }, await aDatabase.GetFiles("Sites", name.Replace("_1", "_*")));
         }
 
         [Fact]

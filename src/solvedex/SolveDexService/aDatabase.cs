@@ -333,12 +333,19 @@ namespace SolveDex.SolveDexService
             UploadFileStam(System.IO.File.ReadAllBytes(localFile), folder, remoteName);
         }
 
-        /// <summary>Sends the file to the server's folder. The callers go on without waiting: the
-        /// upload runs in the background and a failure is reported as a bug.</summary>
+        /// <summary>Sends the file to the server's folder and returns once it is stored, as the callers
+        /// use it on their next line; the post runs off the calling thread, so waiting on the UI thread
+        /// does not hold its continuations. A failure is reported as a bug.</summary>
         public static void UploadFileStam(byte[] content, string folder, string remoteName)
         {
-            Post("UploadFile", new { Database = DatabaseName, Folder = folder, Name = remoteName, Content = Convert.ToBase64String(content) })
-                .ContinueWith(t => Fonctions.SendBug("aDatabase", "UploadFileStam", t.Exception.GetBaseException().Message), TaskContinuationOptions.OnlyOnFaulted);
+            try
+            {
+                Task.Run(() => Post("UploadFile", new { Database = DatabaseName, Folder = folder, Name = remoteName, Content = Convert.ToBase64String(content) })).Wait();
+            }
+            catch (AggregateException ex)
+            {
+                Fonctions.SendBug("aDatabase", "UploadFileStam", ex.GetBaseException().Message);
+            }
         }
 
         /// <summary>French public holidays (dates without time) from 1990 to 2100: the fixed ones and
