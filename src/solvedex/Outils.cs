@@ -548,12 +548,14 @@ namespace SolveDex
         public static string GoogleAgendaJeton { get; set; }
         private static readonly HttpClient agendaClient = new HttpClient { Timeout = TimeSpan.FromSeconds(60) };
 
+        /// <summary>Les interventions du personnel qui ne sont pas finies au début du jour et commencent
+        /// avant la fin des days jours suivants (comme la vue d'agenda de la même période).</summary>
         private static Task<List<Intervention>> InterventionsÀVenir(int personnelId, int days)
         {
             return aDatabase.GetData<List<Intervention>>(@"select intervention.intervention_id, intervention.début_intervention, intervention.fin_intervention, intervention.observations_avant,
                 site.libellé_site, site.code_postal, site.ville, prestation.libellé_prestation
                 from (intervention left join site on site.site_id = intervention.site_id) left join prestation on prestation.prestation_id = intervention.prestation_id
-                where intervention.personnel_id = @personnelId and intervention.début_intervention >= @debut and intervention.début_intervention < @fin
+                where intervention.personnel_id = @personnelId and intervention.fin_intervention > @debut and intervention.début_intervention < @fin
                 order by intervention.début_intervention", aDatabase.P("personnelId", personnelId), aDatabase.P("debut", DateTime.Today), aDatabase.P("fin", DateTime.Today.AddDays(days + 1)));
         }
 
@@ -608,8 +610,9 @@ namespace SolveDex
         /// Copie les interventions du personnel, d'aujourd'hui aux days jours suivants, dans le
         /// calendrier de sa boîte Exchange (son e-mail; celle de UserOwa s'il n'en a pas) par EWS à
         /// WebmailServiceUrl, sous le compte UserOwa/PasswordOwa, sans attendre. Chaque élément porte
-        /// l'identifiant interv{id} (propriété SolveDexIntervention); ceux d'une copie précédente sur
-        /// la même période sont supprimés (FindItem, DeleteItem) avant d'être recréés (CreateItem),
+        /// l'identifiant interv{id}_personnel{personnelId} (propriété SolveDexIntervention), le calendrier
+        /// de UserOwa servant à plusieurs; ceux de ce personnel d'une copie précédente sur la même
+        /// période sont supprimés (FindItem, DeleteItem) avant d'être recréés (CreateItem),
         /// si bien qu'une nouvelle copie remplace la précédente. Le résultat est dit dans la barre
         /// d'état, un échec par un message.
         /// </summary>
@@ -640,12 +643,12 @@ namespace SolveDex
                             throw new HttpRequestException($"{(int)réponse.StatusCode} {texte}");
                         return XDocument.Parse(texte);
                     }
-                    // Les éléments d'une copie précédente sur la période (ceux qui portent l'identifiant) sont remplacés.
+                    // Les éléments de ce personnel d'une copie précédente sur la période (ceux qui portent son identifiant) sont remplacés.
                     XDocument trouvés = await Ews(new XElement(m + "FindItem", new XAttribute("Traversal", "Shallow"),
                         new XElement(m + "ItemShape", new XElement(t + "BaseShape", "IdOnly"), new XElement(t + "AdditionalProperties", Identifiant())),
                         new XElement(m + "CalendarView", new XAttribute("StartDate", DateEws(DateTime.Today)), new XAttribute("EndDate", DateEws(DateTime.Today.AddDays(days + 1)))),
                         new XElement(m + "ParentFolderIds", Calendrier())));
-                    List<XElement> anciens = trouvés.Descendants(t + "CalendarItem").Where(i => i.Element(t + "ExtendedProperty") != null)
+                    List<XElement> anciens = trouvés.Descendants(t + "CalendarItem").Where(i => ((string)i.Element(t + "ExtendedProperty")?.Element(t + "Value"))?.EndsWith($"_personnel{personnelId}") == true)
                         .Select(i => new XElement(t + "ItemId", new XAttribute("Id", (string)i.Element(t + "ItemId").Attribute("Id")))).ToList();
                     if (anciens.Count > 0)
                         await Ews(new XElement(m + "DeleteItem", new XAttribute("DeleteType", "HardDelete"), new XAttribute("SendMeetingCancellations", "SendToNone"), new XElement(m + "ItemIds", anciens)));
@@ -655,7 +658,7 @@ namespace SolveDex
                         new XElement(m + "Items", interventions.Select(i => new XElement(t + "CalendarItem",
                             new XElement(t + "Subject", Objet(i)),
                             new XElement(t + "Body", new XAttribute("BodyType", "Text"), i.ObservationsAvant ?? ""),
-                            new XElement(t + "ExtendedProperty", Identifiant(), new XElement(t + "Value", "interv" + i.InterventionId)),
+                            new XElement(t + "ExtendedProperty", Identifiant(), new XElement(t + "Value", $"interv{i.InterventionId}_personnel{personnelId}")),
                             new XElement(t + "Start", DateEws(i.DébutIntervention)),
                             new XElement(t + "End", DateEws(i.FinIntervention)),
                             new XElement(t + "Location", Lieu(i)))))));

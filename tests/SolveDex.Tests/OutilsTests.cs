@@ -138,5 +138,24 @@ namespace SolveDex.Tests
             JToken élément = (await Reçus(stub + "/Ews/Exchange.asmx", r => new JArray(r.Where(e => (string)e["mailbox"] == eMail)))).Single();
             Assert.Equal(DateTime.Today.AddDays(1).AddHours(11.5), DateTimeOffset.Parse((string)élément["end"]).LocalDateTime);
         }
+
+        [Fact]
+        public async Task AnOutlookCopyReplacesOnlyItsStaffMembersItemsTheOneUnderWayAtMidnightIncluded()
+        {
+            // Without an e-mail both write to UserOwa's calendar; the second has an intervention from 23:00 yesterday to 01:00.
+            int autre = await PersonnelAvecInterventions(null), personnelId = await PersonnelAvecInterventions(null);
+            await aDatabase.ExecuteNonQuery($"insert into intervention (personnel_id, début_intervention, fin_intervention) values ({personnelId}, current_date - 1 + time '23:00', current_date + time '01:00')");
+            Func<JToken, JArray> De(int id) => r => new JArray(r.Where(e => ((string)e["extended"]["SolveDexIntervention"]).EndsWith($"_personnel{id}")));
+
+            Outils.OutlookWebAgendaBridge(autre, 30);
+            await Reçus(stub + "/Ews/Exchange.asmx", De(autre));
+            Outils.OutlookWebAgendaBridge(personnelId, 30);
+            await Reçus(stub + "/Ews/Exchange.asmx", De(personnelId));
+            Outils.OutlookWebAgendaBridge(personnelId, 30);
+            await Task.Delay(2000);
+
+            Assert.Single(await Reçus(stub + "/Ews/Exchange.asmx", De(autre)));
+            Assert.Equal(2, (await Reçus(stub + "/Ews/Exchange.asmx", De(personnelId))).Count);
+        }
     }
 }
