@@ -255,6 +255,8 @@ namespace SolveDex
 				prestation.ObservationsStandard = string.Empty;
 				prestation.ParentId = parentId;
 				prestation.PrestationId = await aDatabase.InsertPrestation(prestation);
+				// Loaded after the insert, the cache may already hold the row: this finder's copy takes its place.
+				Outils.Prestations().RemoveAll(p => p.PrestationId == prestation.PrestationId);
 				Outils.Prestations().Add(prestation);
 				Outils.LookupPrestation()[prestation.PrestationId] = prestation.LibelléPrestation;
 				prestation.IsSelected = false;

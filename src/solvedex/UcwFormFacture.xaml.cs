@@ -467,6 +467,9 @@ namespace SolveDex
             try 
             {
                 SolveDexService.DétailFacture df = e.Row.Item as SolveDexService.DétailFacture;
+                // The typed value reaches the line, whose setters bring the prices in line, only
+                // after this handler: the line is read once the edit is committed.
+                await Dispatcher.InvokeAsync(() => { });
                 // The same defaults are applied again to any line whose quantity or rate was left
                 // empty.
                 if (!df.Quantité.HasValue)
@@ -486,9 +489,7 @@ namespace SolveDex
                             df.Observations = prestation.ObservationsStandard;
                     }
                 }
-                // The typed value reaches the line, whose setters bring the prices in line, only
-                // after this handler: the totals are summed once the edit is committed.
-                await Dispatcher.InvokeAsync(Totalise);
+                Totalise();
             }
             catch (Exception exc)
             {

@@ -740,10 +740,10 @@ namespace SolveDex
             ButtonPrintFacture_Click(sender, e);
         }
 
-        /// <summary>Les règlements de la grille, avec leur client et leur banque.</summary>
+        /// <summary>Les règlements enregistrés de la grille, avec leur client et leur banque.</summary>
         private async void MenuPrintRèglements_Click(object sender, RoutedEventArgs e)
         {
-            List<int> ids = DataGridRèglement.Items.OfType<V_Règlement>().Select(r => r.RèglementId).ToList();
+            List<int> ids = DataGridRèglement.Items.OfType<V_Règlement>().Where(r => r.RèglementId != 0).Select(r => r.RèglementId).ToList();
             if (ids.Count == 0) return;
             Aperçu(await Editions.PrintReportRèglements("select règlement.*, round(règlement.montant_ttc, 2) as montant_ttc_rounded, client.libellé_client, banque.libellé_banque " +
                 "from (règlement left join client on règlement.client_id = client.client_id) left join banque on règlement.banque_id = banque.banque_id " +
