@@ -171,7 +171,9 @@ namespace SolveDex
                 string cExe = Environment.GetCommandLineArgs()[0];
                 try
                 {
-                    Process.Start(string.Format("\"{0}\"", cExe), string.Format("{0} {1} {2}", this.AppSolveDexClientId, this.AppSolveDexPassword, string.Join(" ", Environment.GetCommandLineArgs().Skip(3))));
+                    // Avant que la licence soit acceptée, l'identifiant et la clé ne sont pas lus: les arguments du processus sont repris tels quels.
+                    Process.Start(string.Format("\"{0}\"", cExe), this.AppSolveDexClientId == null ? string.Join(" ", Environment.GetCommandLineArgs().Skip(1))
+                        : string.Format("{0} {1} {2}", this.AppSolveDexClientId, this.AppSolveDexPassword, string.Join(" ", Environment.GetCommandLineArgs().Skip(3))));
                 }
                 catch (Exception errorRestart)
                 {

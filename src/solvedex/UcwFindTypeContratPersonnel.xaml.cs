@@ -52,7 +52,7 @@ namespace SolveDex
         {
             try
             {
-                // Clearing the boxes does not reload or refilter the grid.
+                // Clearing the boxes refilters the grid through their TextChanged (every row again); it does not reload it.
                 TextBoxTypeContratPersonnelId.Text = null;
                 TextBoxLibelléTypeContratPersonnel.Text = null;
             }
@@ -99,7 +99,7 @@ namespace SolveDex
             {
                 var typeContratPersonnel = await UcwFormTypeContratPersonnel.NouveauTypeContratPersonnel();
                 TypeContratPersonnels = (TypeContratPersonnels ?? new List<SolveDexService.TypeContratPersonnel>()).Append(typeContratPersonnel).ToList();
-                DataGridTypeContratPersonnel.ItemsSource = TypeContratPersonnels.OrderBy(tcp => tcp.LibelléTypeContratPersonnel);
+                FilterTypeContratPersonnel();
                 Outils.OpenTabItem(new UcwFormTypeContratPersonnel(typeContratPersonnel.TypeContratPersonnelId.Value), true);
             }
             catch (Exception exp)

@@ -99,7 +99,7 @@ namespace SolveDex
 
         private void ButtonBarcode_Click(object sender, RoutedEventArgs e)
         {
-            var document = Editions.PrintPersonnelBarcode(currentPersonnel.PersonnelId, currentPersonnel.Barcode ?? currentPersonnel.PersonnelId.ToString());
+            var document = Editions.PrintPersonnelBarcode(currentPersonnel.PersonnelId, string.IsNullOrEmpty(currentPersonnel.Barcode) ? currentPersonnel.PersonnelId.ToString() : currentPersonnel.Barcode);
             if (document == null) return;
             UcwPrintPreview ucwPrintPreview = new UcwPrintPreview();
             Outils.OpenWindow(ucwPrintPreview, $"Code-barres {currentPersonnel.NomPrénom}", 800, 600);

@@ -168,12 +168,12 @@ namespace SolveDex
 
         private void ButtonBarcode_Click(object sender, RoutedEventArgs e)
         {
-            Aperçu(Editions.PrintSiteBarcode(currentSite.SiteId, currentSite.Barcode ?? currentSite.SiteId.ToString()), $"Code-barres {currentSite.LibelléSite}");
+            Aperçu(Editions.PrintSiteBarcode(currentSite.SiteId, string.IsNullOrEmpty(currentSite.Barcode) ? currentSite.SiteId.ToString() : currentSite.Barcode), $"Code-barres {currentSite.LibelléSite}");
         }
 
         private void ButtonQrcode_Click(object sender, RoutedEventArgs e)
         {
-            Aperçu(Editions.PrintQrcodeSticker(currentSite.SiteId, currentSite.Barcode ?? currentSite.SiteId.ToString(), currentSite.LibelléSite), $"QR code {currentSite.LibelléSite}");
+            Aperçu(Editions.PrintQrcodeSticker(currentSite.SiteId, string.IsNullOrEmpty(currentSite.Barcode) ? currentSite.SiteId.ToString() : currentSite.Barcode, currentSite.LibelléSite), $"QR code {currentSite.LibelléSite}");
         }
 
         private void Aperçu(FixedDocument document, string titre)

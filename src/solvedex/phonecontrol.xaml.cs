@@ -22,11 +22,11 @@ namespace SolveDex
             InitializeComponent();
 
             // Index 0 is the idle entry, index 1 the SMS and then one entry per softphone line,
-            // in the order ComboBoxPlaceCall_Click reads them.
+            // in the order ComboBoxPlaceCall_Click reads them; blank lines are skipped there too.
             ComboBoxPlaceCall.Items.Add("Appeler");
             ComboBoxPlaceCall.Items.Add("SMS");
             if (!string.IsNullOrEmpty(SolveDexService.aDatabase.Parameters?.Softphones))
-                foreach (string ligne in SolveDexService.aDatabase.Parameters.Softphones.Split("\r".ToCharArray()))
+                foreach (string ligne in SolveDexService.aDatabase.Parameters.Softphones.Split("\r".ToCharArray()).Where(l => !string.IsNullOrWhiteSpace(l)))
                     ComboBoxPlaceCall.Items.Add(ligne.Contains("http:") ? "Téléphone SIP" : System.IO.Path.GetFileNameWithoutExtension(ligne.Split(";".ToCharArray())[0].Trim()));
             ComboBoxPlaceCall.SelectedIndex = 0;
         }
@@ -38,7 +38,7 @@ namespace SolveDex
                 // Reacts only to selections made with the mouse. The handler's own resets to index
                 // 0 end at the index 0 branch anyway.
                 if (ComboBoxPlaceCall.IsMouseCaptured == false) return;
-                if (Tag == null)
+                if (string.IsNullOrWhiteSpace(Tag?.ToString()))
                 {
                     MessageBox.Show(Translations.Translation.MsgTéléphoneNonRenseigné);
                     ComboBoxPlaceCall.SelectedIndex = 0;
@@ -64,7 +64,7 @@ namespace SolveDex
 
                 this.ButtonHangup.Visibility = Visibility.Visible;
 
-                var SoftPhoneLine = SolveDexService.aDatabase.Parameters.Softphones.Split("\r".ToCharArray())[ComboBoxPlaceCall.SelectedIndex - 2].Split(";".ToCharArray());
+                var SoftPhoneLine = SolveDexService.aDatabase.Parameters.Softphones.Split("\r".ToCharArray()).Where(l => !string.IsNullOrWhiteSpace(l)).ElementAt(ComboBoxPlaceCall.SelectedIndex - 2).Split(";".ToCharArray());
 
                 // A first field containing "http:" is a URL template for the desk phone. {0} is
                 // the phone IP, {1} the number and {2} the PC IP.

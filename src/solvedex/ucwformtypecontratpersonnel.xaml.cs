@@ -107,10 +107,6 @@ namespace SolveDex
 
         #region Fonctions 
 
-        /// <summary>
-        /// This is async void, so its exceptions are caught here and never reach the caller's try
-        /// block.
-        /// </summary>
         /// <summary>A new contract type, inserted at once; the form's New and the contract-types finder make it so.</summary>
         internal static async Task<TypeContratPersonnel> NouveauTypeContratPersonnel()
         {
@@ -131,6 +127,10 @@ namespace SolveDex
             return typeContratPersonnel;
         }
 
+        /// <summary>
+        /// This is async void, so its exceptions are caught here and never reach the caller's try
+        /// block.
+        /// </summary>
         private async void New()
         {
             try

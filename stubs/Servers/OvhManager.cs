@@ -4,8 +4,8 @@
 // POST /soapi takes SOAP 1.1 document/literal wrapped requests, as the proxy sends them:
 // `login` opens a session (a fault for an empty nic or password), `telephonySmsSend` records the SMS
 // and returns its id (a fault for a numberTo that is not + and digits), `logout` ends the session;
-// a call with a session that is not open gets a SOAP fault; any other operation gets the empty
-// response element of its name. GET /soapi/sent lists the recorded SMS (JSON).
+// a call with a session that is not open gets a SOAP fault, as does any other operation (the program
+// calls no other). GET /soapi/sent lists the recorded SMS (JSON).
 using System.Collections.Concurrent;
 using System.Xml.Linq;
 
@@ -69,7 +69,7 @@ public static class OvhManager
                     Envoyés.Enqueue(sms);
                     return Réponse(opération, sms.Id.ToString());
                 default:
-                    return Réponse(opération, null);
+                    return Faute("soap:Client", "Opération non prise en charge : " + opération);
             }
         });
     }
