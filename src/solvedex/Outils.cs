@@ -627,6 +627,7 @@ namespace SolveDex
                     List<Intervention> interventions = await InterventionsÀVenir(personnelId, days);
                     XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/", t = "http://schemas.microsoft.com/exchange/services/2006/types", m = "http://schemas.microsoft.com/exchange/services/2006/messages";
                     string DateEws(DateTime d) => new DateTimeOffset(d).ToString("yyyy-MM-ddTHH:mm:sszzz");
+                    string marquePersonnel = $"_personnel{personnelId}";
                     XElement Calendrier() => new XElement(t + "DistinguishedFolderId", new XAttribute("Id", "calendar"),
                         string.IsNullOrEmpty(personnel?.EMail) ? null : new XElement(t + "Mailbox", new XElement(t + "EmailAddress", personnel.EMail)));
                     XElement Identifiant() => new XElement(t + "ExtendedFieldURI", new XAttribute("DistinguishedPropertySetId", "PublicStrings"), new XAttribute("PropertyName", "SolveDexIntervention"), new XAttribute("PropertyType", "String"));
@@ -648,7 +649,7 @@ namespace SolveDex
                         new XElement(m + "ItemShape", new XElement(t + "BaseShape", "IdOnly"), new XElement(t + "AdditionalProperties", Identifiant())),
                         new XElement(m + "CalendarView", new XAttribute("StartDate", DateEws(DateTime.Today)), new XAttribute("EndDate", DateEws(DateTime.Today.AddDays(days + 1)))),
                         new XElement(m + "ParentFolderIds", Calendrier())));
-                    List<XElement> anciens = trouvés.Descendants(t + "CalendarItem").Where(i => ((string)i.Element(t + "ExtendedProperty")?.Element(t + "Value"))?.EndsWith($"_personnel{personnelId}") == true)
+                    List<XElement> anciens = trouvés.Descendants(t + "CalendarItem").Where(i => ((string)i.Element(t + "ExtendedProperty")?.Element(t + "Value"))?.EndsWith(marquePersonnel) == true)
                         .Select(i => new XElement(t + "ItemId", new XAttribute("Id", (string)i.Element(t + "ItemId").Attribute("Id")))).ToList();
                     if (anciens.Count > 0)
                         await Ews(new XElement(m + "DeleteItem", new XAttribute("DeleteType", "HardDelete"), new XAttribute("SendMeetingCancellations", "SendToNone"), new XElement(m + "ItemIds", anciens)));
@@ -658,7 +659,7 @@ namespace SolveDex
                         new XElement(m + "Items", interventions.Select(i => new XElement(t + "CalendarItem",
                             new XElement(t + "Subject", Objet(i)),
                             new XElement(t + "Body", new XAttribute("BodyType", "Text"), i.ObservationsAvant ?? ""),
-                            new XElement(t + "ExtendedProperty", Identifiant(), new XElement(t + "Value", $"interv{i.InterventionId}_personnel{personnelId}")),
+                            new XElement(t + "ExtendedProperty", Identifiant(), new XElement(t + "Value", $"interv{i.InterventionId}{marquePersonnel}")),
                             new XElement(t + "Start", DateEws(i.DébutIntervention)),
                             new XElement(t + "End", DateEws(i.FinIntervention)),
                             new XElement(t + "Location", Lieu(i)))))));

@@ -110,18 +110,6 @@ namespace SolveDex
             }
         }
 
-        private void Navigation_ClickNew(object sender, RoutedEventArgs e)
-        {
-            try
-            {
-                New();
-            }
-            catch (Exception exc)
-            {
-                Fonctions.SendBug("UcwFormFacture.xaml", "Navigation_ClickNew", exc.Message + "\r\n" + exc.StackTrace);
-            }
-        }
-
         private void Navigation_ClickSave(object sender, RoutedEventArgs e)
         {
             try

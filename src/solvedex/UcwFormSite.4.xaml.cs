@@ -383,14 +383,27 @@ namespace SolveDex
             }
         }
 
-        private string[] CommuneChoisie(ComboBox combo)
+        /// <summary>Un code postal complet tapé remplit la liste des communes.</summary>
+        private void CodePostalTapé(TextBox codePostal, ComboBox combo)
         {
-            return communeEnCours ? null : (combo.SelectedItem as ComboBoxItem)?.Tag as string[];
+            if (!communeEnCours && codePostal.Text.Length == 5 && codePostal.Text.All(char.IsDigit)) RemplirCommunes(combo, codePostal.Text, codePostal.IsKeyboardFocused);
+        }
+
+        /// <summary>La commune choisie dans la liste donne le code postal, le nom et le code INSEE.</summary>
+        private void CommuneChoisie(ComboBox combo, TextBox codePostal, TextBox ville, TextBox codeCommune)
+        {
+            string[] commune = communeEnCours ? null : (combo.SelectedItem as ComboBoxItem)?.Tag as string[];
+            if (commune == null) return;
+            communeEnCours = true;
+            codePostal.Text = commune[0];
+            ville.Text = commune[1];
+            codeCommune.Text = commune[2];
+            communeEnCours = false;
         }
 
         private void TextBoxCodePostal_TextChanged(object sender, TextChangedEventArgs e)
         {
-            if (!communeEnCours && TextBoxCodePostal.Text.Length == 5 && TextBoxCodePostal.Text.All(char.IsDigit)) RemplirCommunes(ComboBoxVille, TextBoxCodePostal.Text, TextBoxCodePostal.IsKeyboardFocused);
+            CodePostalTapé(TextBoxCodePostal, ComboBoxVille);
         }
 
         private void TextBoxVille_KeyDown(object sender, KeyEventArgs e)
@@ -405,18 +418,12 @@ namespace SolveDex
 
         private void ComboBoxVille_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            string[] commune = CommuneChoisie(ComboBoxVille);
-            if (commune == null) return;
-            communeEnCours = true;
-            TextBoxCodePostal.Text = commune[0];
-            TextBoxVille.Text = commune[1];
-            TextBoxCodeCommune.Text = commune[2];
-            communeEnCours = false;
+            CommuneChoisie(ComboBoxVille, TextBoxCodePostal, TextBoxVille, TextBoxCodeCommune);
         }
 
         private void TextBoxCodePostalNaissance_TextChanged(object sender, TextChangedEventArgs e)
         {
-            if (!communeEnCours && TextBoxCodePostalNaissance.Text.Length == 5 && TextBoxCodePostalNaissance.Text.All(char.IsDigit)) RemplirCommunes(ComboBoxCommuneNaissance, TextBoxCodePostalNaissance.Text, TextBoxCodePostalNaissance.IsKeyboardFocused);
+            CodePostalTapé(TextBoxCodePostalNaissance, ComboBoxCommuneNaissance);
         }
 
         private void TextBoxLibelleCommuneNaissance_KeyDown(object sender, KeyEventArgs e)
@@ -431,13 +438,7 @@ namespace SolveDex
 
         private void ComboBoxCommuneNaissance_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            string[] commune = CommuneChoisie(ComboBoxCommuneNaissance);
-            if (commune == null) return;
-            communeEnCours = true;
-            TextBoxCodePostalNaissance.Text = commune[0];
-            TextBoxLibelleCommuneNaissance.Text = commune[1];
-            TextBoxCodeCommuneNaissance.Text = commune[2];
-            communeEnCours = false;
+            CommuneChoisie(ComboBoxCommuneNaissance, TextBoxCodePostalNaissance, TextBoxLibelleCommuneNaissance, TextBoxCodeCommuneNaissance);
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -22,14 +23,18 @@ namespace SolveDex
             InitializeComponent();
 
             // Index 0 is the idle entry, index 1 the SMS and then one entry per softphone line,
-            // in the order ComboBoxPlaceCall_Click reads them; blank lines are skipped there too.
+            // in the order ComboBoxPlaceCall_Click reads them.
             ComboBoxPlaceCall.Items.Add("Appeler");
             ComboBoxPlaceCall.Items.Add("SMS");
             if (!string.IsNullOrEmpty(SolveDexService.aDatabase.Parameters?.Softphones))
-                foreach (string ligne in SolveDexService.aDatabase.Parameters.Softphones.Split("\r".ToCharArray()).Where(l => !string.IsNullOrWhiteSpace(l)))
+                foreach (string ligne in LignesSoftphones())
                     ComboBoxPlaceCall.Items.Add(ligne.Contains("http:") ? "Téléphone SIP" : System.IO.Path.GetFileNameWithoutExtension(ligne.Split(";".ToCharArray())[0].Trim()));
             ComboBoxPlaceCall.SelectedIndex = 0;
         }
+
+        /// <summary>The lines of the Softphones setting, blank ones left out.</summary>
+        private static IEnumerable<string> LignesSoftphones() =>
+            SolveDexService.aDatabase.Parameters.Softphones.Split("\r".ToCharArray()).Where(l => !string.IsNullOrWhiteSpace(l));
 
         private async void ComboBoxPlaceCall_Click(object sender, SelectionChangedEventArgs e)
         {
@@ -64,7 +69,7 @@ namespace SolveDex
 
                 this.ButtonHangup.Visibility = Visibility.Visible;
 
-                var SoftPhoneLine = SolveDexService.aDatabase.Parameters.Softphones.Split("\r".ToCharArray()).Where(l => !string.IsNullOrWhiteSpace(l)).ElementAt(ComboBoxPlaceCall.SelectedIndex - 2).Split(";".ToCharArray());
+                var SoftPhoneLine = LignesSoftphones().ElementAt(ComboBoxPlaceCall.SelectedIndex - 2).Split(";".ToCharArray());
 
                 // A first field containing "http:" is a URL template for the desk phone. {0} is
                 // the phone IP, {1} the number and {2} the PC IP.

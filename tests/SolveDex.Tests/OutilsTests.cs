@@ -145,17 +145,18 @@ namespace SolveDex.Tests
             // Without an e-mail both write to UserOwa's calendar; the second has an intervention from 23:00 yesterday to 01:00.
             int autre = await PersonnelAvecInterventions(null), personnelId = await PersonnelAvecInterventions(null);
             await aDatabase.ExecuteNonQuery($"insert into intervention (personnel_id, début_intervention, fin_intervention) values ({personnelId}, current_date - 1 + time '23:00', current_date + time '01:00')");
+            string ews = stub + "/Ews/Exchange.asmx";
             Func<JToken, JArray> De(int id) => r => new JArray(r.Where(e => ((string)e["extended"]["SolveDexIntervention"]).EndsWith($"_personnel{id}")));
 
             Outils.OutlookWebAgendaBridge(autre, 30);
-            await Reçus(stub + "/Ews/Exchange.asmx", De(autre));
+            await Reçus(ews, De(autre));
             Outils.OutlookWebAgendaBridge(personnelId, 30);
-            await Reçus(stub + "/Ews/Exchange.asmx", De(personnelId));
+            await Reçus(ews, De(personnelId));
             Outils.OutlookWebAgendaBridge(personnelId, 30);
             await Task.Delay(2000);
 
-            Assert.Single(await Reçus(stub + "/Ews/Exchange.asmx", De(autre)));
-            Assert.Equal(2, (await Reçus(stub + "/Ews/Exchange.asmx", De(personnelId))).Count);
+            Assert.Single(await Reçus(ews, De(autre)));
+            Assert.Equal(2, (await Reçus(ews, De(personnelId))).Count);
         }
     }
 }
