@@ -24,9 +24,9 @@ namespace SolveDex
             if (selectedIndex >= 0)
             {
                 DataGridRow selectedRow = dataGrid.GetContainerFromIndex<DataGridRow>(selectedIndex);
-                // An ungenerated selected row yields null here and throws; only the scan below
+                // An ungenerated selected row yields null here and is skipped; only the scan below
                 // catches exceptions.
-                if (selectedRow.IsEditing) return selectedRow;
+                if (selectedRow != null && selectedRow.IsEditing) return selectedRow;
             }
 
             // Checks the selected row first, then scans every other row.
