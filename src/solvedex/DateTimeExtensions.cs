@@ -35,8 +35,8 @@ namespace SolveDex
         public static int ToDayId(this DateTime d)
         {
             // Parses the epoch with the current culture, so day and month order depend on it; ids
-            // are offset by -1, so the epoch itself is -1 and FromDayId is not its exact inverse.
-            return (int)d.Date.Subtract(DateTime.Parse("01/01/2001")).TotalDays-1 ;
+            // start at 0 on the epoch itself, and FromDayId reverses this exactly.
+            return (int)d.Date.Subtract(DateTime.Parse("01/01/2001")).TotalDays ;
         }
 
         public static DateTime FromDayId(this int i)
