@@ -93,8 +93,8 @@ namespace SolveDex
                 BitmapEncoder enc = new BmpBitmapEncoder();
                 enc.Frames.Add(BitmapFrame.Create(bitmapImage));
                 enc.Save(outStream);
-                Bitmap bitmap = new Bitmap(outStream);
-                return bitmap;
+                using (Bitmap bitmap = new Bitmap(outStream))
+                    return new Bitmap(bitmap);
             }
         }
 
@@ -199,7 +199,8 @@ namespace SolveDex
                 System.IntPtr ptr = new IntPtr(p);
                 // At 32 bits per pixel the stride is always Width*4, so resBuffer's layout matches
                 // the locked data.
-                return new System.Drawing.Bitmap(bmp.Width, bmp.Height, bmp.Width * 4, System.Drawing.Imaging.PixelFormat.Format32bppRgb, ptr);
+                using (System.Drawing.Bitmap pinned = new System.Drawing.Bitmap(bmp.Width, bmp.Height, bmp.Width * 4, System.Drawing.Imaging.PixelFormat.Format32bppRgb, ptr))
+                    return new System.Drawing.Bitmap(pinned);
             }
         }
 
