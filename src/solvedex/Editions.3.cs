@@ -60,7 +60,8 @@ namespace SolveDex
                     pageContent = new PageContent();
                     page = new FixedPage();
                     UserControl totalReportHeuresParCritèreEtParJourDuMois = GetXaml("ReportHeuresParCritèreEtParJourDuMois", true);
-                    ((IAddChild)pageContent).AddChild(totalReportHeuresParCritèreEtParJourDuMois);
+                    page.Children.Add(totalReportHeuresParCritèreEtParJourDuMois);
+                    ((IAddChild)pageContent).AddChild(page);
                     fixedDocument.Pages.Add(pageContent);
 
                 });
