@@ -68,9 +68,8 @@ namespace SolveDex
                     stream = new FileStream( path, FileMode.Open );
                 }
 
-                StreamReader streamReader = new StreamReader( stream );
-
-                return streamReader.ReadToEnd();
+                using ( StreamReader streamReader = new StreamReader( stream ) )
+                    return streamReader.ReadToEnd();
             }
             catch ( Exception ex )
             {
@@ -194,10 +193,9 @@ namespace SolveDex
                 (( IAddChild )pageContent).AddChild( page );
                 fixedDocument.Pages.Add( pageContent );
 
-                // Staff with no leaving date are listed. So are those who leave later in the same
-                // year than the reported month; leaving in March 2024 keeps them on the February
-                // 2024 report.
-                string sql = $"select personnel.* from personnel where (date_sortie is null or (year(date_sortie) = {year} and month(date_sortie) > {month}))";
+                // Staff with no leaving date are listed. So are those who leave after the reported
+                // month; leaving in March 2024 keeps them on the February 2024 report.
+                string sql = $"select personnel.* from personnel where (date_sortie is null or year(date_sortie) > {year} or (year(date_sortie) = {year} and month(date_sortie) > {month}))";
                 if ( !String.IsNullOrEmpty( personnelIds ) )
                     sql += $" and personnel_id in ({ToIdList( personnelIds )})";
 
@@ -317,8 +315,8 @@ namespace SolveDex
                     sw.WriteLine( "Id;Nom;Prénom;Distance Domicile Sites;distance Inter Sites;Distance Totale;Temps Inter Sites;Temps InterSites Semaine;temps InterSites WeekEnd;Temps Interventions;Temps Interventions Semaine;Temps Interventions WeekEnd" );
 
                     // This selection differs from the printed report: anyone whose leaving date
-                    // falls anywhere in the given year is included, whatever the month.
-                    string sql = $"select personnel.* from personnel where (date_sortie is null or year(date_sortie) = {year})";
+                    // falls in the given year or later is included, whatever the month.
+                    string sql = $"select personnel.* from personnel where (date_sortie is null or year(date_sortie) >= {year})";
                     if ( !String.IsNullOrEmpty( personnelIds ) )
                         sql += $" and personnel_id in ({ToIdList( personnelIds )})";
 
