@@ -301,7 +301,9 @@ namespace SolveDex
                 MemoryStream stream = new MemoryStream();
 
                 XamlWriter.Save(range, stream);
+                stream.SetLength(0);
                 range.Save(stream, DataFormats.XamlPackage);
+                stream.Position = 0;
 
 
                 // Copy the content of the memory stream at the end of the target FlowDocument.
@@ -405,7 +407,7 @@ namespace SolveDex
         }
         public static string TranslateText(string input, string languagePair)
         {
-            return TranslateText(input, languagePair, System.Text.Encoding.UTF7);
+            return TranslateText(input, languagePair, System.Text.Encoding.UTF8);
         }
         public static string TranslateText(string input, string languagePair,Encoding encoding)
         {
