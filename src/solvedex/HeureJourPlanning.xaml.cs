@@ -157,11 +157,14 @@ namespace SolveDex
 			int min = page * VisibleColumns;
 			int max = (page + 1) * VisibleColumns;
 
-            // Pruning runs before the await, so it keeps only controls tagged page-1 to page+1.
-            // The controls of this page are added after the query returns.
-            CleanCanvas(page);
+            // Pruning runs before the await, so it keeps only controls tagged within one page of
+            // the page now shown. The controls of this page are added after the query returns.
+            CleanCanvas(-(int)positionX / VisibleColumns);
+			int personnelId = PersonnelId;
 
 			List<SolveDexService.Intervention> li = await SolveDexService.aDatabase.GetInterventions(string.Format("select intervention.*, site.libellé_site from intervention inner join site on intervention.site_id = site.site_id where personnel_id = {0} and début_intervention>= Date()+{1} and début_intervention < Date()+{2}", PersonnelId, min, max));
+			// Results that arrive after the employee changed belong to the previous one.
+			if (personnelId != PersonnelId) return;
 
 			foreach (SolveDexService.Intervention it in li)
 			{
@@ -250,10 +253,12 @@ namespace SolveDex
 					lvl.Insert(0, ll);
 					Canvas.SetLeft(ll, Canvas.GetLeft(ll) - ColumnWidth * VisibleColumns);
 				}
+				int pageAtteinte = (int)Math.Floor(positionX / VisibleColumns);
+				bool limiteFranchie = pageAtteinte != (int)Math.Floor(positionXPrevious / VisibleColumns);
 				positionXPrevious = positionX;
-				// Loads fire only on exact page boundaries. With positionX = 20 this loads page -1
+				// Loads fire when a page boundary is reached or passed. With positionX = 20 this loads page -1
 				// - 1 = -2, one page before the one now shown.
-				if (positionX % VisibleColumns == 0) GetInterventions(-1 - (int)positionX / VisibleColumns);
+				if (limiteFranchie) GetInterventions(-1 - pageAtteinte);
 			}
 			if (positionX < positionXPrevious)
 			{
@@ -272,10 +277,12 @@ namespace SolveDex
 					lvl.Insert(VisibleColumns - 1, ll);
 					Canvas.SetLeft(ll, Canvas.GetLeft(ll) + ColumnWidth * VisibleColumns);
 				}
+				int pageAtteinte = (int)Math.Ceiling(positionX / VisibleColumns);
+				bool limiteFranchie = pageAtteinte != (int)Math.Ceiling(positionXPrevious / VisibleColumns);
 				positionXPrevious = positionX;
 				// With positionX = -20 this loads page 1 - (-1) = 2, one page past the one now
 				// shown.
-				if (positionX % VisibleColumns == 0) GetInterventions(1-(int)positionX / VisibleColumns);
+				if (limiteFranchie) GetInterventions(1 - pageAtteinte);
 			}
 		}
 
@@ -404,23 +411,26 @@ namespace SolveDex
 			HeureJourPlanning planning = (HeureJourPlanning)obj;
 			planning.PersonnelId = (int) e.NewValue;
 
-            // A new employee resets both overlays and reloads pages -1 to 1 around today, whatever
-            // the scroll position.
+            // A new employee resets both overlays and reloads the page now shown and the pages on
+            // either side of it.
+            int page = -(int)planning.positionX / planning.VisibleColumns;
             planning.MyCanvas.Children.Clear();
             planning.AbsenceCanvas.Children.Clear();
-            planning.GetInterventions(-1);
-            planning.GetInterventions(0);
-            planning.GetInterventions(+1);
+            planning.GetInterventions(page - 1);
+            planning.GetInterventions(page);
+            planning.GetInterventions(page + 1);
         }
 
 		public async void DrawAbsencePersonnel(int page)
 		{
 			int min = page * VisibleColumns;
 			int max = (page + 1) * VisibleColumns;
+			int personnelId = PersonnelId;
 
 			// An overlap test: periods that start before the page end and finish after the page
 			// start, so periods that cross the page edge are included.
 			List<SolveDexService.DétailPaye> lda = await SolveDexService.aDatabase.GetDétailPayes(string.Format("select détail_paye_id, personnel_id, date_début, date_fin, rubrique_paye_id, observations from détail_paye where personnel_id = {0} and date_début <= Date()+{2} and date_fin >= Date()+{1} and rubrique_paye_id in ({3})", PersonnelId, min, max, "'ABD','ABI','ABM','ABN','ABP','ACT','CHT','CGP','CGS','MLD','MAP'"));
+			if (personnelId != PersonnelId) return;
 			foreach (SolveDexService.DétailPaye dp in lda)
 			{
 				// The DétailPayeId in DataContext keeps a period from being drawn twice when
@@ -436,9 +446,9 @@ namespace SolveDex
 						TextBlock mark = new TextBlock() { DataContext = dp.DétailPayeId, Tag = page, Width = 150, Height = RowHeight * (dp.DateDébut.Value.Date == dp.DateFin.Value.Date ? dp.DateFin.Value.Subtract(dp.DateDébut.Value).TotalMinutes / 60 : (i < dp.DateFin.Value.Date.Subtract(dp.DateDébut.Value.Date).Days ? (i == 0 ? 24 - dp.DateDébut.Value.TimeOfDay.TotalMinutes / 60 : 24) : dp.DateFin.Value.TimeOfDay.TotalMinutes / 60)), Background = SpecialBrushes.Absent, ToolTip = string.Format("Personnel {0} en {1}\r\n{2}", "marie durand", "xxx", dp.Observations), Opacity = 0.5 };
 
 						AbsenceCanvas.Children.Add(mark);
-						// The left position counts days from Today+min, the first day of the page,
+						// The left position counts days from today, as for the interventions,
 						// plus i for each later day.
-						Canvas.SetLeft(mark, 150 * (dp.DateDébut.Value.Subtract(DateTime.Today.AddDays(min)).Days + i));
+						Canvas.SetLeft(mark, 150 * (dp.DateDébut.Value.Date.Subtract(DateTime.Today).Days + i));
 						// 30 px clears the date header, and only the first day starts below
 						// midnight.
 						Canvas.SetTop(mark, 30 + 50 * (i == 0 ? dp.DateDébut.Value.TimeOfDay.TotalMinutes / 60 : 0));
