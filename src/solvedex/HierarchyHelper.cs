@@ -27,13 +27,13 @@ namespace SolveDex
             IEnumerable<TEntity> childItems;
             if (parentItem != null)
             {
-                childItems = allItems.Where(i => parentIdProperty(i).Equals(idProperty(parentItem)));
+                childItems = allItems.Where(i => EqualityComparer<TProperty>.Default.Equals(parentIdProperty(i), idProperty(parentItem)));
             }
             else
             {
                 // Roots are the items whose parent id equals default(TProperty), such as 0 for int
                 // or null for a nullable id.
-                childItems = allItems.Where(i => parentIdProperty(i).Equals(default(TProperty)));
+                childItems = allItems.Where(i => EqualityComparer<TProperty>.Default.Equals(parentIdProperty(i), default(TProperty)));
             }
 
             if (childItems.Count() > 0)
