@@ -366,12 +366,15 @@ namespace SolveDex.SolveDexService
             {
                 // After the first assignment only the last non-empty line is appended. Each new
                 // Contenu is therefore expected to be the previous text plus one more line, or
-                // messages are skipped or repeated. Last() throws if the new text has no non-empty
-                // line.
-                this._ContenuDétails.Add(this.Contenu
+                // messages are skipped or repeated. Nothing is appended if the new text has no
+                // non-empty line.
+                string dernièreLigne = this.Contenu
                     .Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)
-                    .Last()
-                    .ToChatMessage());
+                    .LastOrDefault();
+                if (dernièreLigne != null)
+                {
+                    this._ContenuDétails.Add(dernièreLigne.ToChatMessage());
+                }
             }
         }
 
