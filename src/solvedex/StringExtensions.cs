@@ -142,9 +142,9 @@ namespace SolveDex
 
         public static string QueryString(this string request, string  key)
         {
-            // The containment check can match inside a longer key such as "xkey=", which would
-            // make First throw.
-            if (!request.Contains(string.Format("{0}=",key))) return string.Empty ;
+            // Only a segment that starts with the key counts as a match, so a longer key such as
+            // "xkey=" is not taken for it.
+            if (!request.Split("&".ToCharArray()).Any(it => it.StartsWith(key + "="))) return string.Empty ;
             var s = request.Split("&".ToCharArray()).First(it => it.StartsWith(key + "="));
             return s.Substring(key.Length + 1, s.Length - key.Length - 1);
 
@@ -158,7 +158,7 @@ namespace SolveDex
             // one is then looked up in the already folded string, where it is no longer present.
             char[] mystringAsLower = myString.ToLower().ToCharArray();
 
-            myString = myString.Replace("à", "a").Replace("â", "a").Replace("ä", "a");
+            myString = myString.ToLower().Replace("à", "a").Replace("â", "a").Replace("ä", "a");
             myString = myString.Replace("é", "e").Replace("è", "e").Replace("ê", "e").Replace("ë", "e");
             myString = myString.Replace("î", "i").Replace("ï", "i");
             myString = myString.Replace("ô", "o").Replace("ö", "o");

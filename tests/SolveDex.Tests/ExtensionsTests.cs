@@ -31,6 +31,7 @@ namespace SolveDex.Tests
             Assert.Equal("", response.QueryString("error"));
             Assert.Equal("12@A;15@B", response.QueryString("groupesKo"));
             Assert.Equal("", "error=x".QueryString("groupesKo"));
+            Assert.Equal("", "xerror=1".QueryString("error"));
         }
     }
 }

@@ -54,7 +54,7 @@ namespace SolveDex.Tests
             string règlement = await Règlement();
             await Id(règlement + $"('05/01/2026', 1, 40, 'ANCIENNE', 'M-{remise}-A', 'FR7612345000019876543210987', 'BNPAFRPP', 'Janvier')) as v(d, c, m, r, u, i, b, l)");
             int a = await Id(règlement + $"('05/02/2026', 1, 40.5, '{remise}', 'M-{remise}-A', 'FR7612345000019876543210987', 'BNPAFRPP', 'Février')) as v(d, c, m, r, u, i, b, l)");
-            int b = await Id(règlement + $"('05/02/2026', 2, 12, '{remise}', 'M-{remise}-B', 'FR7698765000011234567890123', 'CCBPFRPP', 'Février')) as v(d, c, m, r, u, i, b, l)");
+            int b = await Id(règlement + $"('05/02/2026', 2, 12, '{remise}', 'M-{remise}-B', 'FR7698765000011234567890123', 'CCBPFRPP', 'Échéance février')) as v(d, c, m, r, u, i, b, l)");
 
             Assert.Equal(2, await Outils.GénérerFichierPrélèvementsSepa(remise));
 
@@ -65,6 +65,7 @@ namespace SolveDex.Tests
                 .Parent.Descendants(ns + "SeqTp").Single().Value;
             Assert.Equal("RCUR", Séquence(a));
             Assert.Equal("FRST", Séquence(b));
+            Assert.Contains("ECHEANCE FEVRIER", fichier.Descendants(ns + "Ustrd").Select(u => u.Value));
         }
 
         [Fact]
