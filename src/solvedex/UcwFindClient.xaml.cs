@@ -152,7 +152,7 @@ namespace SolveDex
 				var currentUser = Application.Current.Properties["CurrentUser"] as Utilisateur;
 				if (currentUser != null)
 				{
-					ComboBoxUtilisateur.ItemsSource = await aDatabase.GetUtilisateurs("select utilisateur_id, nom, prénom from utilisateur order by nom, prénom union select null as utilisateur_id, '' as nom, '' as prénom from utilisateur");
+					ComboBoxUtilisateur.ItemsSource = await aDatabase.GetUtilisateurs("select utilisateur_id, nom, prénom from utilisateur union select null as utilisateur_id, '' as nom, '' as prénom from utilisateur order by nom, prénom");
 
 					if (!currentUser.IsManager)
 						ComboBoxUtilisateur.SelectedValue = currentUser.UtilisateurId;
@@ -521,7 +521,7 @@ namespace SolveDex
 				return;
 			}
 
-			foreach (W_Client c in DataGridClient.SelectedItems)
+			foreach (W_Client c in DataGridClient.SelectedItems.Cast<W_Client>().ToList())
 			{
 				try
 				{
@@ -543,6 +543,7 @@ namespace SolveDex
 
 		private async void MenuItemSetNiveauRelance_Click(object sender, RoutedEventArgs e)
 		{
+			if (ComboBoxSetNiveauRelance.SelectedValue == null || DataGridClient.SelectedItems.Count == 0) return;
 			var typeCourrierClientId = short.Parse(ComboBoxSetNiveauRelance.SelectedValue.ToString());
 			var ids = string.Join(",", DataGridClient.SelectedItems.OfType<W_Client>().Select(c => c.ClientId));
 			await aDatabase.ExecuteNonQuery(string.Format("update client set niveau_relance = {0} where client_id in ({1})", typeCourrierClientId, ids), true);
