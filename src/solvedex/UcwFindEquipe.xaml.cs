@@ -20,6 +20,7 @@ namespace SolveDex
 
     {
         List<Equipe> Equipes;
+        int selectVersion;
         const char joker = '*';
         public UcwFindEquipe()
         {
@@ -167,6 +168,7 @@ namespace SolveDex
         {
             try
             {
+                int version = ++selectVersion;
                 string SQL = "select * from equipe where true";
                 // A non-numeric id becomes "equipe_id = null", which matches no row.
                 if (TextBoxEquipeId.Text != string.Empty)  SQL = SQL + " and equipe_id = " + (int.TryParse(TextBoxEquipeId.Text, out int equipeId) ? equipeId.ToString() : "null");
@@ -174,8 +176,11 @@ namespace SolveDex
                 // this a prefix match, so "O'Br*" gives like 'O''Br%%'.
                 if (TextBoxLibelléEquipe.Text != string.Empty) SQL = SQL + string.Format(" and libellé_equipe like '{0}%'", TextBoxLibelléEquipe.Text.Replace("\\", "\\\\").Replace("'", "''").Replace("*", "%"));
                 SQL = SQL + " order by libellé_equipe";
-                Equipes = await aDatabase.GetEquipes(SQL);
+                var result = await aDatabase.GetEquipes(SQL);
+                if (version != selectVersion) return;
+                Equipes = result;
                 DataGridEquipe.ItemsSource = Equipes;
+                if (TextBoxLibelléEquipe.Text.Length > 1 && !TextBoxLibelléEquipe.Text.Contains(joker)) FilterEquipe();
             }
             catch (Exception ex)
             {
@@ -188,7 +193,8 @@ namespace SolveDex
             try
             {
                 // Equipes is only set by SelectEquipe, so this filter never shows teams missing
-                // from that result.
+                // from that result; before it first returns, SelectEquipe filters when it does.
+                if (Equipes == null) return;
                 IEnumerable<Equipe> FiltredEquipes = Equipes.Where(e => e.LibelléEquipe.ToLower().StartsWith(TextBoxLibelléEquipe.Text.ToLower()));
                 DataGridEquipe.ItemsSource = FiltredEquipes.OrderBy(eq => eq.LibelléEquipe);
             }
