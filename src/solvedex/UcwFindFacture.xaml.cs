@@ -23,6 +23,7 @@ using SolveDex.Translations;
 using System.Reflection;
 using System.Printing;
 using System.Linq;
+using System.Windows.Threading;
 
 namespace SolveDex
 {
@@ -53,7 +54,7 @@ namespace SolveDex
                 ComboBoxFamilleClient.ItemsSource = await SolveDexService.aDatabase.GetFamilleClients("select famille_client_id, libellé_famille_client from famille_client order by libellé_famille_client");
                 // The union adds a row with a null id and an empty label, which lets the user pick
                 // "no payment mode" and so clear that filter in Select().
-                ComboBoxFilterModeRèglement.ItemsSource = await SolveDexService.aDatabase.GetModeRèglements("select mode_règlement_id, libellé_mode_règlement from mode_règlement order by mode_règlement_id union select null as mode_règlement_id, '' as libellé_mode_règlement from mode_règlement");
+                ComboBoxFilterModeRèglement.ItemsSource = await SolveDexService.aDatabase.GetModeRèglements("select mode_règlement_id, libellé_mode_règlement from mode_règlement union select null as mode_règlement_id, '' as libellé_mode_règlement from mode_règlement order by mode_règlement_id");
             }
             catch (Exception ex)
             {
@@ -575,9 +576,9 @@ namespace SolveDex
                     // tous les mails sont nécessaires
                     foreach ((int FactureId, string EMail) f in factures)
                     {
-                        // This is all or nothing: if any selected row lacks an .xps file or an
+                        // This is all or nothing: if any selected row lacks a .pdf file or an
                         // address, nothing is sent.
-                        if (!File.Exists(string.Format(@"{0}\Factures\{1}.xps", Fonctions.AppFilesDirectory, f.FactureId)) || string.IsNullOrEmpty(f.EMail))
+                        if (!File.Exists(string.Format(@"{0}\Factures\{1}.pdf", Fonctions.AppFilesDirectory, f.FactureId)) || string.IsNullOrEmpty(f.EMail))
                         {
                             // This runs on a pool thread, so the box is not owned by the main
                             // window.
@@ -797,6 +798,8 @@ namespace SolveDex
         /// </summary>
         private async void DataGridFacture_RowEditEnding(object sender, DataGridRowEditEndingEventArgs e)
         {
+            if (e.EditAction != DataGridEditAction.Commit)
+                return;
             SolveDexService.W_Facture fac;
             try
             {
@@ -811,6 +814,8 @@ namespace SolveDex
 
             try
             {
+                // let the row commit push the edited values to the item before saving
+                await Dispatcher.InvokeAsync(() => { }, DispatcherPriority.Background);
                 // il faut mettre à jour la facture
                 await SolveDexService.aDatabase.SaveFacture(fac);
 
@@ -843,6 +848,10 @@ namespace SolveDex
             catch (EndpointNotFoundException EndpointNotFoundException) // Serveur arrété
             {
                 MessageBox.Show(SolveDex.Translations.Translation.MsgServeurInaccessible);
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(this.GetType().Name, "DataGridFacture_RowEditEnding", ex.Message + "\r\n" + ex.StackTrace, false, false);
             }
         }
 
