@@ -17,6 +17,8 @@ namespace SolveDex {
 	public partial class UcwFindGroupe : UUserControl {
 		List<SolveDexService.Groupe> Groupes = null;
 
+		private int selectGroupeSeq = 0;
+
 		private const char joker = '*';
 
 		public UcwFindGroupe() {
@@ -112,6 +114,7 @@ namespace SolveDex {
 				// "where true" lets every criterion start with " and ". A non-numeric code gives
 				// "groupe_id = null", which matches no row. The label becomes a prefix pattern
 				// with quotes doubled: "ab*c" gives like 'ab%c%'.
+				int seq = ++this.selectGroupeSeq;
 				string sql = "select * from groupe where true";
 
 				// Critère code groupe.
@@ -124,10 +127,15 @@ namespace SolveDex {
 				sql += " order by libellé_groupe";
 
 				// Rafraichissement du grid avec les lignes correspondant au(x) critère(s).
-				this.Groupes = await SolveDexService.aDatabase.GetGroupes(sql);
+				var groupes = await SolveDexService.aDatabase.GetGroupes(sql);
+				if(seq != this.selectGroupeSeq)
+					return;
+				this.Groupes = groupes;
 				// Groupes keeps the last query result. FilterGroupe only narrows this list and
 				// never reloads it.
 				DataGridGroupe.ItemsSource = this.Groupes;
+				if(TextBoxLibelléGroupe.Text.Length > 1 && !TextBoxLibelléGroupe.Text.Contains(joker))
+					this.FilterGroupe();
 
 			} catch(System.Exception exc) {
 				Fonctions.SendBug(this.GetType().Name, "SelectGroupe", exc.Message + "\r\n" + exc.StackTrace);
@@ -140,7 +148,9 @@ namespace SolveDex {
 		private void FilterGroupe() {
 			try {
 				// This is a case-insensitive prefix match. Groupes is null until the first query
-				// returns, and the error then goes to the bug log.
+				// returns, and the filter is then applied when that query completes.
+				if(this.Groupes == null)
+					return;
 				var lstGroupes = (from e in this.Groupes
 								  where e.LibelléGroupe.ToLower().StartsWith(TextBoxLibelléGroupe.Text.ToLower())
 								  select e);
