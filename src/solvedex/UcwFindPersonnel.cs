@@ -278,7 +278,7 @@ namespace SolveDex
         {
             try
             {
-                if (sender is ListBox)
+                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
                     ListBoxPersonnels.SelectAll();
                 else
                     DataGridPersonnels.SelectAll();
@@ -295,7 +295,7 @@ namespace SolveDex
         {
             try
             {
-                if (sender is ListBox)
+                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
                     ListBoxPersonnels.UnselectAll();
                 else
                     DataGridPersonnels.UnselectAll();
@@ -364,7 +364,7 @@ namespace SolveDex
                         $" and personnel.ville like '{this.TextBoxVille.Text.Replace("*", "%").Replace("'", "''")}%'";
                 if (siteId.HasValue && !dateDébut.HasValue)
                     this.sql +=
-                        $" and personnel_id in (select personnel_id from intervention where site_id = {siteId} and fin_intervention < now group by personnel_id)";
+                        $" and personnel_id in (select personnel_id from intervention where site_id = {siteId} and fin_intervention < now() group by personnel_id)";
                 if (this.view != null)
                     this.view.SortDescriptions.Clear();
                 this.ListBoxPersonnels.ItemsSource = null;
@@ -597,7 +597,7 @@ namespace SolveDex
             try
             {
                 IEnumerable<W_Personnel> selectedItems;
-                if (sender is ListBox)
+                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
                     selectedItems = this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>();
                 else
                     selectedItems = this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
@@ -628,7 +628,7 @@ namespace SolveDex
             try
             {
                 IEnumerable<W_Personnel> selectedItems;
-                if (sender is ListBox)
+                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
                     selectedItems = this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>();
                 else
                     selectedItems = this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
@@ -650,7 +650,7 @@ namespace SolveDex
             try
             {
                 IEnumerable<W_Personnel> selectedItems;
-                if (sender is ListBox)
+                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
                     selectedItems = this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>();
                 else
                     selectedItems = this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
@@ -679,7 +679,7 @@ namespace SolveDex
             try
             {
                 IEnumerable<W_Personnel> selectedItems;
-                if (sender is ListBox)
+                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
                     selectedItems = this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>();
                 else
                     selectedItems = this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
