@@ -26,6 +26,8 @@ namespace SolveDex
 
 		private async void InitializeData(string filter = "%")
 		{
+			try
+			{
 			if (filter != null)
 				filter = filter.Replace("'", "''");
 			ObservableCollection<Prestation> prestations = (await aDatabase.GetPrestations($"select * from prestation where libellé_prestation like '%{filter}%'")).ToObservableCollection();
@@ -36,6 +38,11 @@ namespace SolveDex
 			IEnumerable<HierarchyNode<Prestation>> hierarchy = prestations.AsHierarchy(p => p.PrestationId, p => p.ParentId,
 				p => this.ComboBoxSortMemberPathPrestation.SelectedValue.ToString() == "LibelléPrestation" ? p.LibelléPrestation : p.LibelléPrestationCourt);
 			this.TreeViewPrestations.ItemsSource = hierarchy;
+			}
+			catch (Exception ex)
+			{
+				Fonctions.SendBug(this.GetType().Name, "InitializeData", ex.Message + "\r\n" + ex.StackTrace);
+			}
 		}
 
 		private void ComboBoxTri_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -341,6 +348,8 @@ namespace SolveDex
 
 		private async void MenuItemCopyPrestation_Click(object sender, RoutedEventArgs e)
 		{
+			try
+			{
 			// Copie simple de prestation, on copie également les critères
 			Prestation prestation = (sender as MenuItem).Tag as Prestation;
 			Prestation newPrestation = prestation.Clone() as Prestation;
@@ -355,6 +364,11 @@ namespace SolveDex
 								p => this.ComboBoxSortMemberPathPrestation.SelectedValue.ToString() == "LibelléPrestation" ? p.LibelléPrestation : p.LibelléPrestationCourt);
 			this.TreeViewPrestations.ItemsSource = hierarchy;
 			await aDatabase.ExecuteNonQuery($"insert into critere (prestation_id, nom_critère, libellé_critère, valeurs) select {newPrestationId}, nom_critère, libellé_critère, valeurs from critere where prestation_id = {prestation.PrestationId}");
+			}
+			catch (Exception ex)
+			{
+				Fonctions.SendBug(this.GetType().Name, "MenuItemCopyPrestation_Click", ex.Message + "\r\n" + ex.StackTrace);
+			}
 		}
 	}
 
