@@ -181,6 +181,11 @@ namespace SolveDex
         {
             try
             {
+                if (Véhicules == null)
+                {
+                    SelectVéhicule();
+                    return;
+                }
                 ListBoxVéhicules.ItemsSource = Véhicules.Where(s => s.LibelléVéhicule.ToLower().StartsWith(TextBoxLibelléVéhicule.Text.ToLower()));
             }
             catch (Exception ex)
