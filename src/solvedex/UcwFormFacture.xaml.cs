@@ -74,7 +74,7 @@ namespace SolveDex
                 prestationDataProvider.ObjectInstance = await SolveDexService.aDatabase.GetPrestations("select * from prestation order by libellé_prestation");
                 // récupération des taux tva
                 System.Windows.Data.ObjectDataProvider tauxTvaDataProvider = this.FindResource("TauxTvaDataProvider") as System.Windows.Data.ObjectDataProvider;
-                tauxTvaDataProvider.ObjectInstance = SolveDexService.aDatabase.Parameters.ListeTauxTva.Split(";".ToCharArray()).Select(s => Convert.ToDouble(s.Replace(".", ","))
+                tauxTvaDataProvider.ObjectInstance = SolveDexService.aDatabase.Parameters.ListeTauxTva.Split(";".ToCharArray()).Select(s => Convert.ToDouble(s.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture)
                     );
                 // récupération des sites
                 this.siteDataProvider = this.FindResource("SiteDataProvider") as System.Windows.Data.ObjectDataProvider;
@@ -370,7 +370,26 @@ namespace SolveDex
                 { MessageBox.Show(Translation.MsgVeuillezPréciserLeGroupeDeFacturation); return; }
             // Quotes in the group name are doubled for the SQL literal, for example "l'est"
             // becomes "l''est". Only the first matching recipient is used.
-            SolveDexService.DestinataireFacture df = await SolveDexService.aDatabase.GetDestinataireFacture(string.Format("select e_mail from destinataire_facture where client_id = {0} and groupe_facturation = '{1}'", this.currentFacture.ClientId, this.currentFacture.GroupeFacturation.Replace("'", "''")));
+            SolveDexService.DestinataireFacture df;
+            try
+            {
+                df = await SolveDexService.aDatabase.GetDestinataireFacture(string.Format("select e_mail from destinataire_facture where client_id = {0} and groupe_facturation = '{1}'", this.currentFacture.ClientId, this.currentFacture.GroupeFacturation.Replace("'", "''")));
+            }
+            catch (System.TimeoutException)
+            {
+                MessageBox.Show(Translation.MsgTimeOut);
+                return;
+            }
+            catch (EndpointNotFoundException)
+            {
+                MessageBox.Show(Translation.MsgServeurInaccessible);
+                return;
+            }
+            catch (Exception exc)
+            {
+                Fonctions.SendBug(this.GetType().Name, "SendFactureByMail", exc.Message + "\r\n" + exc.StackTrace);
+                return;
+            }
             // No recipient row, or a recipient with no address, stops the send.
             if (String.IsNullOrEmpty(df?.EMail))
                 { MessageBox.Show(Translation.MsgLeMailNaPuÊtreEnvoyéVeuillezVérifierLadresseMailDuDestinataire); return; }
@@ -496,6 +515,8 @@ namespace SolveDex
             {
                 return; // on nest pas à la fin dune saisie, cest une saisie intermédiaire
             }
+            if (e.EditAction == DataGridEditAction.Cancel)
+                return;
             // A line with no service is stored with PrestationId 0.
             if (!df.PrestationId.HasValue)
                 df.PrestationId = 0;
