@@ -131,7 +131,7 @@ namespace SolveDex
                 prestationDataProvider.ObjectInstance = await aDatabase.GetPrestations("select prestation_id, libellé_prestation, montant_uht, taux_tva, montant_uttc from prestation order by libellé_prestation");
 
                 tauxTvaDataProvider = this.FindResource("TauxTvaDataProvider") as ObjectDataProvider;
-                tauxTvaDataProvider.ObjectInstance = aDatabase.Parameters.ListeTauxTva.Split(";".ToCharArray()).Select(s => Convert.ToDouble(s.Replace(".", ",")));
+                tauxTvaDataProvider.ObjectInstance = aDatabase.Parameters.ListeTauxTva.Split(";".ToCharArray()).Select(s => Convert.ToDouble(s.Replace(",", "."), CultureInfo.InvariantCulture));
 
                 présentationFactureDataProvider = this.FindResource("PrésentationFactureDataProvider") as ObjectDataProvider;
                 List<PrésentationFacture> liste = new List<PrésentationFacture>() ;
@@ -173,7 +173,10 @@ namespace SolveDex
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
             // The broker host comes from Application.Current.Properties["AppDomain"]. If that key
-            // is absent, ToString throws here, and nothing in this handler catches it.
+            // is absent or the broker cannot be reached, the failure is reported and the form
+            // opens without the e-paper notices.
+            try
+            {
             mqttClient = new MqttClient(Application.Current.Properties["AppDomain"].ToString());
             mqttClient.Connect("");
 
@@ -184,6 +187,11 @@ namespace SolveDex
             // "demo/epaper". The received-message handler compares against the same string, so
             // both places must change together.
             mqttClient.Subscribe(new string[] { $"{aDatabase.DatabaseName.ToLower()}/epaper" }, new byte[] { MqttMsgBase.QOS_LEVEL_AT_LEAST_ONCE });
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug("UcwFormSite.xaml", "UserControl_Loaded", ex.Message + "\r\n" + ex.StackTrace, false, false);
+            }
 
             try
             {
@@ -227,6 +235,11 @@ namespace SolveDex
             try
             {
                 dispatcherTimer.Stop();
+                if (mqttClient != null)
+                {
+                    mqttClient.MqttMsgPublishReceived -= mqttClient_MqttMsgPublishReceived;
+                    if (mqttClient.IsConnected) mqttClient.Disconnect();
+                }
             }
             catch (Exception ex)
             {
@@ -247,16 +260,16 @@ namespace SolveDex
             }
         }
 
-        private void dispatcherTimer_Tick(object sender, EventArgs e)
+        private async void dispatcherTimer_Tick(object sender, EventArgs e)
         {
             try
             {
                 Console.WriteLine("dispatcherTimer_Tick");
                 WebClient webClient = new WebClient();
-                // This runs on the UI thread and blocks it until the download finishes or fails.
+                // The download is awaited, so the UI thread is not blocked while it runs.
                 // Every failure, including a blank BoitierSoftyshot, is swallowed by the empty
                 // catch, so the previous image simply stays on screen.
-                byte[] myImageDataBytes = webClient.DownloadData($"http://{currentSite.BoitierSoftyshot}/image.jpg");
+                byte[] myImageDataBytes = await webClient.DownloadDataTaskAsync($"http://{currentSite.BoitierSoftyshot}/image.jpg");
                 // The stream is not disposed because the bitmap reads StreamSource when EndInit
                 // runs.
                 MemoryStream ms = new MemoryStream(myImageDataBytes);
