@@ -212,6 +212,8 @@ namespace SolveDex
 
         private void CalendarMonth_SelectedDatesChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
+            if (currentVéhicule == null) return;
+
             // Without a GPS device there is no route to show, so the user is told and nothing is
             // displayed.
             if (!currentVéhicule.GpsId.HasValue)
@@ -221,8 +223,8 @@ namespace SolveDex
             }
 
             Calendar calendrier = sender as Calendar;
-            // SelectedDate is null when the selection is cleared. The cast to DateTime then throws
-            // InvalidOperationException, and this handler has no try/catch.
+            // SelectedDate is null when the selection is cleared; nothing is displayed then.
+            if (!calendrier.SelectedDate.HasValue) return;
             DisplayParcoursVéhicule((Int32)currentVéhicule.GpsId, (DateTime)calendrier.SelectedDate);
         }
 
