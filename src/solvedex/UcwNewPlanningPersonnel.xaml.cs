@@ -218,7 +218,7 @@ namespace SolveDex
                 // example, -3 moves both 1 Jan..31 Jan to 1 Oct..31 Oct. The 0 button only
                 // reloads.
                 DatePicker1.SelectedDate = DatePicker1.SelectedDate.Value.AddMonths(Convert.ToInt16((sender as Button).CommandParameter));
-                DatePicker2.SelectedDate = DatePicker2.SelectedDate.Value.AddMonths(Convert.ToInt16((sender as Button).CommandParameter));
+                DatePicker2.SelectedDate = DatePicker2.SelectedDate.Value == DatePicker2.SelectedDate.Value.ToMonthEndDate() ? DatePicker2.SelectedDate.Value.AddMonths(Convert.ToInt16((sender as Button).CommandParameter)).ToMonthEndDate() : DatePicker2.SelectedDate.Value.AddMonths(Convert.ToInt16((sender as Button).CommandParameter));
 
                 BindingOperations.SetBinding(MyPlanning, GridPlanning.Date1Property, bind1);
                 BindingOperations.SetBinding(MyPlanning, GridPlanning.Date2Property, bind2);
@@ -279,7 +279,7 @@ namespace SolveDex
             }
             catch (HttpRequestException ex)
             {
-                Outils.Toast(ex.InnerException.Message, false, false, "#ffff0000", TypeToast.Fonctionnement);
+                Outils.Toast((ex.InnerException ?? ex).Message, false, false, "#ffff0000", TypeToast.Fonctionnement);
             }
             catch (Exception ex)
             {
@@ -337,10 +337,10 @@ namespace SolveDex
                 // apart.
                 foreach (var it in interventions) it.TooShortRepose = false;
 
-                // Runs once per day column, n = 0 up to the day before DatePicker2 (a 1 to 31 span
-                // gives 30 columns, n = 0..29). Each n is the column index into
+                // Runs once per day column, n = 0 up to DatePicker2 (a 1 to 31 span
+                // gives 31 columns, n = 0..30). Each n is the column index into
                 // HorizontalHeaderSource and the day DatePicker1 + n.
-                Enumerable.Range(0, DatePicker2.SelectedDate.Value.Subtract(DatePicker1.SelectedDate.Value).Days).Apply(n =>
+                Enumerable.Range(0, DatePicker2.SelectedDate.Value.Subtract(DatePicker1.SelectedDate.Value).Days + 1).Apply(n =>
                 {
                     double heures = heuresJours.Count(x => (int)x.Date.Subtract(DatePicker1.SelectedDate.Value).TotalDays == n) == 0 ? 0 : heuresJours.First(x => (int)x.Date.Subtract(DatePicker1.SelectedDate.Value).TotalDays == n).Total;
                     MyPlanning.HorizontalHeaderSource[n].TotalDay = heures;
@@ -384,7 +384,7 @@ namespace SolveDex
                     }
                 });
 
-                Enumerable.Range(0, DatePicker2.SelectedDate.Value.Subtract(DatePicker1.SelectedDate.Value).Days).Apply(n =>
+                Enumerable.Range(0, DatePicker2.SelectedDate.Value.Subtract(DatePicker1.SelectedDate.Value).Days + 1).Apply(n =>
                 {
                     // Monthly totals are written only on the last day of each month, and 0 when
                     // the month has no jobs.
@@ -455,7 +455,7 @@ namespace SolveDex
                                                 else
                                                     json += "\r\n},\r\n";
                                                 break;
-                                            default: json += $"\"{before.SmartName()}\": \"{after}\",\r\n"; break;
+                                            default: json += $"\"{before.SmartName()}\": {Newtonsoft.Json.JsonConvert.ToString(after)},\r\n"; break;
                                         }
                                     }
                                     catch (Exception ex)
@@ -482,8 +482,8 @@ namespace SolveDex
                                         PersonnelId = 0,
                                         SiteId = 0,
                                         Couleur = (Application.Current.Properties["GlobalParams"] as SolveDexService.Paramètre).CouleurDefault,
-                                        DébutIntervention = DateTime.ParseExact(vEvent.Dtstart, "yyyyMMddTHHmmssZ", System.Globalization.CultureInfo.CurrentCulture),
-                                        FinIntervention = DateTime.ParseExact(vEvent.Dtend, "yyyyMMddTHHmmssZ", System.Globalization.CultureInfo.CurrentCulture),
+                                        DébutIntervention = DateTime.ParseExact(vEvent.Dtstart, "yyyyMMddTHHmmssZ", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.AssumeUniversal),
+                                        FinIntervention = DateTime.ParseExact(vEvent.Dtend, "yyyyMMddTHHmmssZ", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.AssumeUniversal),
                                         ObservationsAvant = vEvent.Summary
                                     };
                                     await SolveDexService.aDatabase.InsertIntervention(it);
