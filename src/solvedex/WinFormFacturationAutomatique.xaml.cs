@@ -284,18 +284,31 @@ namespace SolveDex
 
         private async void MenuItemChangerDateProchaineFacture_Click(object sender, RoutedEventArgs e)
         {
-            if (!DatePickerNewDateProchaineFacture.SelectedDate.HasValue)
+            try
             {
-                MessageBox.Show(Translation.MsgVeuillezPréciserLaDateDeProchaineFacture);
-                return;
+                if (!DatePickerNewDateProchaineFacture.SelectedDate.HasValue)
+                {
+                    MessageBox.Show(Translation.MsgVeuillezPréciserLaDateDeProchaineFacture);
+                    return;
+                }
+
+                if (DataGridSite.SelectedItems.Count == 0)
+                {
+                    MessageBox.Show("Veuillez sélectionner au moins une ligne");
+                    return;
+                }
+
+                // Only the date part of the picked value is used, and the same date is applied to
+                // every selected row.
+                await aDatabase.ExecuteNonQuery($"update site set date_prochaine_facture = cdate('{DatePickerNewDateProchaineFacture.SelectedDate.Value.Date}') where site_id in ({string.Join(",", DataGridSite.SelectedItems.Cast<Site>().Select(s => s.SiteId))})", true);
+
+                // Reload so the date list and the to-bill filters reflect the new dates.
+                AfficheListes();
             }
-
-            // Only the date part of the picked value is used, and the same date is applied to
-            // every selected row.
-            await aDatabase.ExecuteNonQuery($"update site set date_prochaine_facture = cdate('{DatePickerNewDateProchaineFacture.SelectedDate.Value.Date}') where site_id in ({string.Join(",", DataGridSite.SelectedItems.Cast<Site>().Select(s => s.SiteId))})", true);
-
-            // Reload so the date list and the to-bill filters reflect the new dates.
-            AfficheListes();
+            catch (Exception ex)
+            {
+                Fonctions.SendBug(GetType().Name, "MenuItemChangerDateProchaineFacture_Click", ex.Message + "\r\n" + ex.StackTrace, false, false);
+            }
         }
     }
 }
