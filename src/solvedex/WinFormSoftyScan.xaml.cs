@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Management;
 using System.Net;
@@ -204,12 +205,12 @@ namespace SolveDex
                 {
                     if (string.IsNullOrEmpty(str))
                     {
-                        break;
+                        continue;
                     }
 
                     string[] data = str.Split("\t".ToCharArray());
                     string codeBarres = data[0];
-                    DateTime horodatage = DateTime.Parse(data[1]);
+                    DateTime horodatage = DateTime.Parse(data[1], new CultureInfo("fr-FR"));
 
                     byte[] result = www.DownloadData($"http://svi.solvedex.example/SoftyCall.aspx?modepointage=5&databasename={aDatabase.DatabaseName}&site={codeBarres.IdFromEan8()}&personnel={ComboBoxPersonnel.SelectedValue}&timestamp={horodatage.ToString("yyyyMMddHHmmss")}");
                 }
