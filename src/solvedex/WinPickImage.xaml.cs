@@ -37,17 +37,27 @@ namespace SolveDex
             }
 		}
 
-        private void MenuItemDownLoad_Click(object sender, RoutedEventArgs e)
+        private async void MenuItemDownLoad_Click(object sender, RoutedEventArgs e)
         {
-            using (var webClient = new WebClient())
+            try
             {
-                foreach (Image img in ListBoxImages.SelectedItems)
-                {
-                    webClient.DownloadFile($"{Application.Current.Properties["ServerUrl"]}/SolveDex/ImagesPrestations/{img.Tag.ToString()}.png", $"{Environment.GetFolderPath(Environment.SpecialFolder.MyPictures)}/{img.Tag.ToString()}.png");
-                }
-            }
+                var items = new object[ListBoxImages.SelectedItems.Count];
+                ListBoxImages.SelectedItems.CopyTo(items, 0);
 
-            MessageBox.Show(string.Format(Translation.MsgLesImagesSélectionnéesOntÉtéTéléchargéesDansVotreRépertoire0, Environment.GetFolderPath(Environment.SpecialFolder.MyPictures)));
+                using (var webClient = new WebClient())
+                {
+                    foreach (Image img in items)
+                    {
+                        await webClient.DownloadFileTaskAsync($"{Application.Current.Properties["ServerUrl"]}/SolveDex/ImagesPrestations/{img.Tag.ToString()}.png", $"{Environment.GetFolderPath(Environment.SpecialFolder.MyPictures)}/{img.Tag.ToString()}.png");
+                    }
+                }
+
+                MessageBox.Show(string.Format(Translation.MsgLesImagesSélectionnéesOntÉtéTéléchargéesDansVotreRépertoire0, Environment.GetFolderPath(Environment.SpecialFolder.MyPictures)));
+            }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug("WinPickImage.xaml", "MenuItemDownLoad_Click", ex.Message + "\r\n" + ex.StackTrace, false, false);
+            }
         }
     }
 }
