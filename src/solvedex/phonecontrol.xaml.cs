@@ -123,7 +123,7 @@ namespace SolveDex
                 Process.Start("\"C:\\Program Files\\NCH Software\\Talk\\Talk.exe\"", "-hangup");
 
                 // Only the first WAV file found is kept or deleted.
-                string[] files = Directory.GetFiles(@"C:\Users\Administrateur\Documents\Talk", "*.wav");
+                string[] files = Directory.GetFiles(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Talk"), "*.wav");
 
                 if (files.Length > 0)
                 {
@@ -149,13 +149,15 @@ namespace SolveDex
                             Process.StartInfo.FileName = @"""C:\Program Files\Lame For Audacity\lame.exe""";
                             Process.StartInfo.Arguments = string.Format("\"{0}\" \"{1}\" ", files[0], mp3filename);
                             Process.Start();
+                            Process.StandardOutput.ReadToEnd();
+                            Process.WaitForExit();
                         }
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
                         }
-                        // The conversion process is not awaited. A fixed 30-second wait is all it
-                        // gets before the upload.
+                        // The conversion process is awaited above. A further 30-second wait
+                        // follows before the upload.
                         Thread.Sleep(30000);
 
                         try
