@@ -82,7 +82,10 @@ namespace SolveDex
                 // enumerates it.
                 DataGridVoiceMessage.ItemsSource = voiceMessages.OrderByDescending(r => r.VoiceMessageDateTime);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Fonctions.SendBug("UcwNews.xaml", "GetVoiceMessages", $"{ex.Message}\r\n{ex.StackTrace}", false, false);
+            }
         }
 
         private async void GetNotesClients()
@@ -96,7 +99,7 @@ namespace SolveDex
                                                                 "personnel.nom + ' ' + personnel.prénom as libellé_personnel from (intervention " +
                                                                 "inner join site on intervention.site_id = site.site_id) " +
                                                                 "inner join personnel on intervention.personnel_id = personnel.personnel_id " +
-                                                                "where (notation is not null or observations_notation is not null) and début_intervention > now-90 " +
+                                                                "where (notation is not null or observations_notation is not null) and début_intervention > now()-90 " +
                                                                 "order by début_intervention desc ");
                 DataGridNoteClient.ItemsSource = notesClients;
             }
@@ -160,9 +163,8 @@ namespace SolveDex
             try
             {
                 WinFormInterventionNew win = new WinFormInterventionNew(Visibility.Visible);
-                // The window receives whichever row is selected. If the clicked row is not the
-                // selected one, the data shown differs from the row clicked.
-                win.DataContext = DataGridNoteClient.SelectedItem as Intervention;
+                // The window receives the row whose button was clicked.
+                win.DataContext = (sender as FrameworkElement)?.DataContext as Intervention;
                 win.Show();
             }
             catch (Exception ex)
