@@ -13,6 +13,8 @@ namespace SolveDex {
 	public partial class UcwFindSite : UUserControl {
 		List<W_Site> Sites = null;
 
+		private int selectSiteSeq = 0;
+
 		private const char joker = '*';
 
 		public UcwFindSite() {
@@ -89,6 +91,7 @@ namespace SolveDex {
 			try {
 				// A non-numeric code matches no row. The label is a prefix pattern: "ab*c" gives
 				// like 'ab%c%'.
+				int seq = ++this.selectSiteSeq;
 				string sql = "select site_id, libellé_site, code_postal, ville, site_actif, client_id from site where true";
 				var parameters = new List<KeyValuePair<string, object>>();
 
@@ -105,8 +108,13 @@ namespace SolveDex {
 				sql += " order by libellé_site";
 
 				// Sites keeps the last query result. FilterSite only narrows this list.
-				this.Sites = await aDatabase.GetData<List<W_Site>>(sql, parameters.ToArray());
+				var sites = await aDatabase.GetData<List<W_Site>>(sql, parameters.ToArray());
+				if(seq != this.selectSiteSeq)
+					return;
+				this.Sites = sites;
 				DataGridSite.ItemsSource = this.Sites;
+				if(TextBoxLibelléSite.Text.Length > 1 && !TextBoxLibelléSite.Text.Contains(joker))
+					this.FilterSite();
 			} catch(DataAccessException dae) {
 				MessageBox.Show(dae.Message);
 			} catch(System.Exception exc) {
