@@ -183,7 +183,7 @@ public static class DataServer
         for (int i = 0; i < parts.Length; i += 2)
         {
             string s = Regex.Replace(parts[i], @"\[([^\]]+)\]", "$1");
-            s = Regex.Replace(s, @"\bnow\b(?!\s*\()", "localtimestamp", RegexOptions.IgnoreCase);
+            s = Regex.Replace(s, @"\bnow\b(\s*\(\s*\))?", "localtimestamp", RegexOptions.IgnoreCase);
             s = Regex.Replace(s, @"(=|<>)\s*No\b", "$1 false", RegexOptions.IgnoreCase);
             s = Regex.Replace(s, @"(=|<>)\s*Yes\b", "$1 true", RegexOptions.IgnoreCase);
             s = Regex.Replace(s, @"\blike\b", "ilike", RegexOptions.IgnoreCase);
