@@ -23,7 +23,7 @@ namespace SolveDex
         {
             prestation = DataContext as Prestation;
             if (prestation == null) { Close(); return; }
-            ComboBoxTauxTva.ItemsSource = (aDatabase.Parameters?.ListeTauxTva ?? "").Split(';').Where(t => t.Length > 0).Select(t => Convert.ToDouble(t.Replace(".", ",")));
+            ComboBoxTauxTva.ItemsSource = (aDatabase.Parameters?.ListeTauxTva ?? "").Split(';').Where(t => t.Length > 0).Select(t => Convert.ToDouble(t.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture));
             DataContext = prestation.Clone();
             Title = $"Prestation {prestation.PrestationId}";
         }
