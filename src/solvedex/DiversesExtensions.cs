@@ -26,12 +26,10 @@ namespace SolveDex
                 string crypted = Fonctions.Encrypt(content, "ENCRYPTION_KEY_PLACEHOLDER", false);
                 // Uri.EscapeDataString refuses 65,520 characters or more: the text (base64) is escaped in pieces.
                 string escaped = string.Concat(Enumerable.Range(0, (crypted.Length + 32767) / 32768).Select(i => Uri.EscapeDataString(crypted.Substring(i * 32768, Math.Min(32768, crypted.Length - i * 32768)))));
-                HttpResponseMessage xxx = await httpClient.PostAsync(requestUri, new StringContent(escaped));
-                return xxx;
+                return await httpClient.PostAsync(requestUri, new StringContent(escaped));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string aaa = ex.Message;
                 return null;
             }
         }

@@ -195,9 +195,9 @@ namespace SolveDex
 
 		protected void OnManipulationStarting(object sender, ManipulationStartingEventArgs e)
 		{
-			// toto has no render transform. Deltas are measured against it, so they do not change
+			// ManipulationCanvas has no render transform. Deltas are measured against it, so they do not change
 			// as the other canvases move.
-			e.ManipulationContainer = this.toto;
+			e.ManipulationContainer = this.ManipulationCanvas;
 		}
 
 		protected void OnManipulationStarted(object sender, ManipulationStartedEventArgs e)
