@@ -443,15 +443,15 @@ namespace SolveDex
 						// Otherwise the first day runs from the start hour to 24, middle days are
 						// 24 and the last day runs from 0 to the end hour. For 08:30 to 12:00 the
 						// next day that gives 15.5 and 12 rows.
-						TextBlock mark = new TextBlock() { DataContext = dp.DétailPayeId, Tag = page, Width = 150, Height = RowHeight * (dp.DateDébut.Value.Date == dp.DateFin.Value.Date ? dp.DateFin.Value.Subtract(dp.DateDébut.Value).TotalMinutes / 60 : (i < dp.DateFin.Value.Date.Subtract(dp.DateDébut.Value.Date).Days ? (i == 0 ? 24 - dp.DateDébut.Value.TimeOfDay.TotalMinutes / 60 : 24) : dp.DateFin.Value.TimeOfDay.TotalMinutes / 60)), Background = SpecialBrushes.Absent, ToolTip = string.Format("Personnel {0} en {1}\r\n{2}", "marie durand", "xxx", dp.Observations), Opacity = 0.5 };
+						TextBlock mark = new TextBlock() { DataContext = dp.DétailPayeId, Tag = page, Width = ColumnWidth, Height = RowHeight * (dp.DateDébut.Value.Date == dp.DateFin.Value.Date ? dp.DateFin.Value.Subtract(dp.DateDébut.Value).TotalMinutes / 60 : (i < dp.DateFin.Value.Date.Subtract(dp.DateDébut.Value.Date).Days ? (i == 0 ? 24 - dp.DateDébut.Value.TimeOfDay.TotalMinutes / 60 : 24) : dp.DateFin.Value.TimeOfDay.TotalMinutes / 60)), Background = SpecialBrushes.Absent, ToolTip = string.Format("Personnel {0} en {1}\r\n{2}", "marie durand", "xxx", dp.Observations), Opacity = 0.5 };
 
 						AbsenceCanvas.Children.Add(mark);
 						// The left position counts days from today, as for the interventions,
 						// plus i for each later day.
-						Canvas.SetLeft(mark, 150 * (dp.DateDébut.Value.Date.Subtract(DateTime.Today).Days + i));
+						Canvas.SetLeft(mark, ColumnWidth * (dp.DateDébut.Value.Date.Subtract(DateTime.Today).Days + i));
 						// 30 px clears the date header, and only the first day starts below
 						// midnight.
-						Canvas.SetTop(mark, 30 + 50 * (i == 0 ? dp.DateDébut.Value.TimeOfDay.TotalMinutes / 60 : 0));
+						Canvas.SetTop(mark, 30 + RowHeight * (i == 0 ? dp.DateDébut.Value.TimeOfDay.TotalMinutes / 60 : 0));
 					}
 				}
 			}
