@@ -270,8 +270,8 @@ namespace SolveDex
 
 				(this.ListBoxPrestations.ItemsSource as ObservableCollection<Prestation>).Add(prestation);
 				prestation.IsSelected = true;
-				ObservableCollection<Prestation> presentations = this.ListBoxPrestations.ItemsSource as ObservableCollection<Prestation>;
-				IEnumerable<HierarchyNode<Prestation>> hierarchy = presentations.AsHierarchy(p => p.PrestationId, p => p.ParentId,
+				ObservableCollection<Prestation> prestations = this.ListBoxPrestations.ItemsSource as ObservableCollection<Prestation>;
+				IEnumerable<HierarchyNode<Prestation>> hierarchy = prestations.AsHierarchy(p => p.PrestationId, p => p.ParentId,
 												p => this.ComboBoxSortMemberPathPrestation.SelectedValue.ToString() == "LibelléPrestation" ? p.LibelléPrestation : p.LibelléPrestationCourt);
 				this.TreeViewPrestations.ItemsSource = hierarchy;
 			}
@@ -297,8 +297,8 @@ namespace SolveDex
 					(this.ListBoxPrestations.ItemsSource as ObservableCollection<Prestation>).Remove(prestation);
 					Outils.Prestations().RemoveAll(p => p.PrestationId == prestation.PrestationId);
 					Outils.LookupPrestation().Remove(prestation.PrestationId);
-					ObservableCollection<Prestation> presentations = this.ListBoxPrestations.ItemsSource as ObservableCollection<Prestation>;
-					IEnumerable<HierarchyNode<Prestation>> hierarchy = presentations.AsHierarchy(p => p.PrestationId, p => p.ParentId,
+					ObservableCollection<Prestation> prestations = this.ListBoxPrestations.ItemsSource as ObservableCollection<Prestation>;
+					IEnumerable<HierarchyNode<Prestation>> hierarchy = prestations.AsHierarchy(p => p.PrestationId, p => p.ParentId,
 												p => this.ComboBoxSortMemberPathPrestation.SelectedValue.ToString() == "LibelléPrestation" ? p.LibelléPrestation : p.LibelléPrestationCourt);
 					this.TreeViewPrestations.ItemsSource = hierarchy;
 				}
