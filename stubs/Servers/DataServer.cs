@@ -175,7 +175,7 @@ public static class DataServer
     }
 
     // The Access syntax PostgreSQL cannot parse, rewritten outside the string literals: [names],
-    // Now, Yes/No, LIKE (case-insensitive in Access), ORDER BY before UNION, a derived table without
+    // Now, Yes/No, LIKE (case-insensitive in Access), a derived table without
     // alias and constants in GROUP BY.
     public static string ToPostgres(string sql)
     {
@@ -190,7 +190,6 @@ public static class DataServer
             parts[i] = s;
         }
         sql = string.Concat(parts);
-        sql = Regex.Replace(sql, @"^\s*(select\b[^()]*?\border\s+by\b[^()']*?)\s+(union\b)", "($1) $2", RegexOptions.IgnoreCase | RegexOptions.Singleline);
         // select * from (select ... ) where ...: PostgreSQL wants an alias.
         foreach (Match m in Regex.Matches(sql, @"\bfrom\s*\(\s*select\b", RegexOptions.IgnoreCase).Reverse())
         {
