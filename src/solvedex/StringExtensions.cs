@@ -144,8 +144,8 @@ namespace SolveDex
         {
             // Only a segment that starts with the key counts as a match, so a longer key such as
             // "xkey=" is not taken for it.
-            if (!request.Split("&".ToCharArray()).Any(it => it.StartsWith(key + "="))) return string.Empty ;
-            var s = request.Split("&".ToCharArray()).First(it => it.StartsWith(key + "="));
+            var s = request.Split("&".ToCharArray()).FirstOrDefault(it => it.StartsWith(key + "="));
+            if (s == null) return string.Empty ;
             return s.Substring(key.Length + 1, s.Length - key.Length - 1);
 
         }
