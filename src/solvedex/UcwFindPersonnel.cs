@@ -596,11 +596,7 @@ namespace SolveDex
         {
             try
             {
-                IEnumerable<W_Personnel> selectedItems;
-                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
-                    selectedItems = this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>();
-                else
-                    selectedItems = this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
+                IEnumerable<W_Personnel> selectedItems = PersonnelsSélectionnés();
 
                 if (Outils.GetAppParams().IsCartoActive == false)
                 {
@@ -627,11 +623,7 @@ namespace SolveDex
         {
             try
             {
-                IEnumerable<W_Personnel> selectedItems;
-                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
-                    selectedItems = this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>();
-                else
-                    selectedItems = this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
+                IEnumerable<W_Personnel> selectedItems = PersonnelsSélectionnés();
                 var w = new WinFormSendSms();
                 foreach (W_Personnel p in selectedItems)
                     if (!string.IsNullOrEmpty(p.Portable))
@@ -649,11 +641,7 @@ namespace SolveDex
         {
             try
             {
-                IEnumerable<W_Personnel> selectedItems;
-                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
-                    selectedItems = this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>();
-                else
-                    selectedItems = this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
+                IEnumerable<W_Personnel> selectedItems = PersonnelsSélectionnés();
 
                 if (this.ComboBoxPrestation.SelectedIndex < 0)
                 {
@@ -678,11 +666,7 @@ namespace SolveDex
         {
             try
             {
-                IEnumerable<W_Personnel> selectedItems;
-                if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
-                    selectedItems = this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>();
-                else
-                    selectedItems = this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
+                IEnumerable<W_Personnel> selectedItems = PersonnelsSélectionnés();
 
                 if (this.ComboBoxPrestation.SelectedIndex < 0)
                 {
@@ -724,13 +708,16 @@ namespace SolveDex
             }
         }
 
+        // The staff selected in the list or in the grid, whichever is shown.
+        private IEnumerable<W_Personnel> PersonnelsSélectionnés() => this.ListBoxPersonnels.Visibility == Visibility.Visible
+            ? this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>()
+            : this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
+
         // The month of MonthYearPicker1 ("m,yyyy") and the selected staff (none: all of them).
         private (int année, int mois, string personnelIds) DistancesChoisies()
         {
             string[] moisAnnée = this.MonthYearPicker1.SelectedMonthYear.Split(',');
-            var selectedItems = this.ListBoxPersonnels.Visibility == Visibility.Visible
-                ? this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>()
-                : this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
+            var selectedItems = PersonnelsSélectionnés();
             return (int.Parse(moisAnnée[1]), int.Parse(moisAnnée[0]), string.Join(",", selectedItems.Select(p => p.PersonnelId)));
         }
 
@@ -768,11 +755,7 @@ namespace SolveDex
 
         private void MenuItemSendEMails_Click(object sender, RoutedEventArgs e)
         {
-            IEnumerable<W_Personnel> selectedItems;
-            if (this.ListBoxPersonnels.Visibility == Visibility.Visible)
-                selectedItems = this.ListBoxPersonnels.SelectedItems.Cast<W_Personnel>();
-            else
-                selectedItems = this.DataGridPersonnels.SelectedItems.Cast<W_Personnel>();
+            IEnumerable<W_Personnel> selectedItems = PersonnelsSélectionnés();
 
             var EMails =
                 selectedItems
