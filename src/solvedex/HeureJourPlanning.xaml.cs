@@ -37,6 +37,11 @@ namespace SolveDex
 
 		private int VisibleColumns = 20;
 
+		/// <summary>
+		/// The page now shown: positionX = 20 (dragged one page right) shows page -1.
+		/// </summary>
+		private int PageAffichée => -(int)positionX / VisibleColumns;
+
 		private List<TextBlock> lht = new List<TextBlock>();
 		private List<TextBlock> lvt = new List<TextBlock>();
 		private List<Line> lvl = new List<Line>();
@@ -159,7 +164,7 @@ namespace SolveDex
 
             // Pruning runs before the await, so it keeps only controls tagged within one page of
             // the page now shown. The controls of this page are added after the query returns.
-            CleanCanvas(-(int)positionX / VisibleColumns);
+            CleanCanvas(PageAffichée);
 			int personnelId = PersonnelId;
 
 			List<SolveDexService.Intervention> li = await SolveDexService.aDatabase.GetInterventions(string.Format("select intervention.*, site.libellé_site from intervention inner join site on intervention.site_id = site.site_id where personnel_id = {0} and début_intervention>= Date()+{1} and début_intervention < Date()+{2}", PersonnelId, min, max));
@@ -376,7 +381,7 @@ namespace SolveDex
 		private void DrawInfos(DateTime d)
 		{
 			// The page comes from the current scroll position, not from d.
-			int page = -(int)positionX / VisibleColumns;
+			int page = PageAffichée;
 			if (d.Day == 1)
 			{
 				TextBlock tb = new TextBlock() { Text = string.Format("{0:MMMM yyyy}", d), FontSize = 226, Foreground = Brushes.LightGray, Tag = page };
@@ -413,7 +418,7 @@ namespace SolveDex
 
             // A new employee resets both overlays and reloads the page now shown and the pages on
             // either side of it.
-            int page = -(int)planning.positionX / planning.VisibleColumns;
+            int page = planning.PageAffichée;
             planning.MyCanvas.Children.Clear();
             planning.AbsenceCanvas.Children.Clear();
             planning.GetInterventions(page - 1);
