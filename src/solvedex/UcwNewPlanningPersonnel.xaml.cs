@@ -218,7 +218,8 @@ namespace SolveDex
                 // example, -3 moves both 1 Jan..31 Jan to 1 Oct..31 Oct. The 0 button only
                 // reloads.
                 DatePicker1.SelectedDate = DatePicker1.SelectedDate.Value.AddMonths(Convert.ToInt16((sender as Button).CommandParameter));
-                DatePicker2.SelectedDate = DatePicker2.SelectedDate.Value == DatePicker2.SelectedDate.Value.ToMonthEndDate() ? DatePicker2.SelectedDate.Value.AddMonths(Convert.ToInt16((sender as Button).CommandParameter)).ToMonthEndDate() : DatePicker2.SelectedDate.Value.AddMonths(Convert.ToInt16((sender as Button).CommandParameter));
+                DateTime fin = DatePicker2.SelectedDate.Value.AddMonths(Convert.ToInt16((sender as Button).CommandParameter));
+                DatePicker2.SelectedDate = DatePicker2.SelectedDate.Value == DatePicker2.SelectedDate.Value.ToMonthEndDate() ? fin.ToMonthEndDate() : fin;
 
                 BindingOperations.SetBinding(MyPlanning, GridPlanning.Date1Property, bind1);
                 BindingOperations.SetBinding(MyPlanning, GridPlanning.Date2Property, bind2);
