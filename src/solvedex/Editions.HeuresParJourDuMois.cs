@@ -42,15 +42,30 @@ namespace SolveDex
                 foreach (var a in analyse)
                 {
                     // WPF objects belong to the document's thread, and after the await this code
-                    // may run on another thread, so they are created through its Dispatcher.
+                    // may run on another thread, so they are created through its Dispatcher. A new
+                    // page, with its own header, follows every 27 rows.
                     fixedDocument.Dispatcher.Invoke(() =>
                     {
-                        pageContent = new PageContent();
-                        page = new FixedPage();
+                        if (i > 0 && i % 27 == 0)
+                        {
+                            pageContent = new PageContent();
+                            page = new FixedPage();
+                            page.Width = 1123.2;
+                            page.Height = 796.8;
+                            reportHeuresParCritèreEtParJourDuMois = GetXaml("ReportHeuresParCritèreEtParJourDuMois", false);
+                            (reportHeuresParCritèreEtParJourDuMois.FindName("TextBlockSousTitre") as TextBlock).Text = TextBlockSousTitre.Text;
+                            page.Children.Add(reportHeuresParCritèreEtParJourDuMois);
+                            ((IAddChild)pageContent).AddChild(page);
+                            fixedDocument.Pages.Add(pageContent);
+                        }
+                        UserControl détail = GetXaml("ReportHeuresParCritèreEtParJourDuMoisDétail", false);
+                        détail.DataContext = new LigneHeuresParJourDuMois { Annee = a.Annee, Mois = a.Mois, Nom = a.Nom, Jours = new[] { a.J01, a.J02, a.J03, a.J04, a.J05, a.J06, a.J07, a.J08, a.J09, a.J10, a.J11, a.J12, a.J13, a.J14, a.J15, a.J16, a.J17, a.J18, a.J19, a.J20, a.J21, a.J22, a.J23, a.J24, a.J25, a.J26, a.J27, a.J28, a.J29, a.J30, a.J31 } };
+                        (reportHeuresParCritèreEtParJourDuMois.FindName("HeuresParCritèreEtParJourDuMoisDétail") as StackPanel).Children.Add(détail);
                     });
+                    i++;
                 }
                 // Grouping on a constant key folds all rows into one group. With no rows there is
-                // no group, so totaux is empty.
+                // no group, so totaux is empty and the totals page has no row.
                 var totaux = from a in analyse
                              group a by "" into g
                              select new { J00 = 0, Nom = "Total", H01 = g.Sum(a => a.J01), H02 = g.Sum(a => a.J02), H03 = g.Sum(a => a.J03), H04 = g.Sum(a => a.J04), H05 = g.Sum(a => a.J05), H06 = g.Sum(a => a.J06), H07 = g.Sum(a => a.J07), H08 = g.Sum(a => a.J08), H09 = g.Sum(a => a.J09), H10 = g.Sum(a => a.J10), H11 = g.Sum(a => a.J11), H12 = g.Sum(a => a.J12), H13 = g.Sum(a => a.J13), H14 = g.Sum(a => a.J14), H15 = g.Sum(a => a.J15), H16 = g.Sum(a => a.J16), H17 = g.Sum(a => a.J17), H18 = g.Sum(a => a.J18), H19 = g.Sum(a => a.J19), H20 = g.Sum(a => a.J20), H21 = g.Sum(a => a.J21), H22 = g.Sum(a => a.J22), H23 = g.Sum(a => a.J23), H24 = g.Sum(a => a.J24), H25 = g.Sum(a => a.J25), H26 = g.Sum(a => a.J26), H27 = g.Sum(a => a.J27), H28 = g.Sum(a => a.J28), H29 = g.Sum(a => a.J29), H30 = g.Sum(a => a.J30), H31 = g.Sum(a => a.J31) };
@@ -59,7 +74,15 @@ namespace SolveDex
                 {
                     pageContent = new PageContent();
                     page = new FixedPage();
-                    UserControl totalReportHeuresParCritèreEtParJourDuMois = GetXaml("ReportHeuresParCritèreEtParJourDuMois", true);
+                    page.Width = 1123.2;
+                    page.Height = 796.8;
+                    UserControl totalReportHeuresParCritèreEtParJourDuMois = GetXaml("ReportHeuresParCritèreEtParJourDuMois", false);
+                    foreach (var t in totaux)
+                    {
+                        UserControl détail = GetXaml("ReportHeuresParCritèreEtParJourDuMoisDétail", false);
+                        détail.DataContext = new LigneHeuresParJourDuMois { Nom = t.Nom, Jours = new[] { t.H01, t.H02, t.H03, t.H04, t.H05, t.H06, t.H07, t.H08, t.H09, t.H10, t.H11, t.H12, t.H13, t.H14, t.H15, t.H16, t.H17, t.H18, t.H19, t.H20, t.H21, t.H22, t.H23, t.H24, t.H25, t.H26, t.H27, t.H28, t.H29, t.H30, t.H31 } };
+                        (totalReportHeuresParCritèreEtParJourDuMois.FindName("HeuresParCritèreEtParJourDuMoisDétail") as StackPanel).Children.Add(détail);
+                    }
                     page.Children.Add(totalReportHeuresParCritèreEtParJourDuMois);
                     ((IAddChild)pageContent).AddChild(page);
                     fixedDocument.Pages.Add(pageContent);

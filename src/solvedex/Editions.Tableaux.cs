@@ -99,8 +99,8 @@ namespace SolveDex
 
         /// <summary>
         /// For each employee, lays out the unassigned totals of 32 consecutive weeks starting at d,
-        /// with 35 employees per page. The passed control is only checked for null, and every page
-        /// then gets a new instance assigned to that parameter.
+        /// with 35 employees per page, and prints them. The passed control is only checked for null,
+        /// and every page then gets a new instance assigned to that parameter.
         /// </summary>
         public static void ReportDispoParPersonnelEtParFréquence(DateTime d, ReportDispoParPersonnelEtParFréquence ReportDispoParPersonnelEtParFréquence, List<Task<SolveDex.SolveDexService.Personnel>> liste)
         {
@@ -190,6 +190,7 @@ namespace SolveDex
                         fixedDocument.Pages.Add(pageContent);
                     }
                 }
+                GestionPrint.Print(fixedDocument.DocumentPaginator, Translations.Translation.TbkDisponibilitéparPersonnel, Preferences.GetPrinter(), 1);
             }
         }
 
@@ -428,11 +429,11 @@ namespace SolveDex
                                 var itv = await Task.WhenAll(interventions);
                                 // + binds tighter than ?:, so ParClient sorts by Raison alone.
                                 // Otherwise the key is OrdreIntervention padded to five digits,
-                                // followed by the text of the start date. The padding makes string
-                                // order match numeric order up to five digits: "7" becomes
-                                // "00007", which sorts below "00012". The order is descending, and
-                                // OrdreIntervention must not be null.
-                                itv = (from it in itv where it.PersonnelId == info.PersonnelId orderby tri == TriInterventionsPersonnel.ParClient ? it.Raison : "" + it.OrdreIntervention.PadLeft(5, '0') + it.DébutIntervention descending select it).ToArray();
+                                // followed by the start date in sortable form (yyyy-MM-ddTHH:mm:ss). The
+                                // padding makes string order match numeric order up to five digits:
+                                // "7" becomes "00007", which sorts below "00012". The order is
+                                // descending, and OrdreIntervention must not be null.
+                                itv = (from it in itv where it.PersonnelId == info.PersonnelId orderby tri == TriInterventionsPersonnel.ParClient ? it.Raison : "" + it.OrdreIntervention.PadLeft(5, '0') + it.DébutIntervention.ToString("s") descending select it).ToArray();
                                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                                 {
                                     foreach (var it in itv)

@@ -192,7 +192,7 @@ namespace SolveDex
                     {
                         foreach (string item in items)
                         {
-                            Run run = new Run(DateTime.Now.ToString("dd/MM/yyyy HH:mm "), TextBox.CaretPosition);
+                            Run run = new Run(DateTime.Now.ToString("dd/MM/yyyy HH:mm "));
                             Hyperlink hyperLink = new Hyperlink();
                             hyperLink.Inlines.Add(System.IO.Path.GetFileName(item));
                             hyperLink.NavigateUri = new Uri(item);

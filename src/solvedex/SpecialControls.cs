@@ -22,9 +22,9 @@ namespace SolveDex
             {
                 using (var client = new System.Net.Http.HttpClient())
                 {
-                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes("OPENFIRE_USER:OPENFIRE_PASSWORD")));
+                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes($"{Outils.ChatCompte}:{Outils.ChatMotDePasse}")));
                     client.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
-                    var result = await client.GetStringAsync("http://chat.example:9090/plugins/restapi/v1/users");
+                    var result = await client.GetStringAsync("https://chat.example:9091/plugins/restapi/v1/users");
                     Console.WriteLine(result);
                 }
             }
@@ -43,10 +43,10 @@ namespace SolveDex
             {
                 using (var client = new System.Net.Http.HttpClient())
                 {
-                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes("OPENFIRE_USER:OPENFIRE_PASSWORD")));
+                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes($"{Outils.ChatCompte}:{Outils.ChatMotDePasse}")));
                     client.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
                     var data = new System.Net.Http.StringContent($"<user><username>{System.Security.SecurityElement.Escape(chatUser)}</username><password>{System.Security.SecurityElement.Escape(chatPassword)}</password></user>", Encoding.UTF8, "application/xml");
-                    var result = await client.PostAsync("http://chat.example:9090/plugins/restapi/v1/users", data);
+                    var result = await client.PostAsync("https://chat.example:9091/plugins/restapi/v1/users", data);
                     return result.ReasonPhrase;
                 }
             }
@@ -65,9 +65,9 @@ namespace SolveDex
             {
                 using (var client = new System.Net.Http.HttpClient())
                 {
-                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes("OPENFIRE_USER:OPENFIRE_PASSWORD")));
+                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes($"{Outils.ChatCompte}:{Outils.ChatMotDePasse}")));
                     client.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
-                    var result = await client.DeleteAsync($"http://chat.example:9090/plugins/restapi/v1/users/{Uri.EscapeDataString(chatUser ?? "")}");
+                    var result = await client.DeleteAsync($"https://chat.example:9091/plugins/restapi/v1/users/{Uri.EscapeDataString(chatUser ?? "")}");
                     return result.ReasonPhrase;
                 }
             }
@@ -86,10 +86,10 @@ namespace SolveDex
             {
                 using (var client = new System.Net.Http.HttpClient())
                 {
-                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes("OPENFIRE_USER:OPENFIRE_PASSWORD")));
+                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes($"{Outils.ChatCompte}:{Outils.ChatMotDePasse}")));
                     client.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
                     var data = new System.Net.Http.StringContent($"<group><name>{System.Security.SecurityElement.Escape(chatGroup)}</name></group>", Encoding.UTF8, "application/xml");
-                    var result = await client.PostAsync("http://chat.example:9090/plugins/restapi/v1/groups", data);
+                    var result = await client.PostAsync("https://chat.example:9091/plugins/restapi/v1/groups", data);
                     return result.ReasonPhrase;
                 }
             }
@@ -108,10 +108,10 @@ namespace SolveDex
             {
                 using (var client = new System.Net.Http.HttpClient())
                 {
-                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes("OPENFIRE_USER:OPENFIRE_PASSWORD")));
+                    client.DefaultRequestHeaders.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes($"{Outils.ChatCompte}:{Outils.ChatMotDePasse}")));
                     client.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
                     var data = new System.Net.Http.StringContent($"<groups><groupname>{System.Security.SecurityElement.Escape(chatGroup)}</groupname></groups>", Encoding.UTF8, "application/xml");
-                    var result = await client.PostAsync($"http://chat.example:9090/plugins/restapi/v1/users/{Uri.EscapeDataString(chatUser ?? "")}/groups", data);
+                    var result = await client.PostAsync($"https://chat.example:9091/plugins/restapi/v1/users/{Uri.EscapeDataString(chatUser ?? "")}/groups", data);
                     return result.ReasonPhrase;
                 }
             }

@@ -235,8 +235,8 @@ namespace SolveDex
 
         public static bool IsInternationalPhone(this string phone)
         {
-            // An empty string throws IndexOutOfRangeException.
-            return phone[0] == '+'    ;
+            // An empty string is not international.
+            return phone.Length > 0 && phone[0] == '+'    ;
         }
 
         public static bool IsUpper(this char c)

@@ -587,6 +587,8 @@ namespace SolveDex
 		private void SendCourriersByMail()
 		{
             var clients = DataGridClient.SelectedItems.Cast<W_Client>().Select(c => new { c.ClientId, c.EMail }).ToList();
+            // The letters may come from an earlier session: their type is then the one chosen in the list.
+            string libelléTypeCourrier = (TypeCourrierClient ?? ComboBoxTypeCourrierClient.SelectedItem as SolveDexService.TypeCourrierClient)?.LibelléTypeCourrierClient ?? "Courrier";
 
             ThreadPool.QueueUserWorkItem(o =>
 			{
@@ -607,7 +609,7 @@ namespace SolveDex
 					{
 						if (!string.IsNullOrEmpty(c.EMail))
 						{
-							if (Outils.SendEmailMessage(c.EMail, string.Format("{0} de {1}", TypeCourrierClient.LibelléTypeCourrierClient, aDatabase.Parameters.NomOrganisation), aDatabase.Parameters.BodyMailFacture.Replace("facture", TypeCourrierClient.LibelléTypeCourrierClient), string.Format(@"{0}\Clients\{1}.pdf", Fonctions.AppFilesDirectory, c.ClientId), true, false))
+							if (Outils.SendEmailMessage(c.EMail, string.Format("{0} de {1}", libelléTypeCourrier, aDatabase.Parameters.NomOrganisation), aDatabase.Parameters.BodyMailFacture.Replace("facture", libelléTypeCourrier), string.Format(@"{0}\Clients\{1}.pdf", Fonctions.AppFilesDirectory, c.ClientId), true, false))
 								nbEnvois++;
 							else if (System.Windows.MessageBox.Show(Translation.MsgVoulezVousContinuer, Translation.CntInformation, System.Windows.MessageBoxButton.YesNo) == System.Windows.MessageBoxResult.No)
 							{

@@ -104,7 +104,7 @@ namespace SolveDex
             }
         }
 
-        private void Sélection()
+        private async System.Threading.Tasks.Task Sélection()
         {
             try
             {
@@ -122,7 +122,7 @@ namespace SolveDex
                     prestationId = (this.ComboBoxPrestation.SelectedItem as Prestation).PrestationId;
                 if (this.ComboBoxFréquence.SelectedIndex >= 0)
                     fréquenceId = (this.ComboBoxFréquence.SelectedItem as Fréquence).FréquenceId;
-                this.FindPersonnel(
+                await this.FindPersonnel(
                     siteId, this.DateTimePickerDébut.XDateTime, prestationId, fréquenceId);
             }
             catch (Exception ex)
@@ -308,7 +308,7 @@ namespace SolveDex
             }
         }
 
-        public async void FindPersonnel(int? siteId, DateTime? dateDébut, int? prestationId, int? fréquenceId)
+        public async System.Threading.Tasks.Task FindPersonnel(int? siteId, DateTime? dateDébut, int? prestationId, int? fréquenceId)
         {
             IEnumerator<W_Personnel> enumerator;
             try
@@ -691,7 +691,7 @@ namespace SolveDex
         {
             try
             {
-                Sélection();
+                await Sélection();
                 FixedDocument fd = await Editions.PrintReportPersonnels(
                     this.sql + " order by personnel.nom, personnel.prénom");
                 if (fd != null)

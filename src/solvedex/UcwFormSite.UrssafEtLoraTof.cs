@@ -257,13 +257,13 @@ namespace SolveDex
             mqttLoraTof = new MqttClient("eu1.cloud.thethings.network");
 
             mqttLoraTof.MqttMsgPublishReceived += MqttLoraTof_MqttMsgPublishReceived;
-            // QoS 0 is used, so uplinks sent while disconnected are lost.
-            mqttLoraTof.Subscribe(new string[] { "v3/example-app@ttn/devices/eui-0000000000000000/up" }, new byte[] { 0 });
-
             var _ = mqttLoraTof.Connect(
                 "example-app@ttn",
                 "example-app@ttn",
                 "<TTN_API_KEY>");
+
+            // QoS 0 is used, so uplinks sent while disconnected are lost.
+            mqttLoraTof.Subscribe(new string[] { "v3/example-app@ttn/devices/eui-0000000000000000/up" }, new byte[] { 0 });
         }
 
         /// <summary>

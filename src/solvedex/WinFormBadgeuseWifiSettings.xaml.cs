@@ -51,7 +51,7 @@ namespace SolveDex
 				MessageBox.Show("Vous devez indiquer sur quel lecteur se trouve votre SD Card");
 				TextBoxSdDrive.Focus();
 			}
-			else if (! "ABCDEFGHIJKLMNOPQRSTUVWXYZ".Contains(TextBoxSdDrive.Text))
+			else if (TextBoxSdDrive.Text.Length != 1 || ! "ABCDEFGHIJKLMNOPQRSTUVWXYZ".Contains(TextBoxSdDrive.Text))
 			{
 				MessageBox.Show("Veuillez désigner le lecteur SD Card par une lettre de A à Z");
 				TextBoxSdDrive.Focus();
@@ -71,7 +71,7 @@ namespace SolveDex
 						Directory.CreateDirectory($"{TextBoxSdDrive.Text}:/pointages");
 					}
 				}
-				catch (DirectoryNotFoundException)
+				catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
 				{
 					// The success message appears only after both the file and the folder are
 					// done.

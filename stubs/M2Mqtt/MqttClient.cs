@@ -4,7 +4,6 @@
 // acknowledged with PUBACK), PINGREQ keep-alive, DISCONNECT. Messages are raised on the client's
 // own receive thread, as M2Mqtt does.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
@@ -28,7 +27,6 @@ namespace uPLibrary.Networking.M2Mqtt
 
         private readonly string brokerHostName;
         private readonly object sendLock = new object();
-        private readonly List<KeyValuePair<string, byte>> pendingSubscriptions = new List<KeyValuePair<string, byte>>();
         private TcpClient tcpClient;
         private NetworkStream stream;
         private Timer keepAliveTimer;
@@ -46,7 +44,7 @@ namespace uPLibrary.Networking.M2Mqtt
 
         /// <summary>
         /// Opens the connection and waits for the broker's CONNACK; returns its return code (0 =
-        /// accepted). Subscriptions asked for before the connection are sent once it is accepted.
+        /// accepted).
         /// </summary>
         public byte Connect(string clientId, string username, string password)
         {
@@ -78,27 +76,12 @@ namespace uPLibrary.Networking.M2Mqtt
             IsConnected = true;
             new Thread(ReceiveLoop) { IsBackground = true, Name = "MqttReceive" }.Start();
             keepAliveTimer = new Timer(_ => Ping(), null, KeepAlivePeriod * 1000, KeepAlivePeriod * 1000);
-
-            lock (pendingSubscriptions)
-            {
-                foreach (KeyValuePair<string, byte> s in pendingSubscriptions)
-                    Subscribe(new[] { s.Key }, new[] { s.Value });
-                pendingSubscriptions.Clear();
-            }
             return 0;
         }
 
-        /// <summary>Subscribes to the topics, each at its QoS; returns the message id.</summary>
+        /// <summary>Subscribes to the topics, each at its QoS, on the open connection; returns the message id.</summary>
         public ushort Subscribe(string[] topics, byte[] qosLevels)
         {
-            if (!IsConnected)
-            {
-                lock (pendingSubscriptions)
-                    for (int i = 0; i < topics.Length; i++)
-                        pendingSubscriptions.Add(new KeyValuePair<string, byte>(topics[i], qosLevels[i]));
-                return 0;
-            }
-
             ushort id = (ushort)(Interlocked.Increment(ref messageId) % 0xFFFF + 1);
             MemoryStream body = new MemoryStream();
             body.WriteByte((byte)(id >> 8));

@@ -33,5 +33,13 @@ namespace SolveDex.Tests
             Assert.Equal("", "error=x".QueryString("groupesKo"));
             Assert.Equal("", "xerror=1".QueryString("error"));
         }
+
+        [Fact]
+        public void OnlyANumberStartingWithPlusIsInternational()
+        {
+            Assert.True("+33612345678".IsInternationalPhone());
+            Assert.False("0612345678".IsInternationalPhone());
+            Assert.False("".IsInternationalPhone());
+        }
     }
 }
