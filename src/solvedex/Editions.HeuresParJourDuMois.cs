@@ -38,6 +38,14 @@ namespace SolveDex
                 // sql must be a format string where {0} receives the year and {1} the month.
                 var analyse = await SolveDexService.aDatabase.GetData(string.Format(sql, year, month), proto, proto);
 
+                // One line (Jours[0] is the 1st) in the detail panel of a page's header.
+                void AjouteLigne(UserControl entête, LigneHeuresParJourDuMois ligne)
+                {
+                    UserControl détail = GetXaml("ReportHeuresParCritèreEtParJourDuMoisDétail", false);
+                    détail.DataContext = ligne;
+                    (entête.FindName("HeuresParCritèreEtParJourDuMoisDétail") as StackPanel).Children.Add(détail);
+                }
+
                 int i = 0;
                 foreach (var a in analyse)
                 {
@@ -48,19 +56,11 @@ namespace SolveDex
                     {
                         if (i > 0 && i % 27 == 0)
                         {
-                            pageContent = new PageContent();
-                            page = new FixedPage();
-                            page.Width = 1123.2;
-                            page.Height = 796.8;
                             reportHeuresParCritèreEtParJourDuMois = GetXaml("ReportHeuresParCritèreEtParJourDuMois", false);
                             (reportHeuresParCritèreEtParJourDuMois.FindName("TextBlockSousTitre") as TextBlock).Text = TextBlockSousTitre.Text;
-                            page.Children.Add(reportHeuresParCritèreEtParJourDuMois);
-                            ((IAddChild)pageContent).AddChild(page);
-                            fixedDocument.Pages.Add(pageContent);
+                            AjoutePage(fixedDocument, reportHeuresParCritèreEtParJourDuMois, 1123.2, 796.8);
                         }
-                        UserControl détail = GetXaml("ReportHeuresParCritèreEtParJourDuMoisDétail", false);
-                        détail.DataContext = new LigneHeuresParJourDuMois { Annee = a.Annee, Mois = a.Mois, Nom = a.Nom, Jours = new[] { a.J01, a.J02, a.J03, a.J04, a.J05, a.J06, a.J07, a.J08, a.J09, a.J10, a.J11, a.J12, a.J13, a.J14, a.J15, a.J16, a.J17, a.J18, a.J19, a.J20, a.J21, a.J22, a.J23, a.J24, a.J25, a.J26, a.J27, a.J28, a.J29, a.J30, a.J31 } };
-                        (reportHeuresParCritèreEtParJourDuMois.FindName("HeuresParCritèreEtParJourDuMoisDétail") as StackPanel).Children.Add(détail);
+                        AjouteLigne(reportHeuresParCritèreEtParJourDuMois, new LigneHeuresParJourDuMois { Annee = a.Annee, Mois = a.Mois, Nom = a.Nom, Jours = new[] { a.J01, a.J02, a.J03, a.J04, a.J05, a.J06, a.J07, a.J08, a.J09, a.J10, a.J11, a.J12, a.J13, a.J14, a.J15, a.J16, a.J17, a.J18, a.J19, a.J20, a.J21, a.J22, a.J23, a.J24, a.J25, a.J26, a.J27, a.J28, a.J29, a.J30, a.J31 } });
                     });
                     i++;
                 }
@@ -78,11 +78,7 @@ namespace SolveDex
                     page.Height = 796.8;
                     UserControl totalReportHeuresParCritèreEtParJourDuMois = GetXaml("ReportHeuresParCritèreEtParJourDuMois", false);
                     foreach (var t in totaux)
-                    {
-                        UserControl détail = GetXaml("ReportHeuresParCritèreEtParJourDuMoisDétail", false);
-                        détail.DataContext = new LigneHeuresParJourDuMois { Nom = t.Nom, Jours = new[] { t.H01, t.H02, t.H03, t.H04, t.H05, t.H06, t.H07, t.H08, t.H09, t.H10, t.H11, t.H12, t.H13, t.H14, t.H15, t.H16, t.H17, t.H18, t.H19, t.H20, t.H21, t.H22, t.H23, t.H24, t.H25, t.H26, t.H27, t.H28, t.H29, t.H30, t.H31 } };
-                        (totalReportHeuresParCritèreEtParJourDuMois.FindName("HeuresParCritèreEtParJourDuMoisDétail") as StackPanel).Children.Add(détail);
-                    }
+                        AjouteLigne(totalReportHeuresParCritèreEtParJourDuMois, new LigneHeuresParJourDuMois { Nom = t.Nom, Jours = new[] { t.H01, t.H02, t.H03, t.H04, t.H05, t.H06, t.H07, t.H08, t.H09, t.H10, t.H11, t.H12, t.H13, t.H14, t.H15, t.H16, t.H17, t.H18, t.H19, t.H20, t.H21, t.H22, t.H23, t.H24, t.H25, t.H26, t.H27, t.H28, t.H29, t.H30, t.H31 } });
                     page.Children.Add(totalReportHeuresParCritèreEtParJourDuMois);
                     ((IAddChild)pageContent).AddChild(page);
                     fixedDocument.Pages.Add(pageContent);
